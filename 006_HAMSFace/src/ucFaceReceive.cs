@@ -208,7 +208,7 @@ namespace HAMSFace
             if (dParSingle)
             {
                 // 等待回應
-                FaceLibrary.clWaitFaceRespond.doWait(ref sWaitRespond, this.iWaitTime);
+                clWaitFaceRespond.doWait(ref sWaitRespond, this.iWaitTime);
 
                 // 收到回應後要等 0.5 秒給讀卡機反應
                 System.Threading.Thread.Sleep(500);
