@@ -21,10 +21,10 @@ namespace AxCFaceServerSdkLib
         {
             // Combining delegates appends the handler, so adding the same handler twice makes it
             // run twice for each notification.
-            add { gm += value; }
+            add { OnEventCGetAllUsersAccessEvent += value; }
             // Removing takes off the last matching instance only, and removing a handler that was
             // never added leaves the list unchanged without an error.
-            remove { gm -= value; }
+            remove { OnEventCGetAllUsersAccessEvent -= value; }
         }
         /// <summary>
         /// This event has a separate field from OnEventCGetAllUsersAccess, so a handler for success
@@ -32,53 +32,53 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventCGetAllUsersFailAccessEventHandler OnEventCGetAllUsersFailAccess
         {
-            add { gn += value; }
-            remove { gn -= value; }
+            add { OnEventCGetAllUsersFailAccessEvent += value; }
+            remove { OnEventCGetAllUsersFailAccessEvent -= value; }
         }
         public event _DFaceServerSdkEvents_OnEventCAddUserInfoEventHandler OnEventCAddUserInfo
         {
-            add { go += value; }
-            remove { go -= value; }
+            add { OnEventCAddUserInfoEvent += value; }
+            remove { OnEventCAddUserInfoEvent -= value; }
         }
         public event _DFaceServerSdkEvents_OnEventCModifyUserInfoEventHandler OnEventCModifyUserInfo
         {
-            add { gp += value; }
-            remove { gp -= value; }
+            add { OnEventCModifyUserInfoEvent += value; }
+            remove { OnEventCModifyUserInfoEvent -= value; }
         }
         public event _DFaceServerSdkEvents_OnEventCDelSingleUserEventHandler OnEventCDelSingleUser
         {
-            add { gq += value; }
-            remove { gq -= value; }
+            add { OnEventCDelSingleUserEvent += value; }
+            remove { OnEventCDelSingleUserEvent -= value; }
         }
         public event _DFaceServerSdkEvents_OnEventCDelAllUsersEventHandler OnEventCDelAllUsers
         {
-            add { gr += value; }
-            remove { gr -= value; }
+            add { OnEventCDelAllUsersEvent += value; }
+            remove { OnEventCDelAllUsersEvent -= value; }
         }
         public event _DFaceServerSdkEvents_OnEventCModifyUserFeatureEventHandler OnEventCModifyUserFeature
         {
-            add { gs += value; }
-            remove { gs -= value; }
+            add { OnEventCModifyUserFeatureEvent += value; }
+            remove { OnEventCModifyUserFeatureEvent -= value; }
         }
         public event _DFaceServerSdkEvents_OnEventCGenPhotoAndFeatureEventHandler OnEventCGenPhotoAndFeature
         {
-            add { gt += value; }
-            remove { gt -= value; }
+            add { OnEventCGenPhotoAndFeatureEvent += value; }
+            remove { OnEventCGenPhotoAndFeatureEvent -= value; }
         }
         public event _DFaceServerSdkEvents_OnEventCEnrollUserEventHandler OnEventCEnrollUser
         {
-            add { gu += value; }
-            remove { gu -= value; }
+            add { OnEventCEnrollUserEvent += value; }
+            remove { OnEventCEnrollUserEvent -= value; }
         }
         public event _DFaceServerSdkEvents_OnEventCVerifyUserDownloadEventHandler OnEventCVerifyUserDownload
         {
-            add { gv += value; }
-            remove { gv -= value; }
+            add { OnEventCVerifyUserDownloadEvent += value; }
+            remove { OnEventCVerifyUserDownloadEvent -= value; }
         }
         public event _DFaceServerSdkEvents_OnEventCVerifyUserEventHandler OnEventCVerifyUser
         {
-            add { gw += value; }
-            remove { gw -= value; }
+            add { OnEventCVerifyUserEvent += value; }
+            remove { OnEventCVerifyUserEvent -= value; }
         }
         /// <summary>
         /// OnEventCTrap and OnTrapCDoorSensorStatus have separate fields, so handlers on one do not
@@ -86,23 +86,23 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventCTrapEventHandler OnEventCTrap
         {
-            add { gx += value; }
-            remove { gx -= value; }
+            add { OnEventCTrapEvent += value; }
+            remove { OnEventCTrapEvent -= value; }
         }
         public event _DFaceServerSdkEvents_OnEventCDelUserAccessEventHandler OnEventCDelUserAccess
         {
-            add { gy += value; }
-            remove { gy -= value; }
+            add { OnEventCDelUserAccessEvent += value; }
+            remove { OnEventCDelUserAccessEvent -= value; }
         }
         public event _DFaceServerSdkEvents_OnEventCGetSystemLogEventHandler OnEventCGetSystemLog
         {
-            add { gz += value; }
-            remove { gz -= value; }
+            add { OnEventCGetSystemLogEvent += value; }
+            remove { OnEventCGetSystemLogEvent -= value; }
         }
         public event _DFaceServerSdkEvents_OnEventCSetDeviceTimeEventHandler OnEventCSetDeviceTime
         {
-            add { ha += value; }
-            remove { ha -= value; }
+            add { OnEventCSetDeviceTimeEvent += value; }
+            remove { OnEventCSetDeviceTimeEvent -= value; }
         }
         /// <summary>
         /// OnEventCDisconnect and OnEventCConnect have separate fields, so code watching both
@@ -110,18 +110,18 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventCDisconnectEventHandler OnEventCDisconnect
         {
-            add { hb += value; }
-            remove { hb -= value; }
+            add { OnEventCDisconnectEvent += value; }
+            remove { OnEventCDisconnectEvent -= value; }
         }
         public event _DFaceServerSdkEvents_OnEventCTransparencyTransmitDataEventHandler OnEventCTransparencyTransmitData
         {
-            add { hc += value; }
-            remove { hc -= value; }
+            add { OnEventCTransparencyTransmitDataEvent += value; }
+            remove { OnEventCTransparencyTransmitDataEvent -= value; }
         }
         public event _DFaceServerSdkEvents_OnEventCGetDoorSensorStatusEventHandler OnEventCGetDoorSensorStatus
         {
-            add { hd += value; }
-            remove { hd -= value; }
+            add { OnEventCGetDoorSensorStatusEvent += value; }
+            remove { OnEventCGetDoorSensorStatusEvent -= value; }
         }
         /// <summary>
         /// OnTrapCDoorSensorStatus is separate from OnEventCGetDoorSensorStatus, and a handler on
@@ -129,13 +129,13 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         public event _DFaceServerSdkEvents_OnTrapCDoorSensorStatusEventHandler OnTrapCDoorSensorStatus
         {
-            add { he += value; }
-            remove { he -= value; }
+            add { OnTrapCDoorSensorStatusEvent += value; }
+            remove { OnTrapCDoorSensorStatusEvent -= value; }
         }
         public event _DFaceServerSdkEvents_OnEventCConnectEventHandler OnEventCConnect
         {
-            add { hf += value; }
-            remove { hf -= value; }
+            add { OnEventCConnectEvent += value; }
+            remove { OnEventCConnectEvent -= value; }
         }
         /// <summary>
         /// Subscribe here to receive OnEventCErrorNotify notifications, because they arrive through
@@ -143,8 +143,8 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventCErrorNotifyEventHandler OnEventCErrorNotify
         {
-            add { hg += value; }
-            remove { hg -= value; }
+            add { OnEventCErrorNotifyEvent += value; }
+            remove { OnEventCErrorNotifyEvent -= value; }
         }
 #endregion
     }

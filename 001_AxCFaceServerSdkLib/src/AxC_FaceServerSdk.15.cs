@@ -318,43 +318,43 @@ namespace AxCFaceServerSdkLib
             // The null check avoids a NullReferenceException when no handler is attached. Handlers
             // run on the thread that delivered the COM event, so a handler that touches other form
             // controls must keep to WinForms threading rules.
-            if (this.OnOnEventCurrencyInterFaceSysSetParam != null)
+            if (this.OnEventCurrencyInterFaceSysSetParamEvent != null)
             {
                 // sender is passed on as received from the multicaster, and e carries the
                 // notification's fields unchanged.
-                this.OnOnEventCurrencyInterFaceSysSetParam(sender, e);
+                this.OnEventCurrencyInterFaceSysSetParamEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetGroupInfo(object sender, _DFaceServerSdkEvents_OnEventSetGroupInfoEvent e)
         {
-            if (this.OnOnEventSetGroupInfo != null)
+            if (this.OnEventSetGroupInfoEvent != null)
             {
-                this.OnOnEventSetGroupInfo(sender, e);
+                this.OnEventSetGroupInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetGroupInfo(object sender, _DFaceServerSdkEvents_OnEventGetGroupInfoEvent e)
         {
-            if (this.OnOnEventGetGroupInfo != null)
+            if (this.OnEventGetGroupInfoEvent != null)
             {
-                this.OnOnEventGetGroupInfo(sender, e);
+                this.OnEventGetGroupInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventDelGroupInfo(object sender, _DFaceServerSdkEvents_OnEventDelGroupInfoEvent e)
         {
-            if (this.OnOnEventDelGroupInfo != null)
+            if (this.OnEventDelGroupInfoEvent != null)
             {
-                this.OnOnEventDelGroupInfo(sender, e);
+                this.OnEventDelGroupInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCurrencyInterFaceAuthentication(object sender, _DFaceServerSdkEvents_OnEventCurrencyInterFaceAuthenticationEvent e)
         {
-            if (this.OnOnEventCurrencyInterFaceAuthentication != null)
+            if (this.OnEventCurrencyInterFaceAuthenticationEvent != null)
             {
-                this.OnOnEventCurrencyInterFaceAuthentication(sender, e);
+                this.OnEventCurrencyInterFaceAuthenticationEvent(sender, e);
             }
         }
 
@@ -364,145 +364,145 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventTrapRecord(object sender, _DFaceServerSdkEvents_OnEventTrapRecordEvent e)
         {
-            if (this.OnOnEventTrapRecord != null)
+            if (this.OnEventTrapRecordEvent != null)
             {
-                this.OnOnEventTrapRecord(sender, e);
+                this.OnEventTrapRecordEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetRoleInfo(object sender, _DFaceServerSdkEvents_OnEventSetRoleInfoEvent e)
         {
-            if (this.OnOnEventSetRoleInfo != null)
+            if (this.OnEventSetRoleInfoEvent != null)
             {
-                this.OnOnEventSetRoleInfo(sender, e);
+                this.OnEventSetRoleInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetRoleInfo(object sender, _DFaceServerSdkEvents_OnEventGetRoleInfoEvent e)
         {
-            if (this.OnOnEventGetRoleInfo != null)
+            if (this.OnEventGetRoleInfoEvent != null)
             {
-                this.OnOnEventGetRoleInfo(sender, e);
+                this.OnEventGetRoleInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCurrencyInterFaceWithParam(object sender, _DFaceServerSdkEvents_OnEventCurrencyInterFaceWithParamEvent e)
         {
-            if (this.OnOnEventCurrencyInterFaceWithParam != null)
+            if (this.OnEventCurrencyInterFaceWithParamEvent != null)
             {
-                this.OnOnEventCurrencyInterFaceWithParam(sender, e);
+                this.OnEventCurrencyInterFaceWithParamEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapRecordTWXY(object sender, _DFaceServerSdkEvents_OnEventTrapRecordTWXYEvent e)
         {
-            if (this.OnOnEventTrapRecordTWXY != null)
+            if (this.OnEventTrapRecordTWXYEvent != null)
             {
-                this.OnOnEventTrapRecordTWXY(sender, e);
+                this.OnEventTrapRecordTWXYEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCGetAllUsersBox(object sender, _DFaceServerSdkEvents_OnEventCGetAllUsersBoxEvent e)
         {
-            if (this.OnOnEventCGetAllUsersBox != null)
+            if (this.OnEventCGetAllUsersBoxEvent != null)
             {
-                this.OnOnEventCGetAllUsersBox(sender, e);
+                this.OnEventCGetAllUsersBoxEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCGetSingleUserBox(object sender, _DFaceServerSdkEvents_OnEventCGetSingleUserBoxEvent e)
         {
-            if (this.OnOnEventCGetSingleUserBox != null)
+            if (this.OnEventCGetSingleUserBoxEvent != null)
             {
-                this.OnOnEventCGetSingleUserBox(sender, e);
+                this.OnEventCGetSingleUserBoxEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventEnrollCUPCard(object sender, _DFaceServerSdkEvents_OnEventEnrollCUPCardEvent e)
         {
-            if (this.OnOnEventEnrollCUPCard != null)
+            if (this.OnEventEnrollCUPCardEvent != null)
             {
-                this.OnOnEventEnrollCUPCard(sender, e);
+                this.OnEventEnrollCUPCardEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetDeviceID(object sender, _DFaceServerSdkEvents_OnEventSetDeviceIDEvent e)
         {
-            if (this.OnOnEventSetDeviceID != null)
+            if (this.OnEventSetDeviceIDEvent != null)
             {
-                this.OnOnEventSetDeviceID(sender, e);
+                this.OnEventSetDeviceIDEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetDeviceID(object sender, _DFaceServerSdkEvents_OnEventGetDeviceIDEvent e)
         {
-            if (this.OnOnEventGetDeviceID != null)
+            if (this.OnEventGetDeviceIDEvent != null)
             {
-                this.OnOnEventGetDeviceID(sender, e);
+                this.OnEventGetDeviceIDEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetRemoteOpenDoor(object sender, _DFaceServerSdkEvents_OnEventSetRemoteOpenDoorEvent e)
         {
-            if (this.OnOnEventSetRemoteOpenDoor != null)
+            if (this.OnEventSetRemoteOpenDoorEvent != null)
             {
-                this.OnOnEventSetRemoteOpenDoor(sender, e);
+                this.OnEventSetRemoteOpenDoorEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetUserState(object sender, _DFaceServerSdkEvents_OnEventSetUserStateEvent e)
         {
-            if (this.OnOnEventSetUserState != null)
+            if (this.OnEventSetUserStateEvent != null)
             {
-                this.OnOnEventSetUserState(sender, e);
+                this.OnEventSetUserStateEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetUserState(object sender, _DFaceServerSdkEvents_OnEventGetUserStateEvent e)
         {
-            if (this.OnOnEventGetUserState != null)
+            if (this.OnEventGetUserStateEvent != null)
             {
-                this.OnOnEventGetUserState(sender, e);
+                this.OnEventGetUserStateEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetDeviceState(object sender, _DFaceServerSdkEvents_OnEventSetDeviceStateEvent e)
         {
-            if (this.OnOnEventSetDeviceState != null)
+            if (this.OnEventSetDeviceStateEvent != null)
             {
-                this.OnOnEventSetDeviceState(sender, e);
+                this.OnEventSetDeviceStateEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetDeviceState(object sender, _DFaceServerSdkEvents_OnEventGetDeviceStateEvent e)
         {
-            if (this.OnOnEventGetDeviceState != null)
+            if (this.OnEventGetDeviceStateEvent != null)
             {
-                this.OnOnEventGetDeviceState(sender, e);
+                this.OnEventGetDeviceStateEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapSchedule(object sender, _DFaceServerSdkEvents_OnEventTrapScheduleEvent e)
         {
-            if (this.OnOnEventTrapSchedule != null)
+            if (this.OnEventTrapScheduleEvent != null)
             {
-                this.OnOnEventTrapSchedule(sender, e);
+                this.OnEventTrapScheduleEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetSchedule(object sender, _DFaceServerSdkEvents_OnEventGetScheduleEvent e)
         {
-            if (this.OnOnEventGetSchedule != null)
+            if (this.OnEventGetScheduleEvent != null)
             {
-                this.OnOnEventGetSchedule(sender, e);
+                this.OnEventGetScheduleEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventRealTimrVoice(object sender, _DFaceServerSdkEvents_OnEventRealTimrVoiceEvent e)
         {
-            if (this.OnOnEventRealTimrVoice != null)
+            if (this.OnEventRealTimrVoiceEvent != null)
             {
-                this.OnOnEventRealTimrVoice(sender, e);
+                this.OnEventRealTimrVoiceEvent(sender, e);
             }
         }
 
@@ -512,153 +512,153 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventEnrollUserDuplicate(object sender, _DFaceServerSdkEvents_OnEventEnrollUserDuplicateEvent e)
         {
-            if (this.OnOnEventEnrollUserDuplicate != null)
+            if (this.OnEventEnrollUserDuplicateEvent != null)
             {
-                this.OnOnEventEnrollUserDuplicate(sender, e);
+                this.OnEventEnrollUserDuplicateEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapModifyUser(object sender, _DFaceServerSdkEvents_OnEventTrapModifyUserEvent e)
         {
-            if (this.OnOnEventTrapModifyUser != null)
+            if (this.OnEventTrapModifyUserEvent != null)
             {
-                this.OnOnEventTrapModifyUser(sender, e);
+                this.OnEventTrapModifyUserEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetUserSchedule(object sender, _DFaceServerSdkEvents_OnEventSetUserScheduleEvent e)
         {
-            if (this.OnOnEventSetUserSchedule != null)
+            if (this.OnEventSetUserScheduleEvent != null)
             {
-                this.OnOnEventSetUserSchedule(sender, e);
+                this.OnEventSetUserScheduleEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetUserSchedule(object sender, _DFaceServerSdkEvents_OnEventGetUserScheduleEvent e)
         {
-            if (this.OnOnEventGetUserSchedule != null)
+            if (this.OnEventGetUserScheduleEvent != null)
             {
-                this.OnOnEventGetUserSchedule(sender, e);
+                this.OnEventGetUserScheduleEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetSysDeviceInfo(object sender, _DFaceServerSdkEvents_OnEventGetSysDeviceInfoEvent e)
         {
-            if (this.OnOnEventGetSysDeviceInfo != null)
+            if (this.OnEventGetSysDeviceInfoEvent != null)
             {
-                this.OnOnEventGetSysDeviceInfo(sender, e);
+                this.OnEventGetSysDeviceInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetSingleUserSuccessAccessQDB(object sender, _DFaceServerSdkEvents_OnEventGetSingleUserSuccessAccessQDBEvent e)
         {
-            if (this.OnOnEventGetSingleUserSuccessAccessQDB != null)
+            if (this.OnEventGetSingleUserSuccessAccessQDBEvent != null)
             {
-                this.OnOnEventGetSingleUserSuccessAccessQDB(sender, e);
+                this.OnEventGetSingleUserSuccessAccessQDBEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetAllUsersAccessQDB(object sender, _DFaceServerSdkEvents_OnEventGetAllUsersAccessQDBEvent e)
         {
-            if (this.OnOnEventGetAllUsersAccessQDB != null)
+            if (this.OnEventGetAllUsersAccessQDBEvent != null)
             {
-                this.OnOnEventGetAllUsersAccessQDB(sender, e);
+                this.OnEventGetAllUsersAccessQDBEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetAllUsersFailAccessQDB(object sender, _DFaceServerSdkEvents_OnEventGetAllUsersFailAccessQDBEvent e)
         {
-            if (this.OnOnEventGetAllUsersFailAccessQDB != null)
+            if (this.OnEventGetAllUsersFailAccessQDBEvent != null)
             {
-                this.OnOnEventGetAllUsersFailAccessQDB(sender, e);
+                this.OnEventGetAllUsersFailAccessQDBEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventEnrollUserWithName(object sender, _DFaceServerSdkEvents_OnEventEnrollUserWithNameEvent e)
         {
-            if (this.OnOnEventEnrollUserWithName != null)
+            if (this.OnEventEnrollUserWithNameEvent != null)
             {
-                this.OnOnEventEnrollUserWithName(sender, e);
+                this.OnEventEnrollUserWithNameEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventExtractFeature(object sender, _DFaceServerSdkEvents_OnEventExtractFeatureEvent e)
         {
-            if (this.OnOnEventExtractFeature != null)
+            if (this.OnEventExtractFeatureEvent != null)
             {
-                this.OnOnEventExtractFeature(sender, e);
+                this.OnEventExtractFeatureEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapRecordZy(object sender, _DFaceServerSdkEvents_OnEventTrapRecordZyEvent e)
         {
-            if (this.OnOnEventTrapRecordZy != null)
+            if (this.OnEventTrapRecordZyEvent != null)
             {
-                this.OnOnEventTrapRecordZy(sender, e);
+                this.OnEventTrapRecordZyEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapSalesRecord(object sender, _DFaceServerSdkEvents_OnEventTrapSalesRecordEvent e)
         {
-            if (this.OnOnEventTrapSalesRecord != null)
+            if (this.OnEventTrapSalesRecordEvent != null)
             {
-                this.OnOnEventTrapSalesRecord(sender, e);
+                this.OnEventTrapSalesRecordEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetRecognizeTimeOut(object sender, _DFaceServerSdkEvents_OnEventSetRecognizeTimeOutEvent e)
         {
-            if (this.OnOnEventSetRecognizeTimeOut != null)
+            if (this.OnEventSetRecognizeTimeOutEvent != null)
             {
-                this.OnOnEventSetRecognizeTimeOut(sender, e);
+                this.OnEventSetRecognizeTimeOutEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetRecognizeTimeOut(object sender, _DFaceServerSdkEvents_OnEventGetRecognizeTimeOutEvent e)
         {
-            if (this.OnOnEventGetRecognizeTimeOut != null)
+            if (this.OnEventGetRecognizeTimeOutEvent != null)
             {
-                this.OnOnEventGetRecognizeTimeOut(sender, e);
+                this.OnEventGetRecognizeTimeOutEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetRealTimeVoiceWithType(object sender, _DFaceServerSdkEvents_OnEventSetRealTimeVoiceWithTypeEvent e)
         {
-            if (this.OnOnEventSetRealTimeVoiceWithType != null)
+            if (this.OnEventSetRealTimeVoiceWithTypeEvent != null)
             {
-                this.OnOnEventSetRealTimeVoiceWithType(sender, e);
+                this.OnEventSetRealTimeVoiceWithTypeEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetAllRecordHaveNoChineseName(object sender, _DFaceServerSdkEvents_OnEventGetAllRecordHaveNoChineseNameEvent e)
         {
-            if (this.OnOnEventGetAllRecordHaveNoChineseName != null)
+            if (this.OnEventGetAllRecordHaveNoChineseNameEvent != null)
             {
-                this.OnOnEventGetAllRecordHaveNoChineseName(sender, e);
+                this.OnEventGetAllRecordHaveNoChineseNameEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapAddUserWithIDCard(object sender, _DFaceServerSdkEvents_OnEventTrapAddUserWithIDCardEvent e)
         {
-            if (this.OnOnEventTrapAddUserWithIDCard != null)
+            if (this.OnEventTrapAddUserWithIDCardEvent != null)
             {
-                this.OnOnEventTrapAddUserWithIDCard(sender, e);
+                this.OnEventTrapAddUserWithIDCardEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetSingleUserAndIDCardInfo(object sender, _DFaceServerSdkEvents_OnEventGetSingleUserAndIDCardInfoEvent e)
         {
-            if (this.OnOnEventGetSingleUserAndIDCardInfo != null)
+            if (this.OnEventGetSingleUserAndIDCardInfoEvent != null)
             {
-                this.OnOnEventGetSingleUserAndIDCardInfo(sender, e);
+                this.OnEventGetSingleUserAndIDCardInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetAllUserAndIDCardInfo(object sender, _DFaceServerSdkEvents_OnEventGetAllUserAndIDCardInfoEvent e)
         {
-            if (this.OnOnEventGetAllUserAndIDCardInfo != null)
+            if (this.OnEventGetAllUserAndIDCardInfoEvent != null)
             {
-                this.OnOnEventGetAllUserAndIDCardInfo(sender, e);
+                this.OnEventGetAllUserAndIDCardInfoEvent(sender, e);
             }
         }
 
@@ -668,73 +668,73 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventAddParentInfo(object sender, _DFaceServerSdkEvents_OnEventAddParentInfoEvent e)
         {
-            if (this.OnOnEventAddParentInfo != null)
+            if (this.OnEventAddParentInfoEvent != null)
             {
-                this.OnOnEventAddParentInfo(sender, e);
+                this.OnEventAddParentInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventModifyParentInfo(object sender, _DFaceServerSdkEvents_OnEventModifyParentInfoEvent e)
         {
-            if (this.OnOnEventModifyParentInfo != null)
+            if (this.OnEventModifyParentInfoEvent != null)
             {
-                this.OnOnEventModifyParentInfo(sender, e);
+                this.OnEventModifyParentInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventDelSingleParent(object sender, _DFaceServerSdkEvents_OnEventDelSingleParentEvent e)
         {
-            if (this.OnOnEventDelSingleParent != null)
+            if (this.OnEventDelSingleParentEvent != null)
             {
-                this.OnOnEventDelSingleParent(sender, e);
+                this.OnEventDelSingleParentEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventDelAllParents(object sender, _DFaceServerSdkEvents_OnEventDelAllParentsEvent e)
         {
-            if (this.OnOnEventDelAllParents != null)
+            if (this.OnEventDelAllParentsEvent != null)
             {
-                this.OnOnEventDelAllParents(sender, e);
+                this.OnEventDelAllParentsEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetSingleParentInfo(object sender, _DFaceServerSdkEvents_OnEventGetSingleParentInfoEvent e)
         {
-            if (this.OnOnEventGetSingleParentInfo != null)
+            if (this.OnEventGetSingleParentInfoEvent != null)
             {
-                this.OnOnEventGetSingleParentInfo(sender, e);
+                this.OnEventGetSingleParentInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetAllParentsInfo(object sender, _DFaceServerSdkEvents_OnEventGetAllParentsInfoEvent e)
         {
-            if (this.OnOnEventGetAllParentsInfo != null)
+            if (this.OnEventGetAllParentsInfoEvent != null)
             {
-                this.OnOnEventGetAllParentsInfo(sender, e);
+                this.OnEventGetAllParentsInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapAddParent(object sender, _DFaceServerSdkEvents_OnEventTrapAddParentEvent e)
         {
-            if (this.OnOnEventTrapAddParent != null)
+            if (this.OnEventTrapAddParentEvent != null)
             {
-                this.OnOnEventTrapAddParent(sender, e);
+                this.OnEventTrapAddParentEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapModifyParent(object sender, _DFaceServerSdkEvents_OnEventTrapModifyParentEvent e)
         {
-            if (this.OnOnEventTrapModifyParent != null)
+            if (this.OnEventTrapModifyParentEvent != null)
             {
-                this.OnOnEventTrapModifyParent(sender, e);
+                this.OnEventTrapModifyParentEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapDelParent(object sender, _DFaceServerSdkEvents_OnEventTrapDelParentEvent e)
         {
-            if (this.OnOnEventTrapDelParent != null)
+            if (this.OnEventTrapDelParentEvent != null)
             {
-                this.OnOnEventTrapDelParent(sender, e);
+                this.OnEventTrapDelParentEvent(sender, e);
             }
         }
 
@@ -744,121 +744,121 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventAddBabyInfo(object sender, _DFaceServerSdkEvents_OnEventAddBabyInfoEvent e)
         {
-            if (this.OnOnEventAddBabyInfo != null)
+            if (this.OnEventAddBabyInfoEvent != null)
             {
-                this.OnOnEventAddBabyInfo(sender, e);
+                this.OnEventAddBabyInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventModifyBabyInfo(object sender, _DFaceServerSdkEvents_OnEventModifyBabyInfoEvent e)
         {
-            if (this.OnOnEventModifyBabyInfo != null)
+            if (this.OnEventModifyBabyInfoEvent != null)
             {
-                this.OnOnEventModifyBabyInfo(sender, e);
+                this.OnEventModifyBabyInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventDelSingleBaby(object sender, _DFaceServerSdkEvents_OnEventDelSingleBabyEvent e)
         {
-            if (this.OnOnEventDelSingleBaby != null)
+            if (this.OnEventDelSingleBabyEvent != null)
             {
-                this.OnOnEventDelSingleBaby(sender, e);
+                this.OnEventDelSingleBabyEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventDelAllBabys(object sender, _DFaceServerSdkEvents_OnEventDelAllBabysEvent e)
         {
-            if (this.OnOnEventDelAllBabys != null)
+            if (this.OnEventDelAllBabysEvent != null)
             {
-                this.OnOnEventDelAllBabys(sender, e);
+                this.OnEventDelAllBabysEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetSingleBabyInfo(object sender, _DFaceServerSdkEvents_OnEventGetSingleBabyInfoEvent e)
         {
-            if (this.OnOnEventGetSingleBabyInfo != null)
+            if (this.OnEventGetSingleBabyInfoEvent != null)
             {
-                this.OnOnEventGetSingleBabyInfo(sender, e);
+                this.OnEventGetSingleBabyInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetAllBabysInfo(object sender, _DFaceServerSdkEvents_OnEventGetAllBabysInfoEvent e)
         {
-            if (this.OnOnEventGetAllBabysInfo != null)
+            if (this.OnEventGetAllBabysInfoEvent != null)
             {
-                this.OnOnEventGetAllBabysInfo(sender, e);
+                this.OnEventGetAllBabysInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapAddBaby(object sender, _DFaceServerSdkEvents_OnEventTrapAddBabyEvent e)
         {
-            if (this.OnOnEventTrapAddBaby != null)
+            if (this.OnEventTrapAddBabyEvent != null)
             {
-                this.OnOnEventTrapAddBaby(sender, e);
+                this.OnEventTrapAddBabyEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapModifyBaby(object sender, _DFaceServerSdkEvents_OnEventTrapModifyBabyEvent e)
         {
-            if (this.OnOnEventTrapModifyBaby != null)
+            if (this.OnEventTrapModifyBabyEvent != null)
             {
-                this.OnOnEventTrapModifyBaby(sender, e);
+                this.OnEventTrapModifyBabyEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapDelBaby(object sender, _DFaceServerSdkEvents_OnEventTrapDelBabyEvent e)
         {
-            if (this.OnOnEventTrapDelBaby != null)
+            if (this.OnEventTrapDelBabyEvent != null)
             {
-                this.OnOnEventTrapDelBaby(sender, e);
+                this.OnEventTrapDelBabyEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventAddUserAndIDCardInfo(object sender, _DFaceServerSdkEvents_OnEventAddUserAndIDCardInfoEvent e)
         {
-            if (this.OnOnEventAddUserAndIDCardInfo != null)
+            if (this.OnEventAddUserAndIDCardInfoEvent != null)
             {
-                this.OnOnEventAddUserAndIDCardInfo(sender, e);
+                this.OnEventAddUserAndIDCardInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventModifyUserAndIDCardInfo(object sender, _DFaceServerSdkEvents_OnEventModifyUserAndIDCardInfoEvent e)
         {
-            if (this.OnOnEventModifyUserAndIDCardInfo != null)
+            if (this.OnEventModifyUserAndIDCardInfoEvent != null)
             {
-                this.OnOnEventModifyUserAndIDCardInfo(sender, e);
+                this.OnEventModifyUserAndIDCardInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetAllUsersNoChineseName(object sender, _DFaceServerSdkEvents_OnEventGetAllUsersNoChineseNameEvent e)
         {
-            if (this.OnOnEventGetAllUsersNoChineseName != null)
+            if (this.OnEventGetAllUsersNoChineseNameEvent != null)
             {
-                this.OnOnEventGetAllUsersNoChineseName(sender, e);
+                this.OnEventGetAllUsersNoChineseNameEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetIOStatus(object sender, _DFaceServerSdkEvents_OnEventGetIOStatusEvent e)
         {
-            if (this.OnOnEventGetIOStatus != null)
+            if (this.OnEventGetIOStatusEvent != null)
             {
-                this.OnOnEventGetIOStatus(sender, e);
+                this.OnEventGetIOStatusEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetUserInfoXmsd(object sender, _DFaceServerSdkEvents_OnEventGetUserInfoXmsdEvent e)
         {
-            if (this.OnOnEventGetUserInfoXmsd != null)
+            if (this.OnEventGetUserInfoXmsdEvent != null)
             {
-                this.OnOnEventGetUserInfoXmsd(sender, e);
+                this.OnEventGetUserInfoXmsdEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventUpdateFirmWare(object sender, _DFaceServerSdkEvents_OnEventUpdateFirmWareEvent e)
         {
-            if (this.OnOnEventUpdateFirmWare != null)
+            if (this.OnEventUpdateFirmWareEvent != null)
             {
-                this.OnOnEventUpdateFirmWare(sender, e);
+                this.OnEventUpdateFirmWareEvent(sender, e);
             }
         }
 
@@ -869,9 +869,9 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventTrapUserAccessRecord(object sender, _DFaceServerSdkEvents_OnEventTrapUserAccessRecordEvent e)
         {
-            if (this.OnOnEventTrapUserAccessRecord != null)
+            if (this.OnEventTrapUserAccessRecordEvent != null)
             {
-                this.OnOnEventTrapUserAccessRecord(sender, e);
+                this.OnEventTrapUserAccessRecordEvent(sender, e);
             }
         }
 
@@ -881,9 +881,9 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventTrapUdisHeatBeat(object sender, _DFaceServerSdkEvents_OnEventTrapUdisHeatBeatEvent e)
         {
-            if (this.OnOnEventTrapUdisHeatBeat != null)
+            if (this.OnEventTrapUdisHeatBeatEvent != null)
             {
-                this.OnOnEventTrapUdisHeatBeat(sender, e);
+                this.OnEventTrapUdisHeatBeatEvent(sender, e);
             }
         }
 
@@ -893,41 +893,41 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventTrapIntErLockEvent(object sender, _DFaceServerSdkEvents_OnEventTrapIntErLockEventEvent e)
         {
-            if (this.OnOnEventTrapIntErLockEvent != null)
+            if (this.OnEventTrapIntErLockEventEvent != null)
             {
-                this.OnOnEventTrapIntErLockEvent(sender, e);
+                this.OnEventTrapIntErLockEventEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetSrvRepond(object sender, _DFaceServerSdkEvents_OnEventSetSrvRepondEvent e)
         {
-            if (this.OnOnEventSetSrvRepond != null)
+            if (this.OnEventSetSrvRepondEvent != null)
             {
-                this.OnOnEventSetSrvRepond(sender, e);
+                this.OnEventSetSrvRepondEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetLockTimeout(object sender, _DFaceServerSdkEvents_OnEventSetLockTimeoutEvent e)
         {
-            if (this.OnOnEventSetLockTimeout != null)
+            if (this.OnEventSetLockTimeoutEvent != null)
             {
-                this.OnOnEventSetLockTimeout(sender, e);
+                this.OnEventSetLockTimeoutEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetLockMainStat(object sender, _DFaceServerSdkEvents_OnEventSetLockMainStatEvent e)
         {
-            if (this.OnOnEventSetLockMainStat != null)
+            if (this.OnEventSetLockMainStatEvent != null)
             {
-                this.OnOnEventSetLockMainStat(sender, e);
+                this.OnEventSetLockMainStatEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetLockMainStat(object sender, _DFaceServerSdkEvents_OnEventGetLockMainStatEvent e)
         {
-            if (this.OnOnEventGetLockMainStat != null)
+            if (this.OnEventGetLockMainStatEvent != null)
             {
-                this.OnOnEventGetLockMainStat(sender, e);
+                this.OnEventGetLockMainStatEvent(sender, e);
             }
         }
 
@@ -937,9 +937,9 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventCurrencyInterFaceReBoot(object sender, _DFaceServerSdkEvents_OnEventCurrencyInterFaceReBootEvent e)
         {
-            if (this.OnOnEventCurrencyInterFaceReBoot != null)
+            if (this.OnEventCurrencyInterFaceReBootEvent != null)
             {
-                this.OnOnEventCurrencyInterFaceReBoot(sender, e);
+                this.OnEventCurrencyInterFaceReBootEvent(sender, e);
             }
         }
 
@@ -949,169 +949,169 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventCurrencyInterFace(object sender, _DFaceServerSdkEvents_OnEventCurrencyInterFaceEvent e)
         {
-            if (this.OnOnEventCurrencyInterFace != null)
+            if (this.OnEventCurrencyInterFaceEvent != null)
             {
-                this.OnOnEventCurrencyInterFace(sender, e);
+                this.OnEventCurrencyInterFaceEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapUpLoadMgAlarm(object sender, _DFaceServerSdkEvents_OnEventTrapUpLoadMgAlarmEvent e)
         {
-            if (this.OnOnEventTrapUpLoadMgAlarm != null)
+            if (this.OnEventTrapUpLoadMgAlarmEvent != null)
             {
-                this.OnOnEventTrapUpLoadMgAlarm(sender, e);
+                this.OnEventTrapUpLoadMgAlarmEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapDZAccess(object sender, _DFaceServerSdkEvents_OnEventTrapDZAccessEvent e)
         {
-            if (this.OnOnEventTrapDZAccess != null)
+            if (this.OnEventTrapDZAccessEvent != null)
             {
-                this.OnOnEventTrapDZAccess(sender, e);
+                this.OnEventTrapDZAccessEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetIpPort(object sender, _DFaceServerSdkEvents_OnEventGetIpPortEvent e)
         {
-            if (this.OnOnEventGetIpPort != null)
+            if (this.OnEventGetIpPortEvent != null)
             {
-                this.OnOnEventGetIpPort(sender, e);
+                this.OnEventGetIpPortEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCTrapAccessWithCardNo_GPS(object sender, _DFaceServerSdkEvents_OnEventCTrapAccessWithCardNo_GPSEvent e)
         {
-            if (this.OnOnEventCTrapAccessWithCardNo_GPS != null)
+            if (this.OnEventCTrapAccessWithCardNo_GPSEvent != null)
             {
-                this.OnOnEventCTrapAccessWithCardNo_GPS(sender, e);
+                this.OnEventCTrapAccessWithCardNo_GPSEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCGetSingleUserSuccessAccessWithCardNo_GPS(object sender, _DFaceServerSdkEvents_OnEventCGetSingleUserSuccessAccessWithCardNo_GPSEvent e)
         {
-            if (this.OnOnEventCGetSingleUserSuccessAccessWithCardNo_GPS != null)
+            if (this.OnEventCGetSingleUserSuccessAccessWithCardNo_GPSEvent != null)
             {
-                this.OnOnEventCGetSingleUserSuccessAccessWithCardNo_GPS(sender, e);
+                this.OnEventCGetSingleUserSuccessAccessWithCardNo_GPSEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCGetAllUsersAccessWithCardNo_GPS(object sender, _DFaceServerSdkEvents_OnEventCGetAllUsersAccessWithCardNo_GPSEvent e)
         {
-            if (this.OnOnEventCGetAllUsersAccessWithCardNo_GPS != null)
+            if (this.OnEventCGetAllUsersAccessWithCardNo_GPSEvent != null)
             {
-                this.OnOnEventCGetAllUsersAccessWithCardNo_GPS(sender, e);
+                this.OnEventCGetAllUsersAccessWithCardNo_GPSEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapUploadMagentic(object sender, _DFaceServerSdkEvents_OnEventTrapUploadMagenticEvent e)
         {
-            if (this.OnOnEventTrapUploadMagentic != null)
+            if (this.OnEventTrapUploadMagenticEvent != null)
             {
-                this.OnOnEventTrapUploadMagentic(sender, e);
+                this.OnEventTrapUploadMagenticEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCTrapAccess_EX(object sender, _DFaceServerSdkEvents_OnEventCTrapAccess_EXEvent e)
         {
-            if (this.OnOnEventCTrapAccess_EX != null)
+            if (this.OnEventCTrapAccess_EXEvent != null)
             {
-                this.OnOnEventCTrapAccess_EX(sender, e);
+                this.OnEventCTrapAccess_EXEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapAddUser_EX(object sender, _DFaceServerSdkEvents_OnEventTrapAddUser_EXEvent e)
         {
-            if (this.OnOnEventTrapAddUser_EX != null)
+            if (this.OnEventTrapAddUser_EXEvent != null)
             {
-                this.OnOnEventTrapAddUser_EX(sender, e);
+                this.OnEventTrapAddUser_EXEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapDelUser_EX(object sender, _DFaceServerSdkEvents_OnEventTrapDelUser_EXEvent e)
         {
-            if (this.OnOnEventTrapDelUser_EX != null)
+            if (this.OnEventTrapDelUser_EXEvent != null)
             {
-                this.OnOnEventTrapDelUser_EX(sender, e);
+                this.OnEventTrapDelUser_EXEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapModUser_EX(object sender, _DFaceServerSdkEvents_OnEventTrapModUser_EXEvent e)
         {
-            if (this.OnOnEventTrapModUser_EX != null)
+            if (this.OnEventTrapModUser_EXEvent != null)
             {
-                this.OnOnEventTrapModUser_EX(sender, e);
+                this.OnEventTrapModUser_EXEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapFeatrueCardNo(object sender, _DFaceServerSdkEvents_OnEventTrapFeatrueCardNoEvent e)
         {
-            if (this.OnOnEventTrapFeatrueCardNo != null)
+            if (this.OnEventTrapFeatrueCardNoEvent != null)
             {
-                this.OnOnEventTrapFeatrueCardNo(sender, e);
+                this.OnEventTrapFeatrueCardNoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetStudentNO(object sender, _DFaceServerSdkEvents_OnEventSetStudentNOEvent e)
         {
-            if (this.OnOnEventSetStudentNO != null)
+            if (this.OnEventSetStudentNOEvent != null)
             {
-                this.OnOnEventSetStudentNO(sender, e);
+                this.OnEventSetStudentNOEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetRecogMode(object sender, _DFaceServerSdkEvents_OnEventSetRecogModeEvent e)
         {
-            if (this.OnOnEventSetRecogMode != null)
+            if (this.OnEventSetRecogModeEvent != null)
             {
-                this.OnOnEventSetRecogMode(sender, e);
+                this.OnEventSetRecogModeEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapLockMainStat(object sender, _DFaceServerSdkEvents_OnEventTrapLockMainStatEvent e)
         {
-            if (this.OnOnEventTrapLockMainStat != null)
+            if (this.OnEventTrapLockMainStatEvent != null)
             {
-                this.OnOnEventTrapLockMainStat(sender, e);
+                this.OnEventTrapLockMainStatEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapUdisMcuStat(object sender, _DFaceServerSdkEvents_OnEventTrapUdisMcuStatEvent e)
         {
-            if (this.OnOnEventTrapUdisMcuStat != null)
+            if (this.OnEventTrapUdisMcuStatEvent != null)
             {
-                this.OnOnEventTrapUdisMcuStat(sender, e);
+                this.OnEventTrapUdisMcuStatEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetCustomInfo(object sender, _DFaceServerSdkEvents_OnEventSetCustomInfoEvent e)
         {
-            if (this.OnOnEventSetCustomInfo != null)
+            if (this.OnEventSetCustomInfoEvent != null)
             {
-                this.OnOnEventSetCustomInfo(sender, e);
+                this.OnEventSetCustomInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetCustomInfo(object sender, _DFaceServerSdkEvents_OnEventGetCustomInfoEvent e)
         {
-            if (this.OnOnEventGetCustomInfo != null)
+            if (this.OnEventGetCustomInfoEvent != null)
             {
-                this.OnOnEventGetCustomInfo(sender, e);
+                this.OnEventGetCustomInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetMachineInfo(object sender, _DFaceServerSdkEvents_OnEventSetMachineInfoEvent e)
         {
-            if (this.OnOnEventSetMachineInfo != null)
+            if (this.OnEventSetMachineInfoEvent != null)
             {
-                this.OnOnEventSetMachineInfo(sender, e);
+                this.OnEventSetMachineInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetMachineInfo(object sender, _DFaceServerSdkEvents_OnEventGetMachineInfoEvent e)
         {
-            if (this.OnOnEventGetMachineInfo != null)
+            if (this.OnEventGetMachineInfoEvent != null)
             {
-                this.OnOnEventGetMachineInfo(sender, e);
+                this.OnEventGetMachineInfoEvent(sender, e);
             }
         }
 
@@ -1120,17 +1120,17 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventTrapNetOnOff(object sender, _DFaceServerSdkEvents_OnEventTrapNetOnOffEvent e)
         {
-            if (this.OnOnEventTrapNetOnOff != null)
+            if (this.OnEventTrapNetOnOffEvent != null)
             {
-                this.OnOnEventTrapNetOnOff(sender, e);
+                this.OnEventTrapNetOnOffEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetUserList(object sender, _DFaceServerSdkEvents_OnEventGetUserListEvent e)
         {
-            if (this.OnOnEventGetUserList != null)
+            if (this.OnEventGetUserListEvent != null)
             {
-                this.OnOnEventGetUserList(sender, e);
+                this.OnEventGetUserListEvent(sender, e);
             }
         }
 
@@ -1140,9 +1140,9 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventGetLFMModelLib(object sender, _DFaceServerSdkEvents_OnEventGetLFMModelLibEvent e)
         {
-            if (this.OnOnEventGetLFMModelLib != null)
+            if (this.OnEventGetLFMModelLibEvent != null)
             {
-                this.OnOnEventGetLFMModelLib(sender, e);
+                this.OnEventGetLFMModelLibEvent(sender, e);
             }
         }
     }

@@ -16,12 +16,12 @@ namespace AxCFaceServerSdkLib
         {
             // The null check is what makes an unsubscribed notification a no-op. Invoking a
             // delegate field with no handlers would throw NullReferenceException.
-            if (OnEventLfmTrain != null)
+            if (OnEventLfmTrainEvent != null)
             {
                 // Handlers run synchronously, in subscription order, on the thread that called
                 // this method. An exception from one handler skips the rest and propagates back to
                 // that caller.
-                OnEventLfmTrain(sender, e);
+                OnEventLfmTrainEvent(sender, e);
             }
         }
 
@@ -31,27 +31,27 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventUsbDeviceConnect(object sender, _DFaceServerSdkEvents_OnEventUsbDeviceConnectEvent e)
         {
-            if (OnEventUsbDeviceConnect != null)
+            if (OnEventUsbDeviceConnectEvent != null)
             {
                 // The sender is forwarded as received rather than replaced by this control, so
                 // handlers see whatever object the caller supplied.
-                OnEventUsbDeviceConnect(sender, e);
+                OnEventUsbDeviceConnectEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetAutoSleepSwitch(object sender, _DFaceServerSdkEvents_OnEventSetAutoSleepSwitchEvent e)
         {
-            if (OnEventSetAutoSleepSwitch != null)
+            if (OnEventSetAutoSleepSwitchEvent != null)
             {
-                OnEventSetAutoSleepSwitch(sender, e);
+                OnEventSetAutoSleepSwitchEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetAutoSleepSwitch(object sender, _DFaceServerSdkEvents_OnEventGetAutoSleepSwitchEvent e)
         {
-            if (OnEventGetAutoSleepSwitch != null)
+            if (OnEventGetAutoSleepSwitchEvent != null)
             {
-                OnEventGetAutoSleepSwitch(sender, e);
+                OnEventGetAutoSleepSwitchEvent(sender, e);
             }
         }
 
@@ -61,65 +61,65 @@ namespace AxCFaceServerSdkLib
 		/// </summary>
 		internal void RaiseOnOnEventGetUserPassword(object sender, _DFaceServerSdkEvents_OnEventGetUserPasswordEvent e)
 		{
-			if (OnEventGetUserPassword != null)
+			if (OnEventGetUserPasswordEvent != null)
 			{
-				OnEventGetUserPassword(sender, e);
+				OnEventGetUserPasswordEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnOnEventSetUserPassword(object sender, _DFaceServerSdkEvents_OnEventSetUserPasswordEvent e)
 		{
-			if (OnEventSetUserPassword != null)
+			if (OnEventSetUserPasswordEvent != null)
 			{
-				OnEventSetUserPassword(sender, e);
+				OnEventSetUserPasswordEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnOnEventAddUserAndFeature(object sender, _DFaceServerSdkEvents_OnEventAddUserAndFeatureEvent e)
 		{
-			if (OnEventAddUserAndFeature != null)
+			if (OnEventAddUserAndFeatureEvent != null)
 			{
-				OnEventAddUserAndFeature(sender, e);
+				OnEventAddUserAndFeatureEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnOnEventEnrollUserWithCard(object sender, _DFaceServerSdkEvents_OnEventEnrollUserWithCardEvent e)
 		{
-			if (OnEventEnrollUserWithCard != null)
+			if (OnEventEnrollUserWithCardEvent != null)
 			{
-				OnEventEnrollUserWithCard(sender, e);
+				OnEventEnrollUserWithCardEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnOnEventGetUpLoadSwitch(object sender, _DFaceServerSdkEvents_OnEventGetUpLoadSwitchEvent e)
 		{
-			if (OnEventGetUpLoadSwitch != null)
+			if (OnEventGetUpLoadSwitchEvent != null)
 			{
-				OnEventGetUpLoadSwitch(sender, e);
+				OnEventGetUpLoadSwitchEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnOnEventSetUpLoadSwitch(object sender, _DFaceServerSdkEvents_OnEventSetUpLoadSwitchEvent e)
 		{
-			if (OnEventSetUpLoadSwitch != null)
+			if (OnEventSetUpLoadSwitchEvent != null)
 			{
-				OnEventSetUpLoadSwitch(sender, e);
+				OnEventSetUpLoadSwitchEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnOnEventGetForbitCheckIn(object sender, _DFaceServerSdkEvents_OnEventGetForbitCheckInEvent e)
 		{
-			if (OnEventGetForbitCheckIn != null)
+			if (OnEventGetForbitCheckInEvent != null)
 			{
-				OnEventGetForbitCheckIn(sender, e);
+				OnEventGetForbitCheckInEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnOnEventSetForbitCheckIn(object sender, _DFaceServerSdkEvents_OnEventSetForbitCheckInEvent e)
 		{
-			if (OnEventSetForbitCheckIn != null)
+			if (OnEventSetForbitCheckInEvent != null)
 			{
-				OnEventSetForbitCheckIn(sender, e);
+				OnEventSetForbitCheckInEvent(sender, e);
 			}
 		}
 
@@ -129,9 +129,9 @@ namespace AxCFaceServerSdkLib
 		/// </summary>
 		internal void RaiseOnOnEventTrapEnroll(object sender, _DFaceServerSdkEvents_OnEventTrapEnrollEvent e)
 		{
-			if (OnEventTrapEnroll != null)
+			if (OnEventTrapEnrollDelegate != null)
 			{
-				OnEventTrapEnroll(sender, e);
+				OnEventTrapEnrollDelegate(sender, e);
 			}
 		}
 
@@ -141,9 +141,9 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventGetSingleUserInfoAndFeature(object sender, _DFaceServerSdkEvents_OnEventGetSingleUserInfoAndFeatureEvent e)
 		{
-			if (OnEventGetSingleUserInfoAndFeature != null)
+			if (OnEventGetSingleUserInfoAndFeatureEvent != null)
 			{
-				OnEventGetSingleUserInfoAndFeature(sender, e);
+				OnEventGetSingleUserInfoAndFeatureEvent(sender, e);
 			}
 		}
 
@@ -153,121 +153,121 @@ namespace AxCFaceServerSdkLib
 		/// </summary>
 		internal void RaiseOnOnEventTrapEnrollEvent(object sender, _DFaceServerSdkEvents_OnEventTrapEnrollEventEvent e)
 		{
-			if (OnEventTrapEnrollEvent != null)
+			if (OnEventTrapEnrollEventEvent != null)
 			{
-				OnEventTrapEnrollEvent(sender, e);
+				OnEventTrapEnrollEventEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnOnEventGetWorkSiteName(object sender, _DFaceServerSdkEvents_OnEventGetWorkSiteNameEvent e)
 		{
-			if (OnEventGetWorkSiteName != null)
+			if (OnEventGetWorkSiteNameEvent != null)
 			{
-				OnEventGetWorkSiteName(sender, e);
+				OnEventGetWorkSiteNameEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnOnEventSetWorkSiteName(object sender, _DFaceServerSdkEvents_OnEventSetWorkSiteNameEvent e)
 		{
-			if (OnEventSetWorkSiteName != null)
+			if (OnEventSetWorkSiteNameEvent != null)
 			{
-				OnEventSetWorkSiteName(sender, e);
+				OnEventSetWorkSiteNameEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnOnEventGetWorkSiteUserInfo(object sender, _DFaceServerSdkEvents_OnEventGetWorkSiteUserInfoEvent e)
 		{
-			if (OnEventGetWorkSiteUserInfo != null)
+			if (OnEventGetWorkSiteUserInfoEvent != null)
 			{
-				OnEventGetWorkSiteUserInfo(sender, e);
+				OnEventGetWorkSiteUserInfoEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnOnEventGetSingleUserInfoWithCardPeriod(object sender, _DFaceServerSdkEvents_OnEventGetSingleUserInfoWithCardPeriodEvent e)
 		{
-			if (OnEventGetSingleUserInfoWithCardPeriod != null)
+			if (OnEventGetSingleUserInfoWithCardPeriodEvent != null)
 			{
-				OnEventGetSingleUserInfoWithCardPeriod(sender, e);
+				OnEventGetSingleUserInfoWithCardPeriodEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnOnEventGetAllUsersInfoWithCardPeriod(object sender, _DFaceServerSdkEvents_OnEventGetAllUsersInfoWithCardPeriodEvent e)
 		{
-			if (OnEventGetAllUsersInfoWithCardPeriod != null)
+			if (OnEventGetAllUsersInfoWithCardPeriodEvent != null)
 			{
-				OnEventGetAllUsersInfoWithCardPeriod(sender, e);
+				OnEventGetAllUsersInfoWithCardPeriodEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnOnEventModifyCardPeriodByCardNo(object sender, _DFaceServerSdkEvents_OnEventModifyCardPeriodByCardNoEvent e)
 		{
-			if (OnEventModifyCardPeriodByCardNo != null)
+			if (OnEventModifyCardPeriodByCardNoEvent != null)
 			{
-				OnEventModifyCardPeriodByCardNo(sender, e);
+				OnEventModifyCardPeriodByCardNoEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnOnEventModifyCardPeriodByUserId(object sender, _DFaceServerSdkEvents_OnEventModifyCardPeriodByUserIdEvent e)
 		{
-			if (OnEventModifyCardPeriodByUserId != null)
+			if (OnEventModifyCardPeriodByUserIdEvent != null)
 			{
-				OnEventModifyCardPeriodByUserId(sender, e);
+				OnEventModifyCardPeriodByUserIdEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnOnEventGetCardPeriodByCardNo(object sender, _DFaceServerSdkEvents_OnEventGetCardPeriodByCardNoEvent e)
 		{
-			if (OnEventGetCardPeriodByCardNo != null)
+			if (OnEventGetCardPeriodByCardNoEvent != null)
 			{
-				OnEventGetCardPeriodByCardNo(sender, e);
+				OnEventGetCardPeriodByCardNoEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnOnEventGetCardPeriodByUserId(object sender, _DFaceServerSdkEvents_OnEventGetCardPeriodByUserIdEvent e)
 		{
-			if (OnEventGetCardPeriodByUserId != null)
+			if (OnEventGetCardPeriodByUserIdEvent != null)
 			{
-				OnEventGetCardPeriodByUserId(sender, e);
+				OnEventGetCardPeriodByUserIdEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnOnEventTrapReadCardNo(object sender, _DFaceServerSdkEvents_OnEventTrapReadCardNoEvent e)
 		{
-			if (OnEventTrapReadCardNo != null)
+			if (OnEventTrapReadCardNoEvent != null)
 			{
-				OnEventTrapReadCardNo(sender, e);
+				OnEventTrapReadCardNoEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnOnEventSetAutoOpenDoor(object sender, _DFaceServerSdkEvents_OnEventSetAutoOpenDoorEvent e)
 		{
-			if (OnEventSetAutoOpenDoor != null)
+			if (OnEventSetAutoOpenDoorEvent != null)
 			{
-				OnEventSetAutoOpenDoor(sender, e);
+				OnEventSetAutoOpenDoorEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnOnEventGetAutoOpenDoor(object sender, _DFaceServerSdkEvents_OnEventGetAutoOpenDoorEvent e)
 		{
-			if (OnEventGetAutoOpenDoor != null)
+			if (OnEventGetAutoOpenDoorEvent != null)
 			{
-				OnEventGetAutoOpenDoor(sender, e);
+				OnEventGetAutoOpenDoorEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnOnEventTrapEnrollWith2DBarCode(object sender, _DFaceServerSdkEvents_OnEventTrapEnrollWith2DBarCodeEvent e)
 		{
-			if (OnEventTrapEnrollWith2DBarCode != null)
+			if (OnEventTrapEnrollWith2DBarCodeEvent != null)
 			{
-				OnEventTrapEnrollWith2DBarCode(sender, e);
+				OnEventTrapEnrollWith2DBarCodeEvent(sender, e);
 			}
 		}
 
 		internal void RaiseOnOnEventTrapFeature2DBarCode(object sender, _DFaceServerSdkEvents_OnEventTrapFeature2DBarCodeEvent e)
 		{
-			if (OnEventTrapFeature2DBarCode != null)
+			if (OnEventTrapFeature2DBarCodeEvent != null)
 			{
-				OnEventTrapFeature2DBarCode(sender, e);
+				OnEventTrapFeature2DBarCodeEvent(sender, e);
 			}
 		}
 
@@ -277,9 +277,9 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventCGetAllUsersFromUsbFile_EX(object sender, _DFaceServerSdkEvents_OnEventCGetAllUsersFromUsbFile_EXEvent e)
         {
-            if (OnEventCGetAllUsersFromUsbFile_EX != null)
+            if (OnEventCGetAllUsersFromUsbFile_EXEvent != null)
             {
-                OnEventCGetAllUsersFromUsbFile_EX(sender, e);
+                OnEventCGetAllUsersFromUsbFile_EXEvent(sender, e);
             }
         }
 
@@ -289,81 +289,81 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventCTrapAccessWithCardNo(object sender, _DFaceServerSdkEvents_OnEventCTrapAccessWithCardNoEvent e)
         {
-            if (OnEventCTrapAccessWithCardNo != null)
+            if (OnEventCTrapAccessWithCardNoEvent != null)
             {
-                OnEventCTrapAccessWithCardNo(sender, e);
+                OnEventCTrapAccessWithCardNoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCGetAllUsersAccessWithCardNo(object sender, _DFaceServerSdkEvents_OnEventCGetAllUsersAccessWithCardNoEvent e)
         {
-            if (OnEventCGetAllUsersAccessWithCardNo != null)
+            if (OnEventCGetAllUsersAccessWithCardNoEvent != null)
             {
-                OnEventCGetAllUsersAccessWithCardNo(sender, e);
+                OnEventCGetAllUsersAccessWithCardNoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCGetAllUsersNoUploadAccessWithCardNo(object sender, _DFaceServerSdkEvents_OnEventCGetAllUsersNoUploadAccessWithCardNoEvent e)
         {
-            if (OnEventCGetAllUsersNoUploadAccessWithCardNo != null)
+            if (OnEventCGetAllUsersNoUploadAccessWithCardNoEvent != null)
             {
-                OnEventCGetAllUsersNoUploadAccessWithCardNo(sender, e);
+                OnEventCGetAllUsersNoUploadAccessWithCardNoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventVerifyUserWithName(object sender, _DFaceServerSdkEvents_OnEventVerifyUserWithNameEvent e)
         {
-            if (OnEventVerifyUserWithName != null)
+            if (OnEventVerifyUserWithNameEvent != null)
             {
-                OnEventVerifyUserWithName(sender, e);
+                OnEventVerifyUserWithNameEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetGPSOnLine(object sender, _DFaceServerSdkEvents_OnEventGetGPSOnLineEvent e)
         {
-            if (OnEventGetGPSOnLine != null)
+            if (OnEventGetGPSOnLineEvent != null)
             {
-                OnEventGetGPSOnLine(sender, e);
+                OnEventGetGPSOnLineEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetGPSInfo(object sender, _DFaceServerSdkEvents_OnEventGetGPSInfoEvent e)
         {
-            if (OnEventGetGPSInfo != null)
+            if (OnEventGetGPSInfoEvent != null)
             {
-                OnEventGetGPSInfo(sender, e);
+                OnEventGetGPSInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetUserRecordGPS(object sender, _DFaceServerSdkEvents_OnEventGetUserRecordGPSEvent e)
         {
-            if (OnEventGetUserRecordGPS != null)
+            if (OnEventGetUserRecordGPSEvent != null)
             {
-                OnEventGetUserRecordGPS(sender, e);
+                OnEventGetUserRecordGPSEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapUserRecordGPS(object sender, _DFaceServerSdkEvents_OnEventTrapUserRecordGPSEvent e)
         {
-            if (OnEventTrapUserRecordGPS != null)
+            if (OnEventTrapUserRecordGPSEvent != null)
             {
-                OnEventTrapUserRecordGPS(sender, e);
+                OnEventTrapUserRecordGPSEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetGPSOnLine(object sender, _DFaceServerSdkEvents_OnEventSetGPSOnLineEvent e)
         {
-            if (OnEventSetGPSOnLine != null)
+            if (OnEventSetGPSOnLineEvent != null)
             {
-                OnEventSetGPSOnLine(sender, e);
+                OnEventSetGPSOnLineEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetGPSInfo(object sender, _DFaceServerSdkEvents_OnEventSetGPSInfoEvent e)
         {
-            if (OnEventSetGPSInfo != null)
+            if (OnEventSetGPSInfoEvent != null)
             {
-                OnEventSetGPSInfo(sender, e);
+                OnEventSetGPSInfoEvent(sender, e);
             }
         }
 
@@ -373,233 +373,233 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventCGetSingleUserSuccessAccessWithCardNo(object sender, _DFaceServerSdkEvents_OnEventCGetSingleUserSuccessAccessWithCardNoEvent e)
         {
-            if (OnEventCGetSingleUserSuccessAccessWithCardNo != null)
+            if (OnEventCGetSingleUserSuccessAccessWithCardNoEvent != null)
             {
-                OnEventCGetSingleUserSuccessAccessWithCardNo(sender, e);
+                OnEventCGetSingleUserSuccessAccessWithCardNoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapUserCheck(object sender, _DFaceServerSdkEvents_OnEventTrapUserCheckEvent e)
         {
-            if (OnEventTrapUserCheck != null)
+            if (OnEventTrapUserCheckEvent != null)
             {
-                OnEventTrapUserCheck(sender, e);
+                OnEventTrapUserCheckEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventPutServerReq(object sender, _DFaceServerSdkEvents_OnEventPutServerReqEvent e)
         {
-            if (OnEventPutServerReq != null)
+            if (OnEventPutServerReqEvent != null)
             {
-                OnEventPutServerReq(sender, e);
+                OnEventPutServerReqEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetUserInfo2(object sender, _DFaceServerSdkEvents_OnEventGetUserInfo2Event e)
         {
-            if (OnEventGetUserInfo2 != null)
+            if (OnEventGetUserInfo2Event != null)
             {
-                OnEventGetUserInfo2(sender, e);
+                OnEventGetUserInfo2Event(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetIpPort(object sender, _DFaceServerSdkEvents_OnEventSetIpPortEvent e)
         {
-            if (OnEventSetIpPort != null)
+            if (OnEventSetIpPortEvent != null)
             {
-                OnEventSetIpPort(sender, e);
+                OnEventSetIpPortEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetAllUsersInfo2(object sender, _DFaceServerSdkEvents_OnEventGetAllUsersInfo2Event e)
         {
-            if (OnEventGetAllUsersInfo2 != null)
+            if (OnEventGetAllUsersInfo2Event != null)
             {
-                OnEventGetAllUsersInfo2(sender, e);
+                OnEventGetAllUsersInfo2Event(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapAddUser(object sender, _DFaceServerSdkEvents_OnEventTrapAddUserEvent e)
         {
-            if (OnEventTrapAddUser != null)
+            if (OnEventTrapAddUserEvent != null)
             {
-                OnEventTrapAddUser(sender, e);
+                OnEventTrapAddUserEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventTrapDelUser(object sender, _DFaceServerSdkEvents_OnEventTrapDelUserEvent e)
         {
-            if (OnEventTrapDelUser != null)
+            if (OnEventTrapDelUserEvent != null)
             {
-                OnEventTrapDelUser(sender, e);
+                OnEventTrapDelUserEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventPutShowInfoResult(object sender, _DFaceServerSdkEvents_OnEventPutShowInfoResultEvent e)
         {
-            if (OnEventPutShowInfoResult != null)
+            if (OnEventPutShowInfoResultEvent != null)
             {
-                OnEventPutShowInfoResult(sender, e);
+                OnEventPutShowInfoResultEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetWebberSwitch(object sender, _DFaceServerSdkEvents_OnEventSetWebberSwitchEvent e)
         {
-            if (OnEventSetWebberSwitch != null)
+            if (OnEventSetWebberSwitchEvent != null)
             {
-                OnEventSetWebberSwitch(sender, e);
+                OnEventSetWebberSwitchEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetWebberSwitch(object sender, _DFaceServerSdkEvents_OnEventGetWebberSwitchEvent e)
         {
-            if (OnEventGetWebberSwitch != null)
+            if (OnEventGetWebberSwitchEvent != null)
             {
-                OnEventGetWebberSwitch(sender, e);
+                OnEventGetWebberSwitchEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventPutAccessTimePeriod(object sender, _DFaceServerSdkEvents_OnEventPutAccessTimePeriodEvent e)
         {
-            if (OnEventPutAccessTimePeriod != null)
+            if (OnEventPutAccessTimePeriodEvent != null)
             {
-                OnEventPutAccessTimePeriod(sender, e);
+                OnEventPutAccessTimePeriodEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetAccessTimePeriod(object sender, _DFaceServerSdkEvents_OnEventGetAccessTimePeriodEvent e)
         {
-            if (OnEventGetAccessTimePeriod != null)
+            if (OnEventGetAccessTimePeriodEvent != null)
             {
-                OnEventGetAccessTimePeriod(sender, e);
+                OnEventGetAccessTimePeriodEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetAccessGroup(object sender, _DFaceServerSdkEvents_OnEventSetAccessGroupEvent e)
         {
-            if (OnEventSetAccessGroup != null)
+            if (OnEventSetAccessGroupEvent != null)
             {
-                OnEventSetAccessGroup(sender, e);
+                OnEventSetAccessGroupEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetAccessGroup(object sender, _DFaceServerSdkEvents_OnEventGetAccessGroupEvent e)
         {
-            if (OnEventGetAccessGroup != null)
+            if (OnEventGetAccessGroupEvent != null)
             {
-                OnEventGetAccessGroup(sender, e);
+                OnEventGetAccessGroupEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetAccessGroupUserInfo(object sender, _DFaceServerSdkEvents_OnEventSetAccessGroupUserInfoEvent e)
         {
-            if (OnEventSetAccessGroupUserInfo != null)
+            if (OnEventSetAccessGroupUserInfoEvent != null)
             {
-                OnEventSetAccessGroupUserInfo(sender, e);
+                OnEventSetAccessGroupUserInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetAccessGroupUserInfo(object sender, _DFaceServerSdkEvents_OnEventGetAccessGroupUserInfoEvent e)
         {
-            if (OnEventGetAccessGroupUserInfo != null)
+            if (OnEventGetAccessGroupUserInfoEvent != null)
             {
-                OnEventGetAccessGroupUserInfo(sender, e);
+                OnEventGetAccessGroupUserInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetAccessUnlockComb(object sender, _DFaceServerSdkEvents_OnEventSetAccessUnlockCombEvent e)
         {
-            if (OnEventSetAccessUnlockComb != null)
+            if (OnEventSetAccessUnlockCombEvent != null)
             {
-                OnEventSetAccessUnlockComb(sender, e);
+                OnEventSetAccessUnlockCombEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetAccessUnlockComb(object sender, _DFaceServerSdkEvents_OnEventGetAccessUnlockCombEvent e)
         {
-            if (OnEventGetAccessUnlockComb != null)
+            if (OnEventGetAccessUnlockCombEvent != null)
             {
-                OnEventGetAccessUnlockComb(sender, e);
+                OnEventGetAccessUnlockCombEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetAccessLockDelay(object sender, _DFaceServerSdkEvents_OnEventSetAccessLockDelayEvent e)
         {
-            if (OnEventSetAccessLockDelay != null)
+            if (OnEventSetAccessLockDelayEvent != null)
             {
-                OnEventSetAccessLockDelay(sender, e);
+                OnEventSetAccessLockDelayEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetAccessLockDelay(object sender, _DFaceServerSdkEvents_OnEventGetAccessLockDelayEvent e)
         {
-            if (OnEventGetAccessLockDelay != null)
+            if (OnEventGetAccessLockDelayEvent != null)
             {
-                OnEventGetAccessLockDelay(sender, e);
+                OnEventGetAccessLockDelayEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetAccessDoorDelay(object sender, _DFaceServerSdkEvents_OnEventSetAccessDoorDelayEvent e)
         {
-            if (OnEventSetAccessDoorDelay != null)
+            if (OnEventSetAccessDoorDelayEvent != null)
             {
-                OnEventSetAccessDoorDelay(sender, e);
+                OnEventSetAccessDoorDelayEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetAccessMagneticType(object sender, _DFaceServerSdkEvents_OnEventGetAccessMagneticTypeEvent e)
         {
-            if (OnEventGetAccessMagneticType != null)
+            if (OnEventGetAccessMagneticTypeEvent != null)
             {
-                OnEventGetAccessMagneticType(sender, e);
+                OnEventGetAccessMagneticTypeEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetAccessMagneticType(object sender, _DFaceServerSdkEvents_OnEventSetAccessMagneticTypeEvent e)
         {
-            if (OnEventSetAccessMagneticType != null)
+            if (OnEventSetAccessMagneticTypeEvent != null)
             {
-                OnEventSetAccessMagneticType(sender, e);
+                OnEventSetAccessMagneticTypeEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetAccessAlarmDelay(object sender, _DFaceServerSdkEvents_OnEventGetAccessAlarmDelayEvent e)
         {
-            if (OnEventGetAccessAlarmDelay != null)
+            if (OnEventGetAccessAlarmDelayEvent != null)
             {
-                OnEventGetAccessAlarmDelay(sender, e);
+                OnEventGetAccessAlarmDelayEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetAccessAlarmDelay(object sender, _DFaceServerSdkEvents_OnEventSetAccessAlarmDelayEvent e)
         {
-            if (OnEventSetAccessAlarmDelay != null)
+            if (OnEventSetAccessAlarmDelayEvent != null)
             {
-                OnEventSetAccessAlarmDelay(sender, e);
+                OnEventSetAccessAlarmDelayEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetAccessUnlockPattern(object sender, _DFaceServerSdkEvents_OnEventGetAccessUnlockPatternEvent e)
         {
-            if (OnEventGetAccessUnlockPattern != null)
+            if (OnEventGetAccessUnlockPatternEvent != null)
             {
-                OnEventGetAccessUnlockPattern(sender, e);
+                OnEventGetAccessUnlockPatternEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetAccessUnlockPattern(object sender, _DFaceServerSdkEvents_OnEventSetAccessUnlockPatternEvent e)
         {
-            if (OnEventSetAccessUnlockPattern != null)
+            if (OnEventSetAccessUnlockPatternEvent != null)
             {
-                OnEventSetAccessUnlockPattern(sender, e);
+                OnEventSetAccessUnlockPatternEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetAccessDuressAlarm(object sender, _DFaceServerSdkEvents_OnEventSetAccessDuressAlarmEvent e)
         {
-            if (OnEventSetAccessDuressAlarm != null)
+            if (OnEventSetAccessDuressAlarmEvent != null)
             {
-                OnEventSetAccessDuressAlarm(sender, e);
+                OnEventSetAccessDuressAlarmEvent(sender, e);
             }
         }
 
@@ -780,89 +780,89 @@ namespace AxCFaceServerSdkLib
 
         internal void RaiseOnOnEventCGetAllUsersAccess(object sender, _DFaceServerSdkEvents_OnEventCGetAllUsersAccessEvent e)
         {
-            if (OnEventCGetAllUsersAccess != null)
+            if (OnEventCGetAllUsersAccessEvent != null)
             {
-                OnEventCGetAllUsersAccess(sender, e);
+                OnEventCGetAllUsersAccessEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCGetAllUsersFailAccess(object sender, _DFaceServerSdkEvents_OnEventCGetAllUsersFailAccessEvent e)
         {
-            if (OnEventCGetAllUsersFailAccess != null)
+            if (OnEventCGetAllUsersFailAccessEvent != null)
             {
-                OnEventCGetAllUsersFailAccess(sender, e);
+                OnEventCGetAllUsersFailAccessEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCAddUserInfo(object sender, _DFaceServerSdkEvents_OnEventCAddUserInfoEvent e)
         {
-            if (OnEventCAddUserInfo != null)
+            if (OnEventCAddUserInfoEvent != null)
             {
-                OnEventCAddUserInfo(sender, e);
+                OnEventCAddUserInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCModifyUserInfo(object sender, _DFaceServerSdkEvents_OnEventCModifyUserInfoEvent e)
         {
-            if (OnEventCModifyUserInfo != null)
+            if (OnEventCModifyUserInfoEvent != null)
             {
-                OnEventCModifyUserInfo(sender, e);
+                OnEventCModifyUserInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCDelSingleUser(object sender, _DFaceServerSdkEvents_OnEventCDelSingleUserEvent e)
         {
-            if (OnEventCDelSingleUser != null)
+            if (OnEventCDelSingleUserEvent != null)
             {
-                OnEventCDelSingleUser(sender, e);
+                OnEventCDelSingleUserEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCDelAllUsers(object sender, _DFaceServerSdkEvents_OnEventCDelAllUsersEvent e)
         {
-            if (OnEventCDelAllUsers != null)
+            if (OnEventCDelAllUsersEvent != null)
             {
-                OnEventCDelAllUsers(sender, e);
+                OnEventCDelAllUsersEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCModifyUserFeature(object sender, _DFaceServerSdkEvents_OnEventCModifyUserFeatureEvent e)
         {
-            if (OnEventCModifyUserFeature != null)
+            if (OnEventCModifyUserFeatureEvent != null)
             {
-                OnEventCModifyUserFeature(sender, e);
+                OnEventCModifyUserFeatureEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCGenPhotoAndFeature(object sender, _DFaceServerSdkEvents_OnEventCGenPhotoAndFeatureEvent e)
         {
-            if (OnEventCGenPhotoAndFeature != null)
+            if (OnEventCGenPhotoAndFeatureEvent != null)
             {
-                OnEventCGenPhotoAndFeature(sender, e);
+                OnEventCGenPhotoAndFeatureEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCEnrollUser(object sender, _DFaceServerSdkEvents_OnEventCEnrollUserEvent e)
         {
-            if (OnEventCEnrollUser != null)
+            if (OnEventCEnrollUserEvent != null)
             {
-                OnEventCEnrollUser(sender, e);
+                OnEventCEnrollUserEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCVerifyUserDownload(object sender, _DFaceServerSdkEvents_OnEventCVerifyUserDownloadEvent e)
         {
-            if (OnEventCVerifyUserDownload != null)
+            if (OnEventCVerifyUserDownloadEvent != null)
             {
-                OnEventCVerifyUserDownload(sender, e);
+                OnEventCVerifyUserDownloadEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCVerifyUser(object sender, _DFaceServerSdkEvents_OnEventCVerifyUserEvent e)
         {
-            if (OnEventCVerifyUser != null)
+            if (OnEventCVerifyUserEvent != null)
             {
-                OnEventCVerifyUser(sender, e);
+                OnEventCVerifyUserEvent(sender, e);
             }
         }
 
@@ -872,33 +872,33 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventCTrap(object sender, _DFaceServerSdkEvents_OnEventCTrapEvent e)
         {
-            if (OnEventCTrap != null)
+            if (OnEventCTrapEvent != null)
             {
-                OnEventCTrap(sender, e);
+                OnEventCTrapEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCDelUserAccess(object sender, _DFaceServerSdkEvents_OnEventCDelUserAccessEvent e)
         {
-            if (OnEventCDelUserAccess != null)
+            if (OnEventCDelUserAccessEvent != null)
             {
-                OnEventCDelUserAccess(sender, e);
+                OnEventCDelUserAccessEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCGetSystemLog(object sender, _DFaceServerSdkEvents_OnEventCGetSystemLogEvent e)
         {
-            if (OnEventCGetSystemLog != null)
+            if (OnEventCGetSystemLogEvent != null)
             {
-                OnEventCGetSystemLog(sender, e);
+                OnEventCGetSystemLogEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCSetDeviceTime(object sender, _DFaceServerSdkEvents_OnEventCSetDeviceTimeEvent e)
         {
-            if (OnEventCSetDeviceTime != null)
+            if (OnEventCSetDeviceTimeEvent != null)
             {
-                OnEventCSetDeviceTime(sender, e);
+                OnEventCSetDeviceTimeEvent(sender, e);
             }
         }
 
@@ -908,25 +908,25 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventCDisconnect(object sender, _DFaceServerSdkEvents_OnEventCDisconnectEvent e)
         {
-            if (OnEventCDisconnect != null)
+            if (OnEventCDisconnectEvent != null)
             {
-                OnEventCDisconnect(sender, e);
+                OnEventCDisconnectEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCTransparencyTransmitData(object sender, _DFaceServerSdkEvents_OnEventCTransparencyTransmitDataEvent e)
         {
-            if (OnEventCTransparencyTransmitData != null)
+            if (OnEventCTransparencyTransmitDataEvent != null)
             {
-                OnEventCTransparencyTransmitData(sender, e);
+                OnEventCTransparencyTransmitDataEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCGetDoorSensorStatus(object sender, _DFaceServerSdkEvents_OnEventCGetDoorSensorStatusEvent e)
         {
-            if (OnEventCGetDoorSensorStatus != null)
+            if (OnEventCGetDoorSensorStatusEvent != null)
             {
-                OnEventCGetDoorSensorStatus(sender, e);
+                OnEventCGetDoorSensorStatusEvent(sender, e);
             }
         }
 
@@ -936,17 +936,17 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnTrapCDoorSensorStatus(object sender, _DFaceServerSdkEvents_OnTrapCDoorSensorStatusEvent e)
         {
-            if (OnTrapCDoorSensorStatus != null)
+            if (OnTrapCDoorSensorStatusEvent != null)
             {
-                OnTrapCDoorSensorStatus(sender, e);
+                OnTrapCDoorSensorStatusEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCConnect(object sender, _DFaceServerSdkEvents_OnEventCConnectEvent e)
         {
-            if (OnEventCConnect != null)
+            if (OnEventCConnectEvent != null)
             {
-                OnEventCConnect(sender, e);
+                OnEventCConnectEvent(sender, e);
             }
         }
 
@@ -956,9 +956,9 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventCErrorNotify(object sender, _DFaceServerSdkEvents_OnEventCErrorNotifyEvent e)
         {
-            if (OnEventCErrorNotify != null)
+            if (OnEventCErrorNotifyEvent != null)
             {
-                OnEventCErrorNotify(sender, e);
+                OnEventCErrorNotifyEvent(sender, e);
             }
         }
 
@@ -1136,41 +1136,41 @@ namespace AxCFaceServerSdkLib
 
         internal void RaiseOnOnEventCSetLockShellAlarm(object sender, _DFaceServerSdkEvents_OnEventCSetLockShellAlarmEvent e)
         {
-            if (OnEventCSetLockShellAlarm != null)
+            if (OnEventCSetLockShellAlarmEvent != null)
             {
-                OnEventCSetLockShellAlarm(sender, e);
+                OnEventCSetLockShellAlarmEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCSetAutoSleep(object sender, _DFaceServerSdkEvents_OnEventCSetAutoSleepEvent e)
         {
-            if (OnEventCSetAutoSleep != null)
+            if (OnEventCSetAutoSleepEvent != null)
             {
-                OnEventCSetAutoSleep(sender, e);
+                OnEventCSetAutoSleepEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCSetScreenSaver(object sender, _DFaceServerSdkEvents_OnEventCSetScreenSaverEvent e)
         {
-            if (OnEventCSetScreenSaver != null)
+            if (OnEventCSetScreenSaverEvent != null)
             {
-                OnEventCSetScreenSaver(sender, e);
+                OnEventCSetScreenSaverEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCSetShowTimeMode(object sender, _DFaceServerSdkEvents_OnEventCSetShowTimeModeEvent e)
         {
-            if (OnEventCSetShowTimeMode != null)
+            if (OnEventCSetShowTimeModeEvent != null)
             {
-                OnEventCSetShowTimeMode(sender, e);
+                OnEventCSetShowTimeModeEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventCSetRecogThreshold(object sender, _DFaceServerSdkEvents_OnEventCSetRecogThresholdEvent e)
         {
-            if (OnEventCSetRecogThreshold != null)
+            if (OnEventCSetRecogThresholdEvent != null)
             {
-                OnEventCSetRecogThreshold(sender, e);
+                OnEventCSetRecogThresholdEvent(sender, e);
             }
         }
     }

@@ -12,9 +12,9 @@ namespace AxCFaceServerSdkLib
         {
             // The null check makes a reply with no subscriber a silent no-op, so the device reply
             // is dropped and nothing reports it.
-            if (this.OnOnEventCSetSafeConfigEvent != null)
+            if (this.OnEventCSetSafeConfigEvent != null)
             {
-                this.OnOnEventCSetSafeConfigEvent(sender, e);
+                this.OnEventCSetSafeConfigEvent(sender, e);
             }
         }
 
@@ -24,9 +24,9 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventCSetScreenCalib(object sender, _DFaceServerSdkEvents_OnEventCSetScreenCalibEvent e)
         {
-            if (this.OnOnEventCSetScreenCalibEvent != null)
+            if (this.OnEventCSetScreenCalibEvent != null)
             {
-                this.OnOnEventCSetScreenCalibEvent(sender, e);
+                this.OnEventCSetScreenCalibEvent(sender, e);
             }
         }
 
@@ -36,9 +36,9 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventCSetHumanSense(object sender, _DFaceServerSdkEvents_OnEventCSetHumanSenseEvent e)
         {
-            if (this.OnOnEventCSetHumanSenseEvent != null)
+            if (this.OnEventCSetHumanSenseEvent != null)
             {
-                this.OnOnEventCSetHumanSenseEvent(sender, e);
+                this.OnEventCSetHumanSenseEvent(sender, e);
             }
         }
 
@@ -48,9 +48,9 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventCSystemRenew(object sender, _DFaceServerSdkEvents_OnEventCSystemRenewEvent e)
         {
-            if (this.OnOnEventCSystemRenewEvent != null)
+            if (this.OnEventCSystemRenewEvent != null)
             {
-                this.OnOnEventCSystemRenewEvent(sender, e);
+                this.OnEventCSystemRenewEvent(sender, e);
             }
         }
 
@@ -60,9 +60,9 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventCSetLanguage(object sender, _DFaceServerSdkEvents_OnEventCSetLanguageEvent e)
         {
-            if (this.OnOnEventCSetLanguageEvent != null)
+            if (this.OnEventCSetLanguageEvent != null)
             {
-                this.OnOnEventCSetLanguageEvent(sender, e);
+                this.OnEventCSetLanguageEvent(sender, e);
             }
         }
 
@@ -72,9 +72,9 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventGetAudio(object sender, _DFaceServerSdkEvents_OnEventGetAudioEvent e)
         {
-            if (this.OnOnEventGetAudioEvent != null)
+            if (this.OnEventGetAudioEvent != null)
             {
-                this.OnOnEventGetAudioEvent(sender, e);
+                this.OnEventGetAudioEvent(sender, e);
             }
         }
 
@@ -84,41 +84,41 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventGetNet(object sender, _DFaceServerSdkEvents_OnEventGetNetEvent e)
         {
-            if (this.OnOnEventGetNetEvent != null)
+            if (this.OnEventGetNetEvent != null)
             {
-                this.OnOnEventGetNetEvent(sender, e);
+                this.OnEventGetNetEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetWiegandOut(object sender, _DFaceServerSdkEvents_OnEventGetWiegandOutEvent e)
         {
-            if (this.OnOnEventGetWiegandOutEvent != null)
+            if (this.OnEventGetWiegandOutEvent != null)
             {
-                this.OnOnEventGetWiegandOutEvent(sender, e);
+                this.OnEventGetWiegandOutEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetDoorDelay(object sender, _DFaceServerSdkEvents_OnEventGetDoorDelayEvent e)
         {
-            if (this.OnOnEventGetDoorDelayEvent != null)
+            if (this.OnEventGetDoorDelayEvent != null)
             {
-                this.OnOnEventGetDoorDelayEvent(sender, e);
+                this.OnEventGetDoorDelayEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetIoConfig(object sender, _DFaceServerSdkEvents_OnEventGetIoConfigEvent e)
         {
-            if (this.OnOnEventGetIoConfigEvent != null)
+            if (this.OnEventGetIoConfigEvent != null)
             {
-                this.OnOnEventGetIoConfigEvent(sender, e);
+                this.OnEventGetIoConfigEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetBell(object sender, _DFaceServerSdkEvents_OnEventGetBellEvent e)
         {
-            if (this.OnOnEventGetBellEvent != null)
+            if (this.OnEventGetBellEvent != null)
             {
-                this.OnOnEventGetBellEvent(sender, e);
+                this.OnEventGetBellEvent(sender, e);
             }
         }
 
@@ -128,89 +128,89 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventGetRing(object sender, _DFaceServerSdkEvents_OnEventGetRingEvent e)
         {
-            if (this.OnOnEventGetRingEvent != null)
+            if (this.OnEventGetRingEvent != null)
             {
-                this.OnOnEventGetRingEvent(sender, e);
+                this.OnEventGetRingEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetDeviceSyncMode(object sender, _DFaceServerSdkEvents_OnEventGetDeviceSyncModeEvent e)
         {
-            if (this.OnOnEventGetDeviceSyncModeEvent != null)
+            if (this.OnEventGetDeviceSyncModeEvent != null)
             {
-                this.OnOnEventGetDeviceSyncModeEvent(sender, e);
+                this.OnEventGetDeviceSyncModeEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetAttendInterval(object sender, _DFaceServerSdkEvents_OnEventGetAttendIntervalEvent e)
         {
-            if (this.OnOnEventGetAttendIntervalEvent != null)
+            if (this.OnEventGetAttendIntervalEvent != null)
             {
-                this.OnOnEventGetAttendIntervalEvent(sender, e);
+                this.OnEventGetAttendIntervalEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetFunctionKeys(object sender, _DFaceServerSdkEvents_OnEventGetFunctionKeysEvent e)
         {
-            if (this.OnOnEventGetFunctionKeysEvent != null)
+            if (this.OnEventGetFunctionKeysEvent != null)
             {
-                this.OnOnEventGetFunctionKeysEvent(sender, e);
+                this.OnEventGetFunctionKeysEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetLanguage(object sender, _DFaceServerSdkEvents_OnEventGetLanguageEvent e)
         {
-            if (this.OnOnEventGetLanguageEvent != null)
+            if (this.OnEventGetLanguageEvent != null)
             {
-                this.OnOnEventGetLanguageEvent(sender, e);
+                this.OnEventGetLanguageEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetLockShellAlarm(object sender, _DFaceServerSdkEvents_OnEventGetLockShellAlarmEvent e)
         {
-            if (this.OnOnEventGetLockShellAlarmEvent != null)
+            if (this.OnEventGetLockShellAlarmEvent != null)
             {
-                this.OnOnEventGetLockShellAlarmEvent(sender, e);
+                this.OnEventGetLockShellAlarmEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetShowTimeMode(object sender, _DFaceServerSdkEvents_OnEventGetShowTimeModeEvent e)
         {
-            if (this.OnOnEventGetShowTimeModeEvent != null)
+            if (this.OnEventGetShowTimeModeEvent != null)
             {
-                this.OnOnEventGetShowTimeModeEvent(sender, e);
+                this.OnEventGetShowTimeModeEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetRecogThreshold(object sender, _DFaceServerSdkEvents_OnEventGetRecogThresholdEvent e)
         {
-            if (this.OnOnEventGetRecogThresholdEvent != null)
+            if (this.OnEventGetRecogThresholdEvent != null)
             {
-                this.OnOnEventGetRecogThresholdEvent(sender, e);
+                this.OnEventGetRecogThresholdEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetSafeConfig(object sender, _DFaceServerSdkEvents_OnEventGetSafeConfigEvent e)
         {
-            if (this.OnOnEventGetSafeConfigEvent != null)
+            if (this.OnEventGetSafeConfigEvent != null)
             {
-                this.OnOnEventGetSafeConfigEvent(sender, e);
+                this.OnEventGetSafeConfigEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetHumanSense(object sender, _DFaceServerSdkEvents_OnEventGetHumanSenseEvent e)
         {
-            if (this.OnOnEventGetHumanSenseEvent != null)
+            if (this.OnEventGetHumanSenseEvent != null)
             {
-                this.OnOnEventGetHumanSenseEvent(sender, e);
+                this.OnEventGetHumanSenseEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetStorage(object sender, _DFaceServerSdkEvents_OnEventGetStorageEvent e)
         {
-            if (this.OnOnEventGetStorageEvent != null)
+            if (this.OnEventGetStorageEvent != null)
             {
-                this.OnOnEventGetStorageEvent(sender, e);
+                this.OnEventGetStorageEvent(sender, e);
             }
         }
 
@@ -220,9 +220,9 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventReboot(object sender, _DFaceServerSdkEvents_OnEventRebootEvent e)
         {
-            if (this.OnOnEventRebootEvent != null)
+            if (this.OnEventRebootEvent != null)
             {
-                this.OnOnEventRebootEvent(sender, e);
+                this.OnEventRebootEvent(sender, e);
             }
         }
 
@@ -231,25 +231,25 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventGetAdminPWD(object sender, _DFaceServerSdkEvents_OnEventGetAdminPWDEvent e)
         {
-            if (this.OnOnEventGetAdminPWDEvent != null)
+            if (this.OnEventGetAdminPWDEvent != null)
             {
-                this.OnOnEventGetAdminPWDEvent(sender, e);
+                this.OnEventGetAdminPWDEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetAdminPWD(object sender, _DFaceServerSdkEvents_OnEventSetAdminPWDEvent e)
         {
-            if (this.OnOnEventSetAdminPWDEvent != null)
+            if (this.OnEventSetAdminPWDEvent != null)
             {
-                this.OnOnEventSetAdminPWDEvent(sender, e);
+                this.OnEventSetAdminPWDEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetAutoSleep(object sender, _DFaceServerSdkEvents_OnEventGetAutoSleepEvent e)
         {
-            if (this.OnOnEventGetAutoSleepEvent != null)
+            if (this.OnEventGetAutoSleepEvent != null)
             {
-                this.OnOnEventGetAutoSleepEvent(sender, e);
+                this.OnEventGetAutoSleepEvent(sender, e);
             }
         }
 
@@ -259,25 +259,25 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventCGetAllUsersFromUsbFile(object sender, _DFaceServerSdkEvents_OnEventCGetAllUsersFromUsbFileEvent e)
         {
-            if (this.OnOnEventCGetAllUsersFromUsbFileEvent != null)
+            if (this.OnEventCGetAllUsersFromUsbFileEvent != null)
             {
-                this.OnOnEventCGetAllUsersFromUsbFileEvent(sender, e);
+                this.OnEventCGetAllUsersFromUsbFileEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetRingDuration(object sender, _DFaceServerSdkEvents_OnEventSetRingDurationEvent e)
         {
-            if (this.OnOnEventSetRingDurationEvent != null)
+            if (this.OnEventSetRingDurationEvent != null)
             {
-                this.OnOnEventSetRingDurationEvent(sender, e);
+                this.OnEventSetRingDurationEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventGetRingDuration(object sender, _DFaceServerSdkEvents_OnEventGetRingDurationEvent e)
         {
-            if (this.OnOnEventGetRingDurationEvent != null)
+            if (this.OnEventGetRingDurationEvent != null)
             {
-                this.OnOnEventGetRingDurationEvent(sender, e);
+                this.OnEventGetRingDurationEvent(sender, e);
             }
         }
 
@@ -287,17 +287,17 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventGetLFMUserPhoto(object sender, _DFaceServerSdkEvents_OnEventGetLFMUserPhotoEvent e)
         {
-            if (this.OnOnEventGetLFMUserPhotoEvent != null)
+            if (this.OnEventGetLFMUserPhotoEvent != null)
             {
-                this.OnOnEventGetLFMUserPhotoEvent(sender, e);
+                this.OnEventGetLFMUserPhotoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnEventSetLFMUserPhoto(object sender, _DFaceServerSdkEvents_OnEventSetLFMUserPhotoEvent e)
         {
-            if (this.OnOnEventSetLFMUserPhotoEvent != null)
+            if (this.OnEventSetLFMUserPhotoEvent != null)
             {
-                this.OnOnEventSetLFMUserPhotoEvent(sender, e);
+                this.OnEventSetLFMUserPhotoEvent(sender, e);
             }
         }
 
@@ -307,9 +307,9 @@ namespace AxCFaceServerSdkLib
         /// </summary>
         internal void RaiseOnOnEventDownLoadLFMModelLib(object sender, _DFaceServerSdkEvents_OnEventDownLoadLFMModelLibEvent e)
         {
-            if (this.OnOnEventDownLoadLFMModelLibEvent != null)
+            if (this.OnEventDownLoadLFMModelLibEvent != null)
             {
-                this.OnOnEventDownLoadLFMModelLibEvent(sender, e);
+                this.OnEventDownLoadLFMModelLibEvent(sender, e);
             }
         }
     }

@@ -19,7 +19,7 @@ namespace AxCFaceServerSdkLib {
                 // The current delegate is read once, outside the loop. Each retry reuses the value
                 // the failed compare-exchange returned, so the shared value is never read again
                 // inside the loop.
-                _DFaceServerSdkEvents_OnEventCurrencyInterFaceAuthenticationEventHandler handler = this.f;
+                _DFaceServerSdkEvents_OnEventCurrencyInterFaceAuthenticationEventHandler handler = this.OnEventCurrencyInterFaceAuthenticationEvent;
                 _DFaceServerSdkEvents_OnEventCurrencyInterFaceAuthenticationEventHandler recentHandler;
                 // This is a lock-free retry loop rather than a lock. It ends when one
                 // compare-exchange finds the value this pass started from. Under heavy contention
@@ -38,7 +38,7 @@ namespace AxCFaceServerSdkLib {
                     // value differs from recentHandler. Nothing is written in that case, and the
                     // loop retries from the fresher value, so neither change is lost.
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.f, 
+                                ref this.OnEventCurrencyInterFaceAuthenticationEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -47,7 +47,7 @@ namespace AxCFaceServerSdkLib {
             // Unsubscribing follows the same compare-and-retry pattern as add, so a concurrent add
             // and remove on this event cannot undo each other.
             remove {
-                _DFaceServerSdkEvents_OnEventCurrencyInterFaceAuthenticationEventHandler handler = this.f;
+                _DFaceServerSdkEvents_OnEventCurrencyInterFaceAuthenticationEventHandler handler = this.OnEventCurrencyInterFaceAuthenticationEvent;
                 _DFaceServerSdkEvents_OnEventCurrencyInterFaceAuthenticationEventHandler recentHandler;
                 do {
                     recentHandler = handler;
@@ -61,7 +61,7 @@ namespace AxCFaceServerSdkLib {
                     // still equals recentHandler; otherwise the Remove is redone against the value
                     // another thread just stored.
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.f, 
+                                ref this.OnEventCurrencyInterFaceAuthenticationEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -78,7 +78,7 @@ namespace AxCFaceServerSdkLib {
             // compare-exchange publishes it only if no other thread changed the stored delegate
             // first.
             add {
-                _DFaceServerSdkEvents_OnEventTrapRecordEventHandler handler = this.g;
+                _DFaceServerSdkEvents_OnEventTrapRecordEventHandler handler = this.OnEventTrapRecordEvent;
                 _DFaceServerSdkEvents_OnEventTrapRecordEventHandler recentHandler;
                 do {
                     recentHandler = handler;
@@ -86,7 +86,7 @@ namespace AxCFaceServerSdkLib {
                     // value alone.
                     _DFaceServerSdkEvents_OnEventTrapRecordEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventTrapRecordEventHandler)(System.Delegate.Combine(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.g, 
+                                ref this.OnEventTrapRecordEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -95,7 +95,7 @@ namespace AxCFaceServerSdkLib {
             // On remove, only the last matching copy goes; a handler subscribed twice stays
             // subscribed once.
             remove {
-                _DFaceServerSdkEvents_OnEventTrapRecordEventHandler handler = this.g;
+                _DFaceServerSdkEvents_OnEventTrapRecordEventHandler handler = this.OnEventTrapRecordEvent;
                 _DFaceServerSdkEvents_OnEventTrapRecordEventHandler recentHandler;
                 do {
                     recentHandler = handler;
@@ -103,7 +103,7 @@ namespace AxCFaceServerSdkLib {
                     // the loop ends after one pass.
                     _DFaceServerSdkEvents_OnEventTrapRecordEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventTrapRecordEventHandler)(System.Delegate.Remove(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.g, 
+                                ref this.OnEventTrapRecordEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -118,13 +118,13 @@ namespace AxCFaceServerSdkLib {
             // This add uses the same compare-and-retry subscription as the events above. A lost
             // race only repeats the Combine against the newer list.
             add {
-                _DFaceServerSdkEvents_OnEventSetRoleInfoEventHandler handler = this.h;
+                _DFaceServerSdkEvents_OnEventSetRoleInfoEventHandler handler = this.OnEventSetRoleInfoEvent;
                 _DFaceServerSdkEvents_OnEventSetRoleInfoEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventSetRoleInfoEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventSetRoleInfoEventHandler)(System.Delegate.Combine(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.h, 
+                                ref this.OnEventSetRoleInfoEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -133,13 +133,13 @@ namespace AxCFaceServerSdkLib {
             // This remove drops the last occurrence of value. It yields null when the final
             // handler is removed.
             remove {
-                _DFaceServerSdkEvents_OnEventSetRoleInfoEventHandler handler = this.h;
+                _DFaceServerSdkEvents_OnEventSetRoleInfoEventHandler handler = this.OnEventSetRoleInfoEvent;
                 _DFaceServerSdkEvents_OnEventSetRoleInfoEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventSetRoleInfoEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventSetRoleInfoEventHandler)(System.Delegate.Remove(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.h, 
+                                ref this.OnEventSetRoleInfoEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -154,13 +154,13 @@ namespace AxCFaceServerSdkLib {
             // This add uses the same compare-and-retry subscription. Combine never alters the list
             // that other code may be invoking.
             add {
-                _DFaceServerSdkEvents_OnEventGetRoleInfoEventHandler handler = this.i;
+                _DFaceServerSdkEvents_OnEventGetRoleInfoEventHandler handler = this.OnEventGetRoleInfoEvent;
                 _DFaceServerSdkEvents_OnEventGetRoleInfoEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventGetRoleInfoEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventGetRoleInfoEventHandler)(System.Delegate.Combine(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.i, 
+                                ref this.OnEventGetRoleInfoEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -169,13 +169,13 @@ namespace AxCFaceServerSdkLib {
             // This remove retries until it removes value from the latest list, not from a stale
             // copy.
             remove {
-                _DFaceServerSdkEvents_OnEventGetRoleInfoEventHandler handler = this.i;
+                _DFaceServerSdkEvents_OnEventGetRoleInfoEventHandler handler = this.OnEventGetRoleInfoEvent;
                 _DFaceServerSdkEvents_OnEventGetRoleInfoEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventGetRoleInfoEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventGetRoleInfoEventHandler)(System.Delegate.Remove(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.i, 
+                                ref this.OnEventGetRoleInfoEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -190,13 +190,13 @@ namespace AxCFaceServerSdkLib {
             // This add uses the same lock-free subscribe loop. Duplicate adds stack up and run
             // once per copy.
             add {
-                _DFaceServerSdkEvents_OnEventCurrencyInterFaceWithParamEventHandler handler = this.j;
+                _DFaceServerSdkEvents_OnEventCurrencyInterFaceWithParamEventHandler handler = this.OnEventCurrencyInterFaceWithParamEvent;
                 _DFaceServerSdkEvents_OnEventCurrencyInterFaceWithParamEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventCurrencyInterFaceWithParamEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventCurrencyInterFaceWithParamEventHandler)(System.Delegate.Combine(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.j, 
+                                ref this.OnEventCurrencyInterFaceWithParamEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -205,13 +205,13 @@ namespace AxCFaceServerSdkLib {
             // This remove is the matching lock-free unsubscribe. A handler added n times needs n
             // removals.
             remove {
-                _DFaceServerSdkEvents_OnEventCurrencyInterFaceWithParamEventHandler handler = this.j;
+                _DFaceServerSdkEvents_OnEventCurrencyInterFaceWithParamEventHandler handler = this.OnEventCurrencyInterFaceWithParamEvent;
                 _DFaceServerSdkEvents_OnEventCurrencyInterFaceWithParamEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventCurrencyInterFaceWithParamEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventCurrencyInterFaceWithParamEventHandler)(System.Delegate.Remove(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.j, 
+                                ref this.OnEventCurrencyInterFaceWithParamEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -225,13 +225,13 @@ namespace AxCFaceServerSdkLib {
         public event _DFaceServerSdkEvents_OnEventTrapRecordTWXYEventHandler OnEventTrapRecordTWXY {
             // This add uses the same compare-and-retry subscription as every event in this region.
             add {
-                _DFaceServerSdkEvents_OnEventTrapRecordTWXYEventHandler handler = this.k;
+                _DFaceServerSdkEvents_OnEventTrapRecordTWXYEventHandler handler = this.OnEventTrapRecordTWXYEvent;
                 _DFaceServerSdkEvents_OnEventTrapRecordTWXYEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventTrapRecordTWXYEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventTrapRecordTWXYEventHandler)(System.Delegate.Combine(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.k, 
+                                ref this.OnEventTrapRecordTWXYEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -240,13 +240,13 @@ namespace AxCFaceServerSdkLib {
             // This remove uses the same compare-and-retry unsubscription. Removing an absent
             // handler leaves the event as it was.
             remove {
-                _DFaceServerSdkEvents_OnEventTrapRecordTWXYEventHandler handler = this.k;
+                _DFaceServerSdkEvents_OnEventTrapRecordTWXYEventHandler handler = this.OnEventTrapRecordTWXYEvent;
                 _DFaceServerSdkEvents_OnEventTrapRecordTWXYEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventTrapRecordTWXYEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventTrapRecordTWXYEventHandler)(System.Delegate.Remove(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.k, 
+                                ref this.OnEventTrapRecordTWXYEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -261,13 +261,13 @@ namespace AxCFaceServerSdkLib {
             // This add uses the same lock-free subscribe pattern. The retry condition is a
             // reference comparison of the stored delegate.
             add {
-                _DFaceServerSdkEvents_OnEventCGetAllUsersBoxEventHandler handler = this.l;
+                _DFaceServerSdkEvents_OnEventCGetAllUsersBoxEventHandler handler = this.OnEventCGetAllUsersBoxEvent;
                 _DFaceServerSdkEvents_OnEventCGetAllUsersBoxEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventCGetAllUsersBoxEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventCGetAllUsersBoxEventHandler)(System.Delegate.Combine(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.l, 
+                                ref this.OnEventCGetAllUsersBoxEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -276,13 +276,13 @@ namespace AxCFaceServerSdkLib {
             // This remove uses the same lock-free unsubscribe pattern. It yields null once no
             // handlers remain.
             remove {
-                _DFaceServerSdkEvents_OnEventCGetAllUsersBoxEventHandler handler = this.l;
+                _DFaceServerSdkEvents_OnEventCGetAllUsersBoxEventHandler handler = this.OnEventCGetAllUsersBoxEvent;
                 _DFaceServerSdkEvents_OnEventCGetAllUsersBoxEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventCGetAllUsersBoxEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventCGetAllUsersBoxEventHandler)(System.Delegate.Remove(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.l, 
+                                ref this.OnEventCGetAllUsersBoxEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -297,13 +297,13 @@ namespace AxCFaceServerSdkLib {
             // This add uses the same compare-and-retry subscription. Concurrent adds from two
             // threads both end up in the list.
             add {
-                _DFaceServerSdkEvents_OnEventCGetSingleUserBoxEventHandler handler = this.m;
+                _DFaceServerSdkEvents_OnEventCGetSingleUserBoxEventHandler handler = this.OnEventCGetSingleUserBoxEvent;
                 _DFaceServerSdkEvents_OnEventCGetSingleUserBoxEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventCGetSingleUserBoxEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventCGetSingleUserBoxEventHandler)(System.Delegate.Combine(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.m, 
+                                ref this.OnEventCGetSingleUserBoxEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -312,13 +312,13 @@ namespace AxCFaceServerSdkLib {
             // This remove uses the same compare-and-retry unsubscription. Only the last copy of a
             // duplicated handler is removed.
             remove {
-                _DFaceServerSdkEvents_OnEventCGetSingleUserBoxEventHandler handler = this.m;
+                _DFaceServerSdkEvents_OnEventCGetSingleUserBoxEventHandler handler = this.OnEventCGetSingleUserBoxEvent;
                 _DFaceServerSdkEvents_OnEventCGetSingleUserBoxEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventCGetSingleUserBoxEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventCGetSingleUserBoxEventHandler)(System.Delegate.Remove(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.m, 
+                                ref this.OnEventCGetSingleUserBoxEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -333,13 +333,13 @@ namespace AxCFaceServerSdkLib {
             // This add uses the same lock-free subscribe loop. Adding null leaves the list
             // unchanged.
             add {
-                _DFaceServerSdkEvents_OnEventEnrollCUPCardEventHandler handler = this.n;
+                _DFaceServerSdkEvents_OnEventEnrollCUPCardEventHandler handler = this.OnEventEnrollCUPCardEvent;
                 _DFaceServerSdkEvents_OnEventEnrollCUPCardEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventEnrollCUPCardEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventEnrollCUPCardEventHandler)(System.Delegate.Combine(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.n, 
+                                ref this.OnEventEnrollCUPCardEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -348,13 +348,13 @@ namespace AxCFaceServerSdkLib {
             // This remove uses the same lock-free unsubscribe loop. Removing null leaves the list
             // unchanged.
             remove {
-                _DFaceServerSdkEvents_OnEventEnrollCUPCardEventHandler handler = this.n;
+                _DFaceServerSdkEvents_OnEventEnrollCUPCardEventHandler handler = this.OnEventEnrollCUPCardEvent;
                 _DFaceServerSdkEvents_OnEventEnrollCUPCardEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventEnrollCUPCardEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventEnrollCUPCardEventHandler)(System.Delegate.Remove(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.n, 
+                                ref this.OnEventEnrollCUPCardEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -368,13 +368,13 @@ namespace AxCFaceServerSdkLib {
         public event _DFaceServerSdkEvents_OnEventSetDeviceIDEventHandler OnEventSetDeviceID {
             // This add uses the same compare-and-retry subscription as the events above.
             add {
-                _DFaceServerSdkEvents_OnEventSetDeviceIDEventHandler handler = this.o;
+                _DFaceServerSdkEvents_OnEventSetDeviceIDEventHandler handler = this.OnEventSetDeviceIDEvent;
                 _DFaceServerSdkEvents_OnEventSetDeviceIDEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventSetDeviceIDEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventSetDeviceIDEventHandler)(System.Delegate.Combine(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.o, 
+                                ref this.OnEventSetDeviceIDEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -383,13 +383,13 @@ namespace AxCFaceServerSdkLib {
             // This remove uses the same compare-and-retry unsubscription. The swap succeeds only
             // against the value this pass read.
             remove {
-                _DFaceServerSdkEvents_OnEventSetDeviceIDEventHandler handler = this.o;
+                _DFaceServerSdkEvents_OnEventSetDeviceIDEventHandler handler = this.OnEventSetDeviceIDEvent;
                 _DFaceServerSdkEvents_OnEventSetDeviceIDEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventSetDeviceIDEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventSetDeviceIDEventHandler)(System.Delegate.Remove(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.o, 
+                                ref this.OnEventSetDeviceIDEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -404,13 +404,13 @@ namespace AxCFaceServerSdkLib {
             // This add uses the same lock-free subscribe pattern. Combine appends, so handlers run
             // in the order they were added.
             add {
-                _DFaceServerSdkEvents_OnEventGetDeviceIDEventHandler handler = this.p;
+                _DFaceServerSdkEvents_OnEventGetDeviceIDEventHandler handler = this.OnEventGetDeviceIDEvent;
                 _DFaceServerSdkEvents_OnEventGetDeviceIDEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventGetDeviceIDEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventGetDeviceIDEventHandler)(System.Delegate.Combine(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.p, 
+                                ref this.OnEventGetDeviceIDEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -419,13 +419,13 @@ namespace AxCFaceServerSdkLib {
             // This remove uses the same lock-free unsubscribe pattern. It removes the last
             // matching entry.
             remove {
-                _DFaceServerSdkEvents_OnEventGetDeviceIDEventHandler handler = this.p;
+                _DFaceServerSdkEvents_OnEventGetDeviceIDEventHandler handler = this.OnEventGetDeviceIDEvent;
                 _DFaceServerSdkEvents_OnEventGetDeviceIDEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventGetDeviceIDEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventGetDeviceIDEventHandler)(System.Delegate.Remove(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.p, 
+                                ref this.OnEventGetDeviceIDEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -440,13 +440,13 @@ namespace AxCFaceServerSdkLib {
             // This add uses the same compare-and-retry subscription. A failed compare-exchange
             // writes nothing and starts another pass.
             add {
-                _DFaceServerSdkEvents_OnEventSetRemoteOpenDoorEventHandler handler = this.q;
+                _DFaceServerSdkEvents_OnEventSetRemoteOpenDoorEventHandler handler = this.OnEventSetRemoteOpenDoorEvent;
                 _DFaceServerSdkEvents_OnEventSetRemoteOpenDoorEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventSetRemoteOpenDoorEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventSetRemoteOpenDoorEventHandler)(System.Delegate.Combine(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.q, 
+                                ref this.OnEventSetRemoteOpenDoorEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -455,13 +455,13 @@ namespace AxCFaceServerSdkLib {
             // This remove uses the same compare-and-retry unsubscription. Concurrent removals of
             // different handlers both take effect.
             remove {
-                _DFaceServerSdkEvents_OnEventSetRemoteOpenDoorEventHandler handler = this.q;
+                _DFaceServerSdkEvents_OnEventSetRemoteOpenDoorEventHandler handler = this.OnEventSetRemoteOpenDoorEvent;
                 _DFaceServerSdkEvents_OnEventSetRemoteOpenDoorEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventSetRemoteOpenDoorEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventSetRemoteOpenDoorEventHandler)(System.Delegate.Remove(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.q, 
+                                ref this.OnEventSetRemoteOpenDoorEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -475,13 +475,13 @@ namespace AxCFaceServerSdkLib {
         public event _DFaceServerSdkEvents_OnEventSetUserStateEventHandler OnEventSetUserState {
             // This add uses the same lock-free subscribe loop as every event in this region.
             add {
-                _DFaceServerSdkEvents_OnEventSetUserStateEventHandler handler = this.r;
+                _DFaceServerSdkEvents_OnEventSetUserStateEventHandler handler = this.OnEventSetUserStateEvent;
                 _DFaceServerSdkEvents_OnEventSetUserStateEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventSetUserStateEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventSetUserStateEventHandler)(System.Delegate.Combine(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.r, 
+                                ref this.OnEventSetUserStateEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -490,13 +490,13 @@ namespace AxCFaceServerSdkLib {
             // This remove uses the same lock-free unsubscribe loop. Removing the last handler
             // leaves null.
             remove {
-                _DFaceServerSdkEvents_OnEventSetUserStateEventHandler handler = this.r;
+                _DFaceServerSdkEvents_OnEventSetUserStateEventHandler handler = this.OnEventSetUserStateEvent;
                 _DFaceServerSdkEvents_OnEventSetUserStateEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventSetUserStateEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventSetUserStateEventHandler)(System.Delegate.Remove(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.r, 
+                                ref this.OnEventSetUserStateEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -511,13 +511,13 @@ namespace AxCFaceServerSdkLib {
             // This add uses the same compare-and-retry subscription. Each pass rebuilds the list
             // from the value last seen.
             add {
-                _DFaceServerSdkEvents_OnEventGetUserStateEventHandler handler = this.s;
+                _DFaceServerSdkEvents_OnEventGetUserStateEventHandler handler = this.OnEventGetUserStateEvent;
                 _DFaceServerSdkEvents_OnEventGetUserStateEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventGetUserStateEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventGetUserStateEventHandler)(System.Delegate.Combine(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.s, 
+                                ref this.OnEventGetUserStateEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -526,13 +526,13 @@ namespace AxCFaceServerSdkLib {
             // This remove uses the same compare-and-retry unsubscription. An absent handler is a
             // no-op.
             remove {
-                _DFaceServerSdkEvents_OnEventGetUserStateEventHandler handler = this.s;
+                _DFaceServerSdkEvents_OnEventGetUserStateEventHandler handler = this.OnEventGetUserStateEvent;
                 _DFaceServerSdkEvents_OnEventGetUserStateEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventGetUserStateEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventGetUserStateEventHandler)(System.Delegate.Remove(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.s, 
+                                ref this.OnEventGetUserStateEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -546,13 +546,13 @@ namespace AxCFaceServerSdkLib {
         public event _DFaceServerSdkEvents_OnEventSetDeviceStateEventHandler OnEventSetDeviceState {
             // This add uses the same lock-free subscribe pattern. Duplicates are kept, not merged.
             add {
-                _DFaceServerSdkEvents_OnEventSetDeviceStateEventHandler handler = this.t;
+                _DFaceServerSdkEvents_OnEventSetDeviceStateEventHandler handler = this.OnEventSetDeviceStateEvent;
                 _DFaceServerSdkEvents_OnEventSetDeviceStateEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventSetDeviceStateEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventSetDeviceStateEventHandler)(System.Delegate.Combine(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.t, 
+                                ref this.OnEventSetDeviceStateEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -560,13 +560,13 @@ namespace AxCFaceServerSdkLib {
             }
             // This remove uses the same lock-free unsubscribe pattern. One call removes one copy.
             remove {
-                _DFaceServerSdkEvents_OnEventSetDeviceStateEventHandler handler = this.t;
+                _DFaceServerSdkEvents_OnEventSetDeviceStateEventHandler handler = this.OnEventSetDeviceStateEvent;
                 _DFaceServerSdkEvents_OnEventSetDeviceStateEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventSetDeviceStateEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventSetDeviceStateEventHandler)(System.Delegate.Remove(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.t, 
+                                ref this.OnEventSetDeviceStateEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -580,13 +580,13 @@ namespace AxCFaceServerSdkLib {
         public event _DFaceServerSdkEvents_OnEventGetDeviceStateEventHandler OnEventGetDeviceState {
             // This add uses the same compare-and-retry subscription as the events above.
             add {
-                _DFaceServerSdkEvents_OnEventGetDeviceStateEventHandler handler = this.u;
+                _DFaceServerSdkEvents_OnEventGetDeviceStateEventHandler handler = this.OnEventGetDeviceStateEvent;
                 _DFaceServerSdkEvents_OnEventGetDeviceStateEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventGetDeviceStateEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventGetDeviceStateEventHandler)(System.Delegate.Combine(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.u, 
+                                ref this.OnEventGetDeviceStateEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -595,13 +595,13 @@ namespace AxCFaceServerSdkLib {
             // This remove uses the same compare-and-retry unsubscription. It yields null when the
             // list empties.
             remove {
-                _DFaceServerSdkEvents_OnEventGetDeviceStateEventHandler handler = this.u;
+                _DFaceServerSdkEvents_OnEventGetDeviceStateEventHandler handler = this.OnEventGetDeviceStateEvent;
                 _DFaceServerSdkEvents_OnEventGetDeviceStateEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventGetDeviceStateEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventGetDeviceStateEventHandler)(System.Delegate.Remove(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.u, 
+                                ref this.OnEventGetDeviceStateEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -616,13 +616,13 @@ namespace AxCFaceServerSdkLib {
             // This add uses the same lock-free subscribe loop. Combine leaves the old list intact
             // for any invocation already under way.
             add {
-                _DFaceServerSdkEvents_OnEventTrapScheduleEventHandler handler = this.v;
+                _DFaceServerSdkEvents_OnEventTrapScheduleEventHandler handler = this.OnEventTrapScheduleEvent;
                 _DFaceServerSdkEvents_OnEventTrapScheduleEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventTrapScheduleEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventTrapScheduleEventHandler)(System.Delegate.Combine(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.v, 
+                                ref this.OnEventTrapScheduleEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -631,13 +631,13 @@ namespace AxCFaceServerSdkLib {
             // This remove uses the same lock-free unsubscribe loop. It drops the last matching
             // entry only.
             remove {
-                _DFaceServerSdkEvents_OnEventTrapScheduleEventHandler handler = this.v;
+                _DFaceServerSdkEvents_OnEventTrapScheduleEventHandler handler = this.OnEventTrapScheduleEvent;
                 _DFaceServerSdkEvents_OnEventTrapScheduleEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventTrapScheduleEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventTrapScheduleEventHandler)(System.Delegate.Remove(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.v, 
+                                ref this.OnEventTrapScheduleEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -652,13 +652,13 @@ namespace AxCFaceServerSdkLib {
             // This add uses the same compare-and-retry subscription. The loop exits once the
             // stored delegate matches what this pass read.
             add {
-                _DFaceServerSdkEvents_OnEventGetScheduleEventHandler handler = this.w;
+                _DFaceServerSdkEvents_OnEventGetScheduleEventHandler handler = this.OnEventGetScheduleEvent;
                 _DFaceServerSdkEvents_OnEventGetScheduleEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventGetScheduleEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventGetScheduleEventHandler)(System.Delegate.Combine(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.w, 
+                                ref this.OnEventGetScheduleEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -667,13 +667,13 @@ namespace AxCFaceServerSdkLib {
             // This remove uses the same compare-and-retry unsubscription. Removing a handler that
             // was never added changes nothing.
             remove {
-                _DFaceServerSdkEvents_OnEventGetScheduleEventHandler handler = this.w;
+                _DFaceServerSdkEvents_OnEventGetScheduleEventHandler handler = this.OnEventGetScheduleEvent;
                 _DFaceServerSdkEvents_OnEventGetScheduleEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventGetScheduleEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventGetScheduleEventHandler)(System.Delegate.Remove(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.w, 
+                                ref this.OnEventGetScheduleEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -688,13 +688,13 @@ namespace AxCFaceServerSdkLib {
             // This add uses the same lock-free subscribe pattern. The event name is kept exactly
             // as the handler type spells it.
             add {
-                _DFaceServerSdkEvents_OnEventRealTimrVoiceEventHandler handler = this.z;
+                _DFaceServerSdkEvents_OnEventRealTimrVoiceEventHandler handler = this.OnEventRealTimrVoiceEvent;
                 _DFaceServerSdkEvents_OnEventRealTimrVoiceEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventRealTimrVoiceEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventRealTimrVoiceEventHandler)(System.Delegate.Combine(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.z, 
+                                ref this.OnEventRealTimrVoiceEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -703,13 +703,13 @@ namespace AxCFaceServerSdkLib {
             // This remove uses the same lock-free unsubscribe pattern. A handler added twice must
             // be removed twice.
             remove {
-                _DFaceServerSdkEvents_OnEventRealTimrVoiceEventHandler handler = this.z;
+                _DFaceServerSdkEvents_OnEventRealTimrVoiceEventHandler handler = this.OnEventRealTimrVoiceEvent;
                 _DFaceServerSdkEvents_OnEventRealTimrVoiceEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventRealTimrVoiceEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventRealTimrVoiceEventHandler)(System.Delegate.Remove(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.z, 
+                                ref this.OnEventRealTimrVoiceEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -723,13 +723,13 @@ namespace AxCFaceServerSdkLib {
         public event _DFaceServerSdkEvents_OnEventEnrollUserDuplicateEventHandler OnEventEnrollUserDuplicate {
             // This add uses the same compare-and-retry subscription as the events above.
             add {
-                _DFaceServerSdkEvents_OnEventEnrollUserDuplicateEventHandler handler = this.aa;
+                _DFaceServerSdkEvents_OnEventEnrollUserDuplicateEventHandler handler = this.OnEventEnrollUserDuplicateEvent;
                 _DFaceServerSdkEvents_OnEventEnrollUserDuplicateEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventEnrollUserDuplicateEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventEnrollUserDuplicateEventHandler)(System.Delegate.Combine(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.aa, 
+                                ref this.OnEventEnrollUserDuplicateEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -738,13 +738,13 @@ namespace AxCFaceServerSdkLib {
             // This remove uses the same compare-and-retry unsubscription. The list becomes null
             // once the last handler goes.
             remove {
-                _DFaceServerSdkEvents_OnEventEnrollUserDuplicateEventHandler handler = this.aa;
+                _DFaceServerSdkEvents_OnEventEnrollUserDuplicateEventHandler handler = this.OnEventEnrollUserDuplicateEvent;
                 _DFaceServerSdkEvents_OnEventEnrollUserDuplicateEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventEnrollUserDuplicateEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventEnrollUserDuplicateEventHandler)(System.Delegate.Remove(recentHandler, value)));
                     handler = System.Threading.Interlocked.CompareExchange(
-                                ref this.aa, 
+                                ref this.OnEventEnrollUserDuplicateEvent, 
                                 newHandler, 
                                 recentHandler);
                 }
@@ -759,7 +759,7 @@ namespace AxCFaceServerSdkLib {
             // This add uses the same lock-free subscribe loop. Only the formatting differs from
             // the events above; the behaviour is identical.
             add {
-                _DFaceServerSdkEvents_OnEventTrapModifyUserEventHandler handler = this.ab;
+                _DFaceServerSdkEvents_OnEventTrapModifyUserEventHandler handler = this.OnEventTrapModifyUserEvent;
                 _DFaceServerSdkEvents_OnEventTrapModifyUserEventHandler recentHandler;
                 do {
                     recentHandler = handler;
@@ -767,19 +767,19 @@ namespace AxCFaceServerSdkLib {
                     // The compare-exchange arguments keep the same order as elsewhere: the field,
                     // the new delegate, then the expected old one. Swapping the last two would
                     // publish the stale list.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ab, newHandler, recentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnEventTrapModifyUserEvent, newHandler, recentHandler);
                 } while ((handler != recentHandler));
             }
             // This remove uses the same lock-free unsubscribe loop, written in the compact form.
             remove {
-                _DFaceServerSdkEvents_OnEventTrapModifyUserEventHandler handler = this.ab;
+                _DFaceServerSdkEvents_OnEventTrapModifyUserEventHandler handler = this.OnEventTrapModifyUserEvent;
                 _DFaceServerSdkEvents_OnEventTrapModifyUserEventHandler recentHandler;
                 do {
                     recentHandler = handler;
                     _DFaceServerSdkEvents_OnEventTrapModifyUserEventHandler newHandler = ((_DFaceServerSdkEvents_OnEventTrapModifyUserEventHandler)(System.Delegate.Remove(recentHandler, value)));
                     // The swap succeeds only if no other thread replaced the delegate since
                     // recentHandler was taken; otherwise the loop retries.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ab, newHandler, recentHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.OnEventTrapModifyUserEvent, newHandler, recentHandler);
                 } while ((handler != recentHandler));
             }
         }

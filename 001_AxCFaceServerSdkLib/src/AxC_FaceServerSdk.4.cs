@@ -6,18 +6,18 @@ namespace AxCFaceServerSdkLib {
         /// and remove takes it out again.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventDelAllParentsEventHandler OnEventDelAllParents {
-            add { ax += value; }
-            remove { ax -= value; }
+            add { OnEventDelAllParentsEvent += value; }
+            remove { OnEventDelAllParentsEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventGetSingleParentInfoEventHandler OnEventGetSingleParentInfo {
-            add { ay += value; }
-            remove { ay -= value; }
+            add { OnEventGetSingleParentInfoEvent += value; }
+            remove { OnEventGetSingleParentInfoEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventGetAllParentsInfoEventHandler OnEventGetAllParentsInfo {
-            add { az += value; }
-            remove { az -= value; }
+            add { OnEventGetAllParentsInfoEvent += value; }
+            remove { OnEventGetAllParentsInfoEvent -= value; }
         }
         
         /// <summary>
@@ -25,18 +25,18 @@ namespace AxCFaceServerSdkLib {
         /// terminal's parent records needs all three, or its copy drifts from the device.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventTrapAddParentEventHandler OnEventTrapAddParent {
-            add { ba += value; }
-            remove { ba -= value; }
+            add { OnEventTrapAddParentEvent += value; }
+            remove { OnEventTrapAddParentEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventTrapModifyParentEventHandler OnEventTrapModifyParent {
-            add { bb += value; }
-            remove { bb -= value; }
+            add { OnEventTrapModifyParentEvent += value; }
+            remove { OnEventTrapModifyParentEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventTrapDelParentEventHandler OnEventTrapDelParent {
-            add { bc += value; }
-            remove { bc -= value; }
+            add { OnEventTrapDelParentEvent += value; }
+            remove { OnEventTrapDelParentEvent -= value; }
         }
 
         /// <summary>
@@ -44,73 +44,73 @@ namespace AxCFaceServerSdkLib {
         /// to a parent event never delivers child notifications.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventAddBabyInfoEventHandler OnEventAddBabyInfo {
-            add { bd += value; }
-            remove { bd -= value; }
+            add { OnEventAddBabyInfoEvent += value; }
+            remove { OnEventAddBabyInfoEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventModifyBabyInfoEventHandler OnEventModifyBabyInfo {
-            add { be += value; }
-            remove { be -= value; }
+            add { OnEventModifyBabyInfoEvent += value; }
+            remove { OnEventModifyBabyInfoEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventDelSingleBabyEventHandler OnEventDelSingleBaby {
-            add { bf += value; }
-            remove { bf -= value; }
+            add { OnEventDelSingleBabyEvent += value; }
+            remove { OnEventDelSingleBabyEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventDelAllBabysEventHandler OnEventDelAllBabys {
-            add { bg += value; }
-            remove { bg -= value; }
+            add { OnEventDelAllBabysEvent += value; }
+            remove { OnEventDelAllBabysEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventGetSingleBabyInfoEventHandler OnEventGetSingleBabyInfo {
-            add { bh += value; }
-            remove { bh -= value; }
+            add { OnEventGetSingleBabyInfoEvent += value; }
+            remove { OnEventGetSingleBabyInfoEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventGetAllBabysInfoEventHandler OnEventGetAllBabysInfo {
-            add { bi += value; }
-            remove { bi -= value; }
+            add { OnEventGetAllBabysInfoEvent += value; }
+            remove { OnEventGetAllBabysInfoEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventTrapAddBabyEventHandler OnEventTrapAddBaby {
-            add { bj += value; }
-            remove { bj -= value; }
+            add { OnEventTrapAddBabyEvent += value; }
+            remove { OnEventTrapAddBabyEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventTrapModifyBabyEventHandler OnEventTrapModifyBaby {
-            add { bk += value; }
-            remove { bk -= value; }
+            add { OnEventTrapModifyBabyEvent += value; }
+            remove { OnEventTrapModifyBabyEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventTrapDelBabyEventHandler OnEventTrapDelBaby {
-            add { bl += value; }
-            remove { bl -= value; }
+            add { OnEventTrapDelBabyEvent += value; }
+            remove { OnEventTrapDelBabyEvent -= value; }
         }
 
         public event _DFaceServerSdkEvents_OnEventAddUserAndIDCardInfoEventHandler OnEventAddUserAndIDCardInfo {
-            add { bm += value; }
-            remove { bm -= value; }
+            add { OnEventAddUserAndIDCardInfoEvent += value; }
+            remove { OnEventAddUserAndIDCardInfoEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventModifyUserAndIDCardInfoEventHandler OnEventModifyUserAndIDCardInfo {
-            add { bn += value; }
-            remove { bn -= value; }
+            add { OnEventModifyUserAndIDCardInfoEvent += value; }
+            remove { OnEventModifyUserAndIDCardInfoEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventGetAllUsersNoChineseNameEventHandler OnEventGetAllUsersNoChineseName {
-            add { bo += value; }
-            remove { bo -= value; }
+            add { OnEventGetAllUsersNoChineseNameEvent += value; }
+            remove { OnEventGetAllUsersNoChineseNameEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventGetIOStatusEventHandler OnEventGetIOStatus {
-            add { bp += value; }
-            remove { bp -= value; }
+            add { OnEventGetIOStatusEvent += value; }
+            remove { OnEventGetIOStatusEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventGetUserInfoXmsdEventHandler OnEventGetUserInfoXmsd {
-            add { bq += value; }
-            remove { bq -= value; }
+            add { OnEventGetUserInfoXmsdEvent += value; }
+            remove { OnEventGetUserInfoXmsdEvent -= value; }
         }
         
         /// <summary>
@@ -118,8 +118,8 @@ namespace AxCFaceServerSdkLib {
         /// object reachable for as long as this control lives.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventUpdateFirmWareEventHandler OnEventUpdateFirmWare {
-            add { br += value; }
-            remove { br -= value; }
+            add { OnEventUpdateFirmWareEvent += value; }
+            remove { OnEventUpdateFirmWareEvent -= value; }
         }
     }
 }

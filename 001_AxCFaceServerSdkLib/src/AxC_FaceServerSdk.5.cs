@@ -12,42 +12,42 @@ namespace AxCFaceServerSdkLib
 		{
 			// The += on a delegate field is not atomic, so handlers should be attached and
 			// detached on the UI thread that hosts the control.
-			add { bs += value; }
-			remove { bs -= value; }
+			add { OnEventTrapUserAccessRecordEvent += value; }
+			remove { OnEventTrapUserAccessRecordEvent -= value; }
 		}
 		public event _DFaceServerSdkEvents_OnEventTrapUdisHeatBeatEventHandler OnEventTrapUdisHeatBeat
 		{
-			add { bt += value; }
-			remove { bt -= value; }
+			add { OnEventTrapUdisHeatBeatEvent += value; }
+			remove { OnEventTrapUdisHeatBeatEvent -= value; }
 		}
 		public event _DFaceServerSdkEvents_OnEventTrapIntErLockEventEventHandler OnEventTrapIntErLockEvent
 		{
-			add { bu += value; }
-			remove { bu -= value; }
+			add { OnEventTrapIntErLockEventEvent += value; }
+			remove { OnEventTrapIntErLockEventEvent -= value; }
 		}
 		public event _DFaceServerSdkEvents_OnEventSetSrvRepondEventHandler OnEventSetSrvRepond
 		{
-			add { bv += value; }
-			remove { bv -= value; }
+			add { OnEventSetSrvRepondEvent += value; }
+			remove { OnEventSetSrvRepondEvent -= value; }
 		}
 		public event _DFaceServerSdkEvents_OnEventSetLockTimeoutEventHandler OnEventSetLockTimeout
 		{
-			add { bw += value; }
-			remove { bw -= value; }
+			add { OnEventSetLockTimeoutEvent += value; }
+			remove { OnEventSetLockTimeoutEvent -= value; }
 		}
 		public event _DFaceServerSdkEvents_OnEventSetLockMainStatEventHandler OnEventSetLockMainStat
 		{
-			add { bx += value; }
-			remove { bx -= value; }
+			add { OnEventSetLockMainStatEvent += value; }
+			remove { OnEventSetLockMainStatEvent -= value; }
 		}
 		/// <summary>
-		/// This event uses field bz while its neighbours run in sequence. Any new event must get
+		/// This event uses field OnEventGetLockMainStatEvent while its neighbours run in sequence. Any new event must get
 		/// its own field, or two events would share one handler list.
 		/// </summary>
 		public event _DFaceServerSdkEvents_OnEventGetLockMainStatEventHandler OnEventGetLockMainStat
 		{
-			add { bz += value; }
-			remove { bz -= value; }
+			add { OnEventGetLockMainStatEvent += value; }
+			remove { OnEventGetLockMainStatEvent -= value; }
 		}
 		/// <summary>
 		/// The ReBoot event and the plain CurrencyInterFace event below keep separate lists. A
@@ -55,68 +55,68 @@ namespace AxCFaceServerSdkLib
 		/// </summary>
 		public event _DFaceServerSdkEvents_OnEventCurrencyInterFaceReBootEventHandler OnEventCurrencyInterFaceReBoot
 		{
-			add { ca += value; }
-			remove { ca -= value; }
+			add { OnEventCurrencyInterFaceReBootEvent += value; }
+			remove { OnEventCurrencyInterFaceReBootEvent -= value; }
 		}
 		public event _DFaceServerSdkEvents_OnEventCurrencyInterFaceEventHandler OnEventCurrencyInterFace
 		{
-			add { cb += value; }
-			remove { cb -= value; }
+			add { OnEventCurrencyInterFaceEvent += value; }
+			remove { OnEventCurrencyInterFaceEvent -= value; }
 		}
 		public event _DFaceServerSdkEvents_OnEventTrapUpLoadMgAlarmEventHandler OnEventTrapUpLoadMgAlarm
 		{
-			add { cc += value; }
-			remove { cc -= value; }
+			add { OnEventTrapUpLoadMgAlarmEvent += value; }
+			remove { OnEventTrapUpLoadMgAlarmEvent -= value; }
 		}
 		public event _DFaceServerSdkEvents_OnEventTrapDZAccessEventHandler OnEventTrapDZAccess
 		{
-			add { cd += value; }
-			remove { cd -= value; }
+			add { OnEventTrapDZAccessEvent += value; }
+			remove { OnEventTrapDZAccessEvent -= value; }
 		}
 		public event _DFaceServerSdkEvents_OnEventGetIpPortEventHandler OnEventGetIpPort
 		{
-			add { ce += value; }
-			remove { ce -= value; }
+			add { OnEventGetIpPortEvent += value; }
+			remove { OnEventGetIpPortEvent -= value; }
 		}
 		public event _DFaceServerSdkEvents_OnEventCTrapAccessWithCardNo_GPSEventHandler OnEventCTrapAccessWithCardNo_GPS
 		{
-			add { cf += value; }
-			remove { cf -= value; }
+			add { OnEventCTrapAccessWithCardNo_GPSEvent += value; }
+			remove { OnEventCTrapAccessWithCardNo_GPSEvent -= value; }
 		}
 		public event _DFaceServerSdkEvents_OnEventCGetSingleUserSuccessAccessWithCardNo_GPSEventHandler OnEventCGetSingleUserSuccessAccessWithCardNo_GPS
 		{
-			add { cg += value; }
-			remove { cg -= value; }
+			add { OnEventCGetSingleUserSuccessAccessWithCardNo_GPSEvent += value; }
+			remove { OnEventCGetSingleUserSuccessAccessWithCardNo_GPSEvent -= value; }
 		}
 		public event _DFaceServerSdkEvents_OnEventCGetAllUsersAccessWithCardNo_GPSEventHandler OnEventCGetAllUsersAccessWithCardNo_GPS
 		{
-			add { ch += value; }
-			remove { ch -= value; }
+			add { OnEventCGetAllUsersAccessWithCardNo_GPSEvent += value; }
+			remove { OnEventCGetAllUsersAccessWithCardNo_GPSEvent -= value; }
 		}
 		public event _DFaceServerSdkEvents_OnEventTrapUploadMagenticEventHandler OnEventTrapUploadMagentic
 		{
-			add { ci += value; }
-			remove { ci -= value; }
+			add { OnEventTrapUploadMagenticEvent += value; }
+			remove { OnEventTrapUploadMagenticEvent -= value; }
 		}
 		public event _DFaceServerSdkEvents_OnEventCTrapAccess_EXEventHandler OnEventCTrapAccess_EX
 		{
-			add { cj += value; }
-			remove { cj -= value; }
+			add { OnEventCTrapAccess_EXEvent += value; }
+			remove { OnEventCTrapAccess_EXEvent -= value; }
 		}
 		public event _DFaceServerSdkEvents_OnEventTrapAddUser_EXEventHandler OnEventTrapAddUser_EX
 		{
-			add { ck += value; }
-			remove { ck -= value; }
+			add { OnEventTrapAddUser_EXEvent += value; }
+			remove { OnEventTrapAddUser_EXEvent -= value; }
 		}
 		public event _DFaceServerSdkEvents_OnEventTrapDelUser_EXEventHandler OnEventTrapDelUser_EX
 		{
-			add { cl += value; }
-			remove { cl -= value; }
+			add { OnEventTrapDelUser_EXEvent += value; }
+			remove { OnEventTrapDelUser_EXEvent -= value; }
 		}
 		public event _DFaceServerSdkEvents_OnEventTrapModUser_EXEventHandler OnEventTrapModUser_EX
 		{
-			add { cm += value; }
-			remove { cm -= value; }
+			add { OnEventTrapModUser_EXEvent += value; }
+			remove { OnEventTrapModUser_EXEvent -= value; }
 		}
 	}
 }

@@ -18,7 +18,7 @@ namespace AxCFaceServerSdkLib
                 // The field is read once before the loop, and after that only through the value
                 // CompareExchange returns. This keeps each pass working on one consistent
                 // snapshot, even while other threads swap the field.
-                _DFaceServerSdkEvents_OnEventTrapFeatrueCardNoEventHandler e = this.cn;
+                _DFaceServerSdkEvents_OnEventTrapFeatrueCardNoEventHandler e = this.OnEventTrapFeatrueCardNoEvent;
                 _DFaceServerSdkEvents_OnEventTrapFeatrueCardNoEventHandler old;
                 do
                 {
@@ -38,7 +38,7 @@ namespace AxCFaceServerSdkLib
                     // returned value differs from the snapshot, the combined list is thrown away,
                     // and the loop retries from the newer value. This means no handler is lost to
                     // a race, and no lock is taken on add or remove.
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventTrapFeatrueCardNoEventHandler>(ref this.cn, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventTrapFeatrueCardNoEventHandler>(ref this.OnEventTrapFeatrueCardNoEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -46,7 +46,7 @@ namespace AxCFaceServerSdkLib
             {
                 // This starts from a fresh read of the field. A snapshot from an earlier add
                 // cannot be reused here.
-                _DFaceServerSdkEvents_OnEventTrapFeatrueCardNoEventHandler e = this.cn;
+                _DFaceServerSdkEvents_OnEventTrapFeatrueCardNoEventHandler e = this.OnEventTrapFeatrueCardNoEvent;
                 _DFaceServerSdkEvents_OnEventTrapFeatrueCardNoEventHandler old;
                 do
                 {
@@ -59,7 +59,7 @@ namespace AxCFaceServerSdkLib
                     // This uses the same retry rule as add. A concurrent add or remove makes the
                     // exchange fail, and the removal is worked out again against the newer list,
                     // so it never brings back a handler that another thread has just removed.
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventTrapFeatrueCardNoEventHandler>(ref this.cn, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventTrapFeatrueCardNoEventHandler>(ref this.OnEventTrapFeatrueCardNoEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -74,7 +74,7 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                _DFaceServerSdkEvents_OnEventSetStudentNOEventHandler e = this.co;
+                _DFaceServerSdkEvents_OnEventSetStudentNOEventHandler e = this.OnEventSetStudentNOEvent;
                 _DFaceServerSdkEvents_OnEventSetStudentNOEventHandler old;
                 do
                 {
@@ -82,20 +82,20 @@ namespace AxCFaceServerSdkLib
                     // The cast is safe because both operands have this event's delegate type, so
                     // Combine returns that same type.
                     _DFaceServerSdkEvents_OnEventSetStudentNOEventHandler value2 = (_DFaceServerSdkEvents_OnEventSetStudentNOEventHandler) Delegate.Combine(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetStudentNOEventHandler>(ref this.co, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetStudentNOEventHandler>(ref this.OnEventSetStudentNOEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
             remove
             {
-                _DFaceServerSdkEvents_OnEventSetStudentNOEventHandler e = this.co;
+                _DFaceServerSdkEvents_OnEventSetStudentNOEventHandler e = this.OnEventSetStudentNOEvent;
                 _DFaceServerSdkEvents_OnEventSetStudentNOEventHandler old;
                 do
                 {
                     old = e;
                     // Repeated registrations are removed one at a time, the last added first.
                     _DFaceServerSdkEvents_OnEventSetStudentNOEventHandler value2 = (_DFaceServerSdkEvents_OnEventSetStudentNOEventHandler) Delegate.Remove(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetStudentNOEventHandler>(ref this.co, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetStudentNOEventHandler>(ref this.OnEventSetStudentNOEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -109,26 +109,26 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                _DFaceServerSdkEvents_OnEventSetRecogModeEventHandler e = this.cp;
+                _DFaceServerSdkEvents_OnEventSetRecogModeEventHandler e = this.OnEventSetRecogModeEvent;
                 _DFaceServerSdkEvents_OnEventSetRecogModeEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventSetRecogModeEventHandler value2 = (_DFaceServerSdkEvents_OnEventSetRecogModeEventHandler) Delegate.Combine(old, value);
                     // When the exchange fails, the loop retries with the newer list returned here.
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetRecogModeEventHandler>(ref this.cp, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetRecogModeEventHandler>(ref this.OnEventSetRecogModeEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
             remove
             {
-                _DFaceServerSdkEvents_OnEventSetRecogModeEventHandler e = this.cp;
+                _DFaceServerSdkEvents_OnEventSetRecogModeEventHandler e = this.OnEventSetRecogModeEvent;
                 _DFaceServerSdkEvents_OnEventSetRecogModeEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventSetRecogModeEventHandler value2 = (_DFaceServerSdkEvents_OnEventSetRecogModeEventHandler) Delegate.Remove(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetRecogModeEventHandler>(ref this.cp, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetRecogModeEventHandler>(ref this.OnEventSetRecogModeEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -142,13 +142,13 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                _DFaceServerSdkEvents_OnEventTrapLockMainStatEventHandler e = this.cq;
+                _DFaceServerSdkEvents_OnEventTrapLockMainStatEventHandler e = this.OnEventTrapLockMainStatEvent;
                 _DFaceServerSdkEvents_OnEventTrapLockMainStatEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventTrapLockMainStatEventHandler value2 = (_DFaceServerSdkEvents_OnEventTrapLockMainStatEventHandler) Delegate.Combine(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventTrapLockMainStatEventHandler>(ref this.cq, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventTrapLockMainStatEventHandler>(ref this.OnEventTrapLockMainStatEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -156,13 +156,13 @@ namespace AxCFaceServerSdkLib
             // that raise, because the raise already holds the older list.
             remove
             {
-                _DFaceServerSdkEvents_OnEventTrapLockMainStatEventHandler e = this.cq;
+                _DFaceServerSdkEvents_OnEventTrapLockMainStatEventHandler e = this.OnEventTrapLockMainStatEvent;
                 _DFaceServerSdkEvents_OnEventTrapLockMainStatEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventTrapLockMainStatEventHandler value2 = (_DFaceServerSdkEvents_OnEventTrapLockMainStatEventHandler) Delegate.Remove(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventTrapLockMainStatEventHandler>(ref this.cq, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventTrapLockMainStatEventHandler>(ref this.OnEventTrapLockMainStatEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -176,25 +176,25 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                _DFaceServerSdkEvents_OnEventTrapUdisMcuStatEventHandler e = this.cr;
+                _DFaceServerSdkEvents_OnEventTrapUdisMcuStatEventHandler e = this.OnEventTrapUdisMcuStatEvent;
                 _DFaceServerSdkEvents_OnEventTrapUdisMcuStatEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventTrapUdisMcuStatEventHandler value2 = (_DFaceServerSdkEvents_OnEventTrapUdisMcuStatEventHandler) Delegate.Combine(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventTrapUdisMcuStatEventHandler>(ref this.cr, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventTrapUdisMcuStatEventHandler>(ref this.OnEventTrapUdisMcuStatEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
             remove
             {
-                _DFaceServerSdkEvents_OnEventTrapUdisMcuStatEventHandler e = this.cr;
+                _DFaceServerSdkEvents_OnEventTrapUdisMcuStatEventHandler e = this.OnEventTrapUdisMcuStatEvent;
                 _DFaceServerSdkEvents_OnEventTrapUdisMcuStatEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventTrapUdisMcuStatEventHandler value2 = (_DFaceServerSdkEvents_OnEventTrapUdisMcuStatEventHandler) Delegate.Remove(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventTrapUdisMcuStatEventHandler>(ref this.cr, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventTrapUdisMcuStatEventHandler>(ref this.OnEventTrapUdisMcuStatEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -208,25 +208,25 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                _DFaceServerSdkEvents_OnEventSetCustomInfoEventHandler e = this.cs;
+                _DFaceServerSdkEvents_OnEventSetCustomInfoEventHandler e = this.OnEventSetCustomInfoEvent;
                 _DFaceServerSdkEvents_OnEventSetCustomInfoEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventSetCustomInfoEventHandler value2 = (_DFaceServerSdkEvents_OnEventSetCustomInfoEventHandler) Delegate.Combine(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetCustomInfoEventHandler>(ref this.cs, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetCustomInfoEventHandler>(ref this.OnEventSetCustomInfoEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
             remove
             {
-                _DFaceServerSdkEvents_OnEventSetCustomInfoEventHandler e = this.cs;
+                _DFaceServerSdkEvents_OnEventSetCustomInfoEventHandler e = this.OnEventSetCustomInfoEvent;
                 _DFaceServerSdkEvents_OnEventSetCustomInfoEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventSetCustomInfoEventHandler value2 = (_DFaceServerSdkEvents_OnEventSetCustomInfoEventHandler) Delegate.Remove(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetCustomInfoEventHandler>(ref this.cs, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetCustomInfoEventHandler>(ref this.OnEventSetCustomInfoEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -239,25 +239,25 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                _DFaceServerSdkEvents_OnEventGetCustomInfoEventHandler e = this.ct;
+                _DFaceServerSdkEvents_OnEventGetCustomInfoEventHandler e = this.OnEventGetCustomInfoEvent;
                 _DFaceServerSdkEvents_OnEventGetCustomInfoEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventGetCustomInfoEventHandler value2 = (_DFaceServerSdkEvents_OnEventGetCustomInfoEventHandler) Delegate.Combine(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetCustomInfoEventHandler>(ref this.ct, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetCustomInfoEventHandler>(ref this.OnEventGetCustomInfoEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
             remove
             {
-                _DFaceServerSdkEvents_OnEventGetCustomInfoEventHandler e = this.ct;
+                _DFaceServerSdkEvents_OnEventGetCustomInfoEventHandler e = this.OnEventGetCustomInfoEvent;
                 _DFaceServerSdkEvents_OnEventGetCustomInfoEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventGetCustomInfoEventHandler value2 = (_DFaceServerSdkEvents_OnEventGetCustomInfoEventHandler) Delegate.Remove(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetCustomInfoEventHandler>(ref this.ct, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetCustomInfoEventHandler>(ref this.OnEventGetCustomInfoEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -270,25 +270,25 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                _DFaceServerSdkEvents_OnEventSetMachineInfoEventHandler e = this.cu;
+                _DFaceServerSdkEvents_OnEventSetMachineInfoEventHandler e = this.OnEventSetMachineInfoEvent;
                 _DFaceServerSdkEvents_OnEventSetMachineInfoEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventSetMachineInfoEventHandler value2 = (_DFaceServerSdkEvents_OnEventSetMachineInfoEventHandler) Delegate.Combine(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetMachineInfoEventHandler>(ref this.cu, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetMachineInfoEventHandler>(ref this.OnEventSetMachineInfoEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
             remove
             {
-                _DFaceServerSdkEvents_OnEventSetMachineInfoEventHandler e = this.cu;
+                _DFaceServerSdkEvents_OnEventSetMachineInfoEventHandler e = this.OnEventSetMachineInfoEvent;
                 _DFaceServerSdkEvents_OnEventSetMachineInfoEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventSetMachineInfoEventHandler value2 = (_DFaceServerSdkEvents_OnEventSetMachineInfoEventHandler) Delegate.Remove(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetMachineInfoEventHandler>(ref this.cu, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetMachineInfoEventHandler>(ref this.OnEventSetMachineInfoEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -301,25 +301,25 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                _DFaceServerSdkEvents_OnEventGetMachineInfoEventHandler e = this.cv;
+                _DFaceServerSdkEvents_OnEventGetMachineInfoEventHandler e = this.OnEventGetMachineInfoEvent;
                 _DFaceServerSdkEvents_OnEventGetMachineInfoEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventGetMachineInfoEventHandler value2 = (_DFaceServerSdkEvents_OnEventGetMachineInfoEventHandler) Delegate.Combine(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetMachineInfoEventHandler>(ref this.cv, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetMachineInfoEventHandler>(ref this.OnEventGetMachineInfoEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
             remove
             {
-                _DFaceServerSdkEvents_OnEventGetMachineInfoEventHandler e = this.cv;
+                _DFaceServerSdkEvents_OnEventGetMachineInfoEventHandler e = this.OnEventGetMachineInfoEvent;
                 _DFaceServerSdkEvents_OnEventGetMachineInfoEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventGetMachineInfoEventHandler value2 = (_DFaceServerSdkEvents_OnEventGetMachineInfoEventHandler) Delegate.Remove(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetMachineInfoEventHandler>(ref this.cv, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetMachineInfoEventHandler>(ref this.OnEventGetMachineInfoEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -333,25 +333,25 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                _DFaceServerSdkEvents_OnEventTrapNetOnOffEventHandler e = this.cw;
+                _DFaceServerSdkEvents_OnEventTrapNetOnOffEventHandler e = this.OnEventTrapNetOnOffEvent;
                 _DFaceServerSdkEvents_OnEventTrapNetOnOffEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventTrapNetOnOffEventHandler value2 = (_DFaceServerSdkEvents_OnEventTrapNetOnOffEventHandler) Delegate.Combine(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventTrapNetOnOffEventHandler>(ref this.cw, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventTrapNetOnOffEventHandler>(ref this.OnEventTrapNetOnOffEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
             remove
             {
-                _DFaceServerSdkEvents_OnEventTrapNetOnOffEventHandler e = this.cw;
+                _DFaceServerSdkEvents_OnEventTrapNetOnOffEventHandler e = this.OnEventTrapNetOnOffEvent;
                 _DFaceServerSdkEvents_OnEventTrapNetOnOffEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventTrapNetOnOffEventHandler value2 = (_DFaceServerSdkEvents_OnEventTrapNetOnOffEventHandler) Delegate.Remove(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventTrapNetOnOffEventHandler>(ref this.cw, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventTrapNetOnOffEventHandler>(ref this.OnEventTrapNetOnOffEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -364,25 +364,25 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                _DFaceServerSdkEvents_OnEventGetUserListEventHandler e = this.cx;
+                _DFaceServerSdkEvents_OnEventGetUserListEventHandler e = this.OnEventGetUserListEvent;
                 _DFaceServerSdkEvents_OnEventGetUserListEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventGetUserListEventHandler value2 = (_DFaceServerSdkEvents_OnEventGetUserListEventHandler) Delegate.Combine(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetUserListEventHandler>(ref this.cx, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetUserListEventHandler>(ref this.OnEventGetUserListEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
             remove
             {
-                _DFaceServerSdkEvents_OnEventGetUserListEventHandler e = this.cx;
+                _DFaceServerSdkEvents_OnEventGetUserListEventHandler e = this.OnEventGetUserListEvent;
                 _DFaceServerSdkEvents_OnEventGetUserListEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventGetUserListEventHandler value2 = (_DFaceServerSdkEvents_OnEventGetUserListEventHandler) Delegate.Remove(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetUserListEventHandler>(ref this.cx, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetUserListEventHandler>(ref this.OnEventGetUserListEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -395,25 +395,25 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                _DFaceServerSdkEvents_OnEventGetLFMModelLibEventHandler e = this.cy;
+                _DFaceServerSdkEvents_OnEventGetLFMModelLibEventHandler e = this.OnEventGetLFMModelLibEvent;
                 _DFaceServerSdkEvents_OnEventGetLFMModelLibEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventGetLFMModelLibEventHandler value2 = (_DFaceServerSdkEvents_OnEventGetLFMModelLibEventHandler) Delegate.Combine(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetLFMModelLibEventHandler>(ref this.cy, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetLFMModelLibEventHandler>(ref this.OnEventGetLFMModelLibEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
             remove
             {
-                _DFaceServerSdkEvents_OnEventGetLFMModelLibEventHandler e = this.cy;
+                _DFaceServerSdkEvents_OnEventGetLFMModelLibEventHandler e = this.OnEventGetLFMModelLibEvent;
                 _DFaceServerSdkEvents_OnEventGetLFMModelLibEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventGetLFMModelLibEventHandler value2 = (_DFaceServerSdkEvents_OnEventGetLFMModelLibEventHandler) Delegate.Remove(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetLFMModelLibEventHandler>(ref this.cy, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetLFMModelLibEventHandler>(ref this.OnEventGetLFMModelLibEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -426,25 +426,25 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                _DFaceServerSdkEvents_OnEventLfmTrainEventHandler e = this.cz;
+                _DFaceServerSdkEvents_OnEventLfmTrainEventHandler e = this.OnEventLfmTrainEvent;
                 _DFaceServerSdkEvents_OnEventLfmTrainEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventLfmTrainEventHandler value2 = (_DFaceServerSdkEvents_OnEventLfmTrainEventHandler) Delegate.Combine(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventLfmTrainEventHandler>(ref this.cz, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventLfmTrainEventHandler>(ref this.OnEventLfmTrainEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
             remove
             {
-                _DFaceServerSdkEvents_OnEventLfmTrainEventHandler e = this.cz;
+                _DFaceServerSdkEvents_OnEventLfmTrainEventHandler e = this.OnEventLfmTrainEvent;
                 _DFaceServerSdkEvents_OnEventLfmTrainEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventLfmTrainEventHandler value2 = (_DFaceServerSdkEvents_OnEventLfmTrainEventHandler) Delegate.Remove(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventLfmTrainEventHandler>(ref this.cz, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventLfmTrainEventHandler>(ref this.OnEventLfmTrainEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -457,25 +457,25 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                _DFaceServerSdkEvents_OnEventUsbDeviceConnectEventHandler e = this.da;
+                _DFaceServerSdkEvents_OnEventUsbDeviceConnectEventHandler e = this.OnEventUsbDeviceConnectEvent;
                 _DFaceServerSdkEvents_OnEventUsbDeviceConnectEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventUsbDeviceConnectEventHandler value2 = (_DFaceServerSdkEvents_OnEventUsbDeviceConnectEventHandler) Delegate.Combine(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventUsbDeviceConnectEventHandler>(ref this.da, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventUsbDeviceConnectEventHandler>(ref this.OnEventUsbDeviceConnectEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
             remove
             {
-                _DFaceServerSdkEvents_OnEventUsbDeviceConnectEventHandler e = this.da;
+                _DFaceServerSdkEvents_OnEventUsbDeviceConnectEventHandler e = this.OnEventUsbDeviceConnectEvent;
                 _DFaceServerSdkEvents_OnEventUsbDeviceConnectEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventUsbDeviceConnectEventHandler value2 = (_DFaceServerSdkEvents_OnEventUsbDeviceConnectEventHandler) Delegate.Remove(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventUsbDeviceConnectEventHandler>(ref this.da, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventUsbDeviceConnectEventHandler>(ref this.OnEventUsbDeviceConnectEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -488,25 +488,25 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                _DFaceServerSdkEvents_OnEventSetAutoSleepSwitchEventHandler e = this.db;
+                _DFaceServerSdkEvents_OnEventSetAutoSleepSwitchEventHandler e = this.OnEventSetAutoSleepSwitchEvent;
                 _DFaceServerSdkEvents_OnEventSetAutoSleepSwitchEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventSetAutoSleepSwitchEventHandler value2 = (_DFaceServerSdkEvents_OnEventSetAutoSleepSwitchEventHandler) Delegate.Combine(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetAutoSleepSwitchEventHandler>(ref this.db, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetAutoSleepSwitchEventHandler>(ref this.OnEventSetAutoSleepSwitchEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
             remove
             {
-                _DFaceServerSdkEvents_OnEventSetAutoSleepSwitchEventHandler e = this.db;
+                _DFaceServerSdkEvents_OnEventSetAutoSleepSwitchEventHandler e = this.OnEventSetAutoSleepSwitchEvent;
                 _DFaceServerSdkEvents_OnEventSetAutoSleepSwitchEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventSetAutoSleepSwitchEventHandler value2 = (_DFaceServerSdkEvents_OnEventSetAutoSleepSwitchEventHandler) Delegate.Remove(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetAutoSleepSwitchEventHandler>(ref this.db, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetAutoSleepSwitchEventHandler>(ref this.OnEventSetAutoSleepSwitchEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -519,25 +519,25 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                _DFaceServerSdkEvents_OnEventGetAutoSleepSwitchEventHandler e = this.dc;
+                _DFaceServerSdkEvents_OnEventGetAutoSleepSwitchEventHandler e = this.OnEventGetAutoSleepSwitchEvent;
                 _DFaceServerSdkEvents_OnEventGetAutoSleepSwitchEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventGetAutoSleepSwitchEventHandler value2 = (_DFaceServerSdkEvents_OnEventGetAutoSleepSwitchEventHandler) Delegate.Combine(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetAutoSleepSwitchEventHandler>(ref this.dc, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetAutoSleepSwitchEventHandler>(ref this.OnEventGetAutoSleepSwitchEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
             remove
             {
-                _DFaceServerSdkEvents_OnEventGetAutoSleepSwitchEventHandler e = this.dc;
+                _DFaceServerSdkEvents_OnEventGetAutoSleepSwitchEventHandler e = this.OnEventGetAutoSleepSwitchEvent;
                 _DFaceServerSdkEvents_OnEventGetAutoSleepSwitchEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventGetAutoSleepSwitchEventHandler value2 = (_DFaceServerSdkEvents_OnEventGetAutoSleepSwitchEventHandler) Delegate.Remove(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetAutoSleepSwitchEventHandler>(ref this.dc, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetAutoSleepSwitchEventHandler>(ref this.OnEventGetAutoSleepSwitchEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -551,25 +551,25 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                _DFaceServerSdkEvents_OnEventGetUserPasswordEventHandler e = this.dd;
+                _DFaceServerSdkEvents_OnEventGetUserPasswordEventHandler e = this.OnEventGetUserPasswordEvent;
                 _DFaceServerSdkEvents_OnEventGetUserPasswordEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventGetUserPasswordEventHandler value2 = (_DFaceServerSdkEvents_OnEventGetUserPasswordEventHandler) Delegate.Combine(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetUserPasswordEventHandler>(ref this.dd, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetUserPasswordEventHandler>(ref this.OnEventGetUserPasswordEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
             remove
             {
-                _DFaceServerSdkEvents_OnEventGetUserPasswordEventHandler e = this.dd;
+                _DFaceServerSdkEvents_OnEventGetUserPasswordEventHandler e = this.OnEventGetUserPasswordEvent;
                 _DFaceServerSdkEvents_OnEventGetUserPasswordEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventGetUserPasswordEventHandler value2 = (_DFaceServerSdkEvents_OnEventGetUserPasswordEventHandler) Delegate.Remove(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetUserPasswordEventHandler>(ref this.dd, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetUserPasswordEventHandler>(ref this.OnEventGetUserPasswordEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -582,25 +582,25 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                _DFaceServerSdkEvents_OnEventSetUserPasswordEventHandler e = this.de;
+                _DFaceServerSdkEvents_OnEventSetUserPasswordEventHandler e = this.OnEventSetUserPasswordEvent;
                 _DFaceServerSdkEvents_OnEventSetUserPasswordEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventSetUserPasswordEventHandler value2 = (_DFaceServerSdkEvents_OnEventSetUserPasswordEventHandler) Delegate.Combine(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetUserPasswordEventHandler>(ref this.de, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetUserPasswordEventHandler>(ref this.OnEventSetUserPasswordEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
             remove
             {
-                _DFaceServerSdkEvents_OnEventSetUserPasswordEventHandler e = this.de;
+                _DFaceServerSdkEvents_OnEventSetUserPasswordEventHandler e = this.OnEventSetUserPasswordEvent;
                 _DFaceServerSdkEvents_OnEventSetUserPasswordEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventSetUserPasswordEventHandler value2 = (_DFaceServerSdkEvents_OnEventSetUserPasswordEventHandler) Delegate.Remove(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetUserPasswordEventHandler>(ref this.de, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventSetUserPasswordEventHandler>(ref this.OnEventSetUserPasswordEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -613,25 +613,25 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                _DFaceServerSdkEvents_OnEventAddUserAndFeatureEventHandler e = this.df;
+                _DFaceServerSdkEvents_OnEventAddUserAndFeatureEventHandler e = this.OnEventAddUserAndFeatureEvent;
                 _DFaceServerSdkEvents_OnEventAddUserAndFeatureEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventAddUserAndFeatureEventHandler value2 = (_DFaceServerSdkEvents_OnEventAddUserAndFeatureEventHandler) Delegate.Combine(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventAddUserAndFeatureEventHandler>(ref this.df, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventAddUserAndFeatureEventHandler>(ref this.OnEventAddUserAndFeatureEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
             remove
             {
-                _DFaceServerSdkEvents_OnEventAddUserAndFeatureEventHandler e = this.df;
+                _DFaceServerSdkEvents_OnEventAddUserAndFeatureEventHandler e = this.OnEventAddUserAndFeatureEvent;
                 _DFaceServerSdkEvents_OnEventAddUserAndFeatureEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventAddUserAndFeatureEventHandler value2 = (_DFaceServerSdkEvents_OnEventAddUserAndFeatureEventHandler) Delegate.Remove(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventAddUserAndFeatureEventHandler>(ref this.df, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventAddUserAndFeatureEventHandler>(ref this.OnEventAddUserAndFeatureEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -644,25 +644,25 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                _DFaceServerSdkEvents_OnEventEnrollUserWithCardEventHandler e = this.dg;
+                _DFaceServerSdkEvents_OnEventEnrollUserWithCardEventHandler e = this.OnEventEnrollUserWithCardEvent;
                 _DFaceServerSdkEvents_OnEventEnrollUserWithCardEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventEnrollUserWithCardEventHandler value2 = (_DFaceServerSdkEvents_OnEventEnrollUserWithCardEventHandler) Delegate.Combine(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventEnrollUserWithCardEventHandler>(ref this.dg, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventEnrollUserWithCardEventHandler>(ref this.OnEventEnrollUserWithCardEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
             remove
             {
-                _DFaceServerSdkEvents_OnEventEnrollUserWithCardEventHandler e = this.dg;
+                _DFaceServerSdkEvents_OnEventEnrollUserWithCardEventHandler e = this.OnEventEnrollUserWithCardEvent;
                 _DFaceServerSdkEvents_OnEventEnrollUserWithCardEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventEnrollUserWithCardEventHandler value2 = (_DFaceServerSdkEvents_OnEventEnrollUserWithCardEventHandler) Delegate.Remove(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventEnrollUserWithCardEventHandler>(ref this.dg, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventEnrollUserWithCardEventHandler>(ref this.OnEventEnrollUserWithCardEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
@@ -676,25 +676,25 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                _DFaceServerSdkEvents_OnEventGetUpLoadSwitchEventHandler e = this.dh;
+                _DFaceServerSdkEvents_OnEventGetUpLoadSwitchEventHandler e = this.OnEventGetUpLoadSwitchEvent;
                 _DFaceServerSdkEvents_OnEventGetUpLoadSwitchEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventGetUpLoadSwitchEventHandler value2 = (_DFaceServerSdkEvents_OnEventGetUpLoadSwitchEventHandler) Delegate.Combine(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetUpLoadSwitchEventHandler>(ref this.dh, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetUpLoadSwitchEventHandler>(ref this.OnEventGetUpLoadSwitchEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }
             remove
             {
-                _DFaceServerSdkEvents_OnEventGetUpLoadSwitchEventHandler e = this.dh;
+                _DFaceServerSdkEvents_OnEventGetUpLoadSwitchEventHandler e = this.OnEventGetUpLoadSwitchEvent;
                 _DFaceServerSdkEvents_OnEventGetUpLoadSwitchEventHandler old;
                 do
                 {
                     old = e;
                     _DFaceServerSdkEvents_OnEventGetUpLoadSwitchEventHandler value2 = (_DFaceServerSdkEvents_OnEventGetUpLoadSwitchEventHandler) Delegate.Remove(old, value);
-                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetUpLoadSwitchEventHandler>(ref this.dh, value2, old);
+                    e = Interlocked.CompareExchange<_DFaceServerSdkEvents_OnEventGetUpLoadSwitchEventHandler>(ref this.OnEventGetUpLoadSwitchEvent, value2, old);
                 }
                 while (!ReferenceEquals(e, old));
             }

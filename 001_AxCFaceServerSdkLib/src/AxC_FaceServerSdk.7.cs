@@ -12,15 +12,15 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                // The first local holds the latest value seen in di, and the second holds the
+                // The first local holds the latest value seen in OnEventSetUpLoadSwitchEvent, and the second holds the
                 // snapshot the new list is built from. The loop compares the two to tell success
                 // from a lost race.
                 _DFaceServerSdkEvents_OnEventSetUpLoadSwitchEventHandler OnEventSetUpLoadSwitch_;
                 _DFaceServerSdkEvents_OnEventSetUpLoadSwitchEventHandler OnEventSetUpLoadSwitchOld_;
-                // Read di once before the loop. Each retry reuses the value CompareExchange
-                // returned rather than reading di again, so every attempt starts from the exact
+                // Read OnEventSetUpLoadSwitchEvent once before the loop. Each retry reuses the value CompareExchange
+                // returned rather than reading OnEventSetUpLoadSwitchEvent again, so every attempt starts from the exact
                 // value that beat it.
-                OnEventSetUpLoadSwitch_ = di;
+                OnEventSetUpLoadSwitch_ = OnEventSetUpLoadSwitchEvent;
                 do
                 {
                     // Each pass works on a local copy. Other threads never see a partly built
@@ -31,18 +31,18 @@ namespace AxCFaceServerSdkLib
                     // anything. Combining a null value returns the snapshot itself, so adding null
                     // leaves the subscriptions as they were.
                     _DFaceServerSdkEvents_OnEventSetUpLoadSwitchEventHandler OnEventSetUpLoadSwitchNew_ = (_DFaceServerSdkEvents_OnEventSetUpLoadSwitchEventHandler)System.Delegate.Combine(OnEventSetUpLoadSwitchOld_, value);
-                    // CompareExchange writes the combined list only if di still holds the snapshot
-                    // taken on the line above, and it always returns what di held at that moment.
-                    // If another thread changed di in between, nothing is written and the returned
+                    // CompareExchange writes the combined list only if OnEventSetUpLoadSwitchEvent still holds the snapshot
+                    // taken on the line above, and it always returns what OnEventSetUpLoadSwitchEvent held at that moment.
+                    // If another thread changed OnEventSetUpLoadSwitchEvent in between, nothing is written and the returned
                     // value becomes the next snapshot.
-                    OnEventSetUpLoadSwitch_ = System.Threading.Interlocked.CompareExchange(ref di, OnEventSetUpLoadSwitchNew_, OnEventSetUpLoadSwitchOld_);
+                    OnEventSetUpLoadSwitch_ = System.Threading.Interlocked.CompareExchange(ref OnEventSetUpLoadSwitchEvent, OnEventSetUpLoadSwitchNew_, OnEventSetUpLoadSwitchOld_);
                 } while ((object)OnEventSetUpLoadSwitch_ != (object)OnEventSetUpLoadSwitchOld_);
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventSetUpLoadSwitchEventHandler OnEventSetUpLoadSwitch_;
                 _DFaceServerSdkEvents_OnEventSetUpLoadSwitchEventHandler OnEventSetUpLoadSwitchOld_;
-                OnEventSetUpLoadSwitch_ = di;
+                OnEventSetUpLoadSwitch_ = OnEventSetUpLoadSwitchEvent;
                 do
                 {
                     OnEventSetUpLoadSwitchOld_ = OnEventSetUpLoadSwitch_;
@@ -54,13 +54,13 @@ namespace AxCFaceServerSdkLib
                     // Removal retries exactly like the add accessor. A plain assignment here could
                     // overwrite a handler that another thread added between the read and the
                     // write.
-                    OnEventSetUpLoadSwitch_ = System.Threading.Interlocked.CompareExchange(ref di, OnEventSetUpLoadSwitchNew_, OnEventSetUpLoadSwitchOld_);
+                    OnEventSetUpLoadSwitch_ = System.Threading.Interlocked.CompareExchange(ref OnEventSetUpLoadSwitchEvent, OnEventSetUpLoadSwitchNew_, OnEventSetUpLoadSwitchOld_);
                 } while ((object)OnEventSetUpLoadSwitch_ != (object)OnEventSetUpLoadSwitchOld_);
             }
         }
         /// <summary>
         /// Subscription for the device's reply to reading the check-in blocking setting. It uses
-        /// the same compare-and-swap loop on dj.
+        /// the same compare-and-swap loop on OnEventGetForbitCheckInEvent.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventGetForbitCheckInEventHandler OnEventGetForbitCheckIn
         {
@@ -68,7 +68,7 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventGetForbitCheckInEventHandler OnEventGetForbitCheckIn_;
                 _DFaceServerSdkEvents_OnEventGetForbitCheckInEventHandler OnEventGetForbitCheckInOld_;
-                OnEventGetForbitCheckIn_ = dj;
+                OnEventGetForbitCheckIn_ = OnEventGetForbitCheckInEvent;
                 do
                 {
                     OnEventGetForbitCheckInOld_ = OnEventGetForbitCheckIn_;
@@ -76,30 +76,30 @@ namespace AxCFaceServerSdkLib
                     // type. It cannot fail here, since both operands are of this handler type or
                     // null.
                     _DFaceServerSdkEvents_OnEventGetForbitCheckInEventHandler OnEventGetForbitCheckInNew_ = (_DFaceServerSdkEvents_OnEventGetForbitCheckInEventHandler)System.Delegate.Combine(OnEventGetForbitCheckInOld_, value);
-                    // The swap must target dj, the same field the snapshot was read from. A
+                    // The swap must target OnEventGetForbitCheckInEvent, the same field the snapshot was read from. A
                     // mismatched field would store this event's handlers somewhere else or loop
                     // forever.
-                    OnEventGetForbitCheckIn_ = System.Threading.Interlocked.CompareExchange(ref dj, OnEventGetForbitCheckInNew_, OnEventGetForbitCheckInOld_);
+                    OnEventGetForbitCheckIn_ = System.Threading.Interlocked.CompareExchange(ref OnEventGetForbitCheckInEvent, OnEventGetForbitCheckInNew_, OnEventGetForbitCheckInOld_);
                 } while ((object)OnEventGetForbitCheckIn_ != (object)OnEventGetForbitCheckInOld_);
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventGetForbitCheckInEventHandler OnEventGetForbitCheckIn_;
                 _DFaceServerSdkEvents_OnEventGetForbitCheckInEventHandler OnEventGetForbitCheckInOld_;
-                OnEventGetForbitCheckIn_ = dj;
+                OnEventGetForbitCheckIn_ = OnEventGetForbitCheckInEvent;
                 do
                 {
                     OnEventGetForbitCheckInOld_ = OnEventGetForbitCheckIn_;
-                    // Remove on dj drops only the last matching registration. A handler added
+                    // Remove on OnEventGetForbitCheckInEvent drops only the last matching registration. A handler added
                     // twice needs two removals.
                     _DFaceServerSdkEvents_OnEventGetForbitCheckInEventHandler OnEventGetForbitCheckInNew_ = (_DFaceServerSdkEvents_OnEventGetForbitCheckInEventHandler)System.Delegate.Remove(OnEventGetForbitCheckInOld_, value);
-                    OnEventGetForbitCheckIn_ = System.Threading.Interlocked.CompareExchange(ref dj, OnEventGetForbitCheckInNew_, OnEventGetForbitCheckInOld_);
+                    OnEventGetForbitCheckIn_ = System.Threading.Interlocked.CompareExchange(ref OnEventGetForbitCheckInEvent, OnEventGetForbitCheckInNew_, OnEventGetForbitCheckInOld_);
                 } while ((object)OnEventGetForbitCheckIn_ != (object)OnEventGetForbitCheckInOld_);
             }
         }
         /// <summary>
         /// Subscription for the reply to changing the check-in blocking setting. It keeps its
-        /// handlers in dk and is kept separate from the read reply above.
+        /// handlers in OnEventSetForbitCheckInEvent and is kept separate from the read reply above.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventSetForbitCheckInEventHandler OnEventSetForbitCheckIn
         {
@@ -107,32 +107,32 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventSetForbitCheckInEventHandler OnEventSetForbitCheckIn_;
                 _DFaceServerSdkEvents_OnEventSetForbitCheckInEventHandler OnEventSetForbitCheckInOld_;
-                OnEventSetForbitCheckIn_ = dk;
+                OnEventSetForbitCheckIn_ = OnEventSetForbitCheckInEvent;
                 do
                 {
                     OnEventSetForbitCheckInOld_ = OnEventSetForbitCheckIn_;
                     _DFaceServerSdkEvents_OnEventSetForbitCheckInEventHandler OnEventSetForbitCheckInNew_ = (_DFaceServerSdkEvents_OnEventSetForbitCheckInEventHandler)System.Delegate.Combine(OnEventSetForbitCheckInOld_, value);
-                    // Retries until dk still equals the snapshot at the moment of the swap, so
+                    // Retries until OnEventSetForbitCheckInEvent still equals the snapshot at the moment of the swap, so
                     // concurrent subscriptions to this event all survive.
-                    OnEventSetForbitCheckIn_ = System.Threading.Interlocked.CompareExchange(ref dk, OnEventSetForbitCheckInNew_, OnEventSetForbitCheckInOld_);
+                    OnEventSetForbitCheckIn_ = System.Threading.Interlocked.CompareExchange(ref OnEventSetForbitCheckInEvent, OnEventSetForbitCheckInNew_, OnEventSetForbitCheckInOld_);
                 } while ((object)OnEventSetForbitCheckIn_ != (object)OnEventSetForbitCheckInOld_);
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventSetForbitCheckInEventHandler OnEventSetForbitCheckIn_;
                 _DFaceServerSdkEvents_OnEventSetForbitCheckInEventHandler OnEventSetForbitCheckInOld_;
-                OnEventSetForbitCheckIn_ = dk;
+                OnEventSetForbitCheckIn_ = OnEventSetForbitCheckInEvent;
                 do
                 {
                     OnEventSetForbitCheckInOld_ = OnEventSetForbitCheckIn_;
                     _DFaceServerSdkEvents_OnEventSetForbitCheckInEventHandler OnEventSetForbitCheckInNew_ = (_DFaceServerSdkEvents_OnEventSetForbitCheckInEventHandler)System.Delegate.Remove(OnEventSetForbitCheckInOld_, value);
-                    // Unsubscribing the last handler leaves dk null.
-                    OnEventSetForbitCheckIn_ = System.Threading.Interlocked.CompareExchange(ref dk, OnEventSetForbitCheckInNew_, OnEventSetForbitCheckInOld_);
+                    // Unsubscribing the last handler leaves OnEventSetForbitCheckInEvent null.
+                    OnEventSetForbitCheckIn_ = System.Threading.Interlocked.CompareExchange(ref OnEventSetForbitCheckInEvent, OnEventSetForbitCheckInNew_, OnEventSetForbitCheckInOld_);
                 } while ((object)OnEventSetForbitCheckIn_ != (object)OnEventSetForbitCheckInOld_);
             }
         }
         /// <summary>
-        /// Subscription for enrolment notifications. It keeps its handlers in dl and uses the same
+        /// Subscription for enrolment notifications. It keeps its handlers in OnEventTrapEnrollDelegate and uses the same
         /// lock-free add and remove as the other events.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventTrapEnrollEventHandler OnEventTrapEnroll
@@ -141,34 +141,34 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventTrapEnrollEventHandler OnEventTrapEnroll_;
                 _DFaceServerSdkEvents_OnEventTrapEnrollEventHandler OnEventTrapEnrollOld_;
-                OnEventTrapEnroll_ = dl;
+                OnEventTrapEnroll_ = OnEventTrapEnrollDelegate;
                 do
                 {
                     OnEventTrapEnrollOld_ = OnEventTrapEnroll_;
                     _DFaceServerSdkEvents_OnEventTrapEnrollEventHandler OnEventTrapEnrollNew_ = (_DFaceServerSdkEvents_OnEventTrapEnrollEventHandler)System.Delegate.Combine(OnEventTrapEnrollOld_, value);
                     // If the swap fails, the returned value differs from the snapshot and the loop
                     // rebuilds the list from it.
-                    OnEventTrapEnroll_ = System.Threading.Interlocked.CompareExchange(ref dl, OnEventTrapEnrollNew_, OnEventTrapEnrollOld_);
+                    OnEventTrapEnroll_ = System.Threading.Interlocked.CompareExchange(ref OnEventTrapEnrollDelegate, OnEventTrapEnrollNew_, OnEventTrapEnrollOld_);
                 } while ((object)OnEventTrapEnroll_ != (object)OnEventTrapEnrollOld_);
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventTrapEnrollEventHandler OnEventTrapEnroll_;
                 _DFaceServerSdkEvents_OnEventTrapEnrollEventHandler OnEventTrapEnrollOld_;
-                OnEventTrapEnroll_ = dl;
+                OnEventTrapEnroll_ = OnEventTrapEnrollDelegate;
                 do
                 {
                     OnEventTrapEnrollOld_ = OnEventTrapEnroll_;
                     _DFaceServerSdkEvents_OnEventTrapEnrollEventHandler OnEventTrapEnrollNew_ = (_DFaceServerSdkEvents_OnEventTrapEnrollEventHandler)System.Delegate.Remove(OnEventTrapEnrollOld_, value);
-                    // Removal swaps on dl with the same retry, so it never drops handlers added at
+                    // Removal swaps on OnEventTrapEnrollDelegate with the same retry, so it never drops handlers added at
                     // the same time.
-                    OnEventTrapEnroll_ = System.Threading.Interlocked.CompareExchange(ref dl, OnEventTrapEnrollNew_, OnEventTrapEnrollOld_);
+                    OnEventTrapEnroll_ = System.Threading.Interlocked.CompareExchange(ref OnEventTrapEnrollDelegate, OnEventTrapEnrollNew_, OnEventTrapEnrollOld_);
                 } while ((object)OnEventTrapEnroll_ != (object)OnEventTrapEnrollOld_);
             }
         }
         /// <summary>
         /// Subscription for replies carrying a single user's information and features, with its
-        /// handlers in dm.
+        /// handlers in OnEventGetSingleUserInfoAndFeatureEvent.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventGetSingleUserInfoAndFeatureEventHandler OnEventGetSingleUserInfoAndFeature
         {
@@ -176,33 +176,33 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventGetSingleUserInfoAndFeatureEventHandler OnEventGetSingleUserInfoAndFeature_;
                 _DFaceServerSdkEvents_OnEventGetSingleUserInfoAndFeatureEventHandler OnEventGetSingleUserInfoAndFeatureOld_;
-                OnEventGetSingleUserInfoAndFeature_ = dm;
+                OnEventGetSingleUserInfoAndFeature_ = OnEventGetSingleUserInfoAndFeatureEvent;
                 do
                 {
                     OnEventGetSingleUserInfoAndFeatureOld_ = OnEventGetSingleUserInfoAndFeature_;
                     _DFaceServerSdkEvents_OnEventGetSingleUserInfoAndFeatureEventHandler OnEventGetSingleUserInfoAndFeatureNew_ = (_DFaceServerSdkEvents_OnEventGetSingleUserInfoAndFeatureEventHandler)System.Delegate.Combine(OnEventGetSingleUserInfoAndFeatureOld_, value);
-                    // Compare-and-swap on dm. Only the thread whose snapshot still matches gets to
+                    // Compare-and-swap on OnEventGetSingleUserInfoAndFeatureEvent. Only the thread whose snapshot still matches gets to
                     // write.
-                    OnEventGetSingleUserInfoAndFeature_ = System.Threading.Interlocked.CompareExchange(ref dm, OnEventGetSingleUserInfoAndFeatureNew_, OnEventGetSingleUserInfoAndFeatureOld_);
+                    OnEventGetSingleUserInfoAndFeature_ = System.Threading.Interlocked.CompareExchange(ref OnEventGetSingleUserInfoAndFeatureEvent, OnEventGetSingleUserInfoAndFeatureNew_, OnEventGetSingleUserInfoAndFeatureOld_);
                 } while ((object)OnEventGetSingleUserInfoAndFeature_ != (object)OnEventGetSingleUserInfoAndFeatureOld_);
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventGetSingleUserInfoAndFeatureEventHandler OnEventGetSingleUserInfoAndFeature_;
                 _DFaceServerSdkEvents_OnEventGetSingleUserInfoAndFeatureEventHandler OnEventGetSingleUserInfoAndFeatureOld_;
-                OnEventGetSingleUserInfoAndFeature_ = dm;
+                OnEventGetSingleUserInfoAndFeature_ = OnEventGetSingleUserInfoAndFeatureEvent;
                 do
                 {
                     OnEventGetSingleUserInfoAndFeatureOld_ = OnEventGetSingleUserInfoAndFeature_;
                     _DFaceServerSdkEvents_OnEventGetSingleUserInfoAndFeatureEventHandler OnEventGetSingleUserInfoAndFeatureNew_ = (_DFaceServerSdkEvents_OnEventGetSingleUserInfoAndFeatureEventHandler)System.Delegate.Remove(OnEventGetSingleUserInfoAndFeatureOld_, value);
-                    // Removing an absent handler leaves dm unchanged, and the loop exits after one
+                    // Removing an absent handler leaves OnEventGetSingleUserInfoAndFeatureEvent unchanged, and the loop exits after one
                     // pass.
-                    OnEventGetSingleUserInfoAndFeature_ = System.Threading.Interlocked.CompareExchange(ref dm, OnEventGetSingleUserInfoAndFeatureNew_, OnEventGetSingleUserInfoAndFeatureOld_);
+                    OnEventGetSingleUserInfoAndFeature_ = System.Threading.Interlocked.CompareExchange(ref OnEventGetSingleUserInfoAndFeatureEvent, OnEventGetSingleUserInfoAndFeatureNew_, OnEventGetSingleUserInfoAndFeatureOld_);
                 } while ((object)OnEventGetSingleUserInfoAndFeature_ != (object)OnEventGetSingleUserInfoAndFeatureOld_);
             }
         }
         /// <summary>
-        /// This event has its own handler type and field, dn, distinct from the enrolment event
+        /// This event has its own handler type and field, OnEventTrapEnrollEventEvent, distinct from the enrolment event
         /// above despite the similar name. Subscribing to one does not subscribe to the other.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventTrapEnrollEventEventHandler OnEventTrapEnrollEvent
@@ -211,32 +211,32 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventTrapEnrollEventEventHandler OnEventTrapEnrollEvent_;
                 _DFaceServerSdkEvents_OnEventTrapEnrollEventEventHandler OnEventTrapEnrollEventOld_;
-                OnEventTrapEnrollEvent_ = dn;
+                OnEventTrapEnrollEvent_ = OnEventTrapEnrollEventEvent;
                 do
                 {
                     OnEventTrapEnrollEventOld_ = OnEventTrapEnrollEvent_;
                     _DFaceServerSdkEvents_OnEventTrapEnrollEventEventHandler OnEventTrapEnrollEventNew_ = (_DFaceServerSdkEvents_OnEventTrapEnrollEventEventHandler)System.Delegate.Combine(OnEventTrapEnrollEventOld_, value);
-                    // The swap goes to dn, not dl. The two enrolment-related events must stay on
+                    // The swap goes to OnEventTrapEnrollEventEvent, not OnEventTrapEnrollDelegate. The two enrolment-related events must stay on
                     // separate fields.
-                    OnEventTrapEnrollEvent_ = System.Threading.Interlocked.CompareExchange(ref dn, OnEventTrapEnrollEventNew_, OnEventTrapEnrollEventOld_);
+                    OnEventTrapEnrollEvent_ = System.Threading.Interlocked.CompareExchange(ref OnEventTrapEnrollEventEvent, OnEventTrapEnrollEventNew_, OnEventTrapEnrollEventOld_);
                 } while ((object)OnEventTrapEnrollEvent_ != (object)OnEventTrapEnrollEventOld_);
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventTrapEnrollEventEventHandler OnEventTrapEnrollEvent_;
                 _DFaceServerSdkEvents_OnEventTrapEnrollEventEventHandler OnEventTrapEnrollEventOld_;
-                OnEventTrapEnrollEvent_ = dn;
+                OnEventTrapEnrollEvent_ = OnEventTrapEnrollEventEvent;
                 do
                 {
                     OnEventTrapEnrollEventOld_ = OnEventTrapEnrollEvent_;
                     _DFaceServerSdkEvents_OnEventTrapEnrollEventEventHandler OnEventTrapEnrollEventNew_ = (_DFaceServerSdkEvents_OnEventTrapEnrollEventEventHandler)System.Delegate.Remove(OnEventTrapEnrollEventOld_, value);
-                    // Removal is also applied to dn only.
-                    OnEventTrapEnrollEvent_ = System.Threading.Interlocked.CompareExchange(ref dn, OnEventTrapEnrollEventNew_, OnEventTrapEnrollEventOld_);
+                    // Removal is also applied to OnEventTrapEnrollEventEvent only.
+                    OnEventTrapEnrollEvent_ = System.Threading.Interlocked.CompareExchange(ref OnEventTrapEnrollEventEvent, OnEventTrapEnrollEventNew_, OnEventTrapEnrollEventOld_);
                 } while ((object)OnEventTrapEnrollEvent_ != (object)OnEventTrapEnrollEventOld_);
             }
         }
         /// <summary>
-        /// Subscription for the reply to reading a work site name, with its handlers in dp.
+        /// Subscription for the reply to reading a work site name, with its handlers in OnEventGetWorkSiteNameEvent.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventGetWorkSiteNameEventHandler OnEventGetWorkSiteName
         {
@@ -244,32 +244,32 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventGetWorkSiteNameEventHandler OnEventGetWorkSiteName_;
                 _DFaceServerSdkEvents_OnEventGetWorkSiteNameEventHandler OnEventGetWorkSiteNameOld_;
-                OnEventGetWorkSiteName_ = dp;
+                OnEventGetWorkSiteName_ = OnEventGetWorkSiteNameEvent;
                 do
                 {
                     OnEventGetWorkSiteNameOld_ = OnEventGetWorkSiteName_;
                     _DFaceServerSdkEvents_OnEventGetWorkSiteNameEventHandler OnEventGetWorkSiteNameNew_ = (_DFaceServerSdkEvents_OnEventGetWorkSiteNameEventHandler)System.Delegate.Combine(OnEventGetWorkSiteNameOld_, value);
-                    // The loop on dp repeats only while another thread changed it between the read
+                    // The loop on OnEventGetWorkSiteNameEvent repeats only while another thread changed it between the read
                     // and the swap.
-                    OnEventGetWorkSiteName_ = System.Threading.Interlocked.CompareExchange(ref dp, OnEventGetWorkSiteNameNew_, OnEventGetWorkSiteNameOld_);
+                    OnEventGetWorkSiteName_ = System.Threading.Interlocked.CompareExchange(ref OnEventGetWorkSiteNameEvent, OnEventGetWorkSiteNameNew_, OnEventGetWorkSiteNameOld_);
                 } while ((object)OnEventGetWorkSiteName_ != (object)OnEventGetWorkSiteNameOld_);
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventGetWorkSiteNameEventHandler OnEventGetWorkSiteName_;
                 _DFaceServerSdkEvents_OnEventGetWorkSiteNameEventHandler OnEventGetWorkSiteNameOld_;
-                OnEventGetWorkSiteName_ = dp;
+                OnEventGetWorkSiteName_ = OnEventGetWorkSiteNameEvent;
                 do
                 {
                     OnEventGetWorkSiteNameOld_ = OnEventGetWorkSiteName_;
                     _DFaceServerSdkEvents_OnEventGetWorkSiteNameEventHandler OnEventGetWorkSiteNameNew_ = (_DFaceServerSdkEvents_OnEventGetWorkSiteNameEventHandler)System.Delegate.Remove(OnEventGetWorkSiteNameOld_, value);
-                    // When the last handler is removed, dp becomes null again.
-                    OnEventGetWorkSiteName_ = System.Threading.Interlocked.CompareExchange(ref dp, OnEventGetWorkSiteNameNew_, OnEventGetWorkSiteNameOld_);
+                    // When the last handler is removed, OnEventGetWorkSiteNameEvent becomes null again.
+                    OnEventGetWorkSiteName_ = System.Threading.Interlocked.CompareExchange(ref OnEventGetWorkSiteNameEvent, OnEventGetWorkSiteNameNew_, OnEventGetWorkSiteNameOld_);
                 } while ((object)OnEventGetWorkSiteName_ != (object)OnEventGetWorkSiteNameOld_);
             }
         }
         /// <summary>
-        /// Subscription for the reply to setting a work site name. It uses dq, separate from the
+        /// Subscription for the reply to setting a work site name. It uses OnEventSetWorkSiteNameEvent, separate from the
         /// read reply.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventSetWorkSiteNameEventHandler OnEventSetWorkSiteName
@@ -278,34 +278,34 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventSetWorkSiteNameEventHandler OnEventSetWorkSiteName_;
                 _DFaceServerSdkEvents_OnEventSetWorkSiteNameEventHandler OnEventSetWorkSiteNameOld_;
-                OnEventSetWorkSiteName_ = dq;
+                OnEventSetWorkSiteName_ = OnEventSetWorkSiteNameEvent;
                 do
                 {
                     OnEventSetWorkSiteNameOld_ = OnEventSetWorkSiteName_;
                     _DFaceServerSdkEvents_OnEventSetWorkSiteNameEventHandler OnEventSetWorkSiteNameNew_ = (_DFaceServerSdkEvents_OnEventSetWorkSiteNameEventHandler)System.Delegate.Combine(OnEventSetWorkSiteNameOld_, value);
-                    // Compare-and-swap on dq keeps concurrent subscribers from overwriting each
+                    // Compare-and-swap on OnEventSetWorkSiteNameEvent keeps concurrent subscribers from overwriting each
                     // other.
-                    OnEventSetWorkSiteName_ = System.Threading.Interlocked.CompareExchange(ref dq, OnEventSetWorkSiteNameNew_, OnEventSetWorkSiteNameOld_);
+                    OnEventSetWorkSiteName_ = System.Threading.Interlocked.CompareExchange(ref OnEventSetWorkSiteNameEvent, OnEventSetWorkSiteNameNew_, OnEventSetWorkSiteNameOld_);
                 } while ((object)OnEventSetWorkSiteName_ != (object)OnEventSetWorkSiteNameOld_);
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventSetWorkSiteNameEventHandler OnEventSetWorkSiteName_;
                 _DFaceServerSdkEvents_OnEventSetWorkSiteNameEventHandler OnEventSetWorkSiteNameOld_;
-                OnEventSetWorkSiteName_ = dq;
+                OnEventSetWorkSiteName_ = OnEventSetWorkSiteNameEvent;
                 do
                 {
                     OnEventSetWorkSiteNameOld_ = OnEventSetWorkSiteName_;
                     _DFaceServerSdkEvents_OnEventSetWorkSiteNameEventHandler OnEventSetWorkSiteNameNew_ = (_DFaceServerSdkEvents_OnEventSetWorkSiteNameEventHandler)System.Delegate.Remove(OnEventSetWorkSiteNameOld_, value);
-                    // Removal on dq follows the same last-occurrence rule as Delegate.Remove
+                    // Removal on OnEventSetWorkSiteNameEvent follows the same last-occurrence rule as Delegate.Remove
                     // everywhere in this class.
-                    OnEventSetWorkSiteName_ = System.Threading.Interlocked.CompareExchange(ref dq, OnEventSetWorkSiteNameNew_, OnEventSetWorkSiteNameOld_);
+                    OnEventSetWorkSiteName_ = System.Threading.Interlocked.CompareExchange(ref OnEventSetWorkSiteNameEvent, OnEventSetWorkSiteNameNew_, OnEventSetWorkSiteNameOld_);
                 } while ((object)OnEventSetWorkSiteName_ != (object)OnEventSetWorkSiteNameOld_);
             }
         }
         /// <summary>
         /// Subscription for replies listing user information for a work site, with its handlers in
-        /// dr.
+        /// OnEventGetWorkSiteUserInfoEvent.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventGetWorkSiteUserInfoEventHandler OnEventGetWorkSiteUserInfo
         {
@@ -313,32 +313,32 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventGetWorkSiteUserInfoEventHandler OnEventGetWorkSiteUserInfo_;
                 _DFaceServerSdkEvents_OnEventGetWorkSiteUserInfoEventHandler OnEventGetWorkSiteUserInfoOld_;
-                OnEventGetWorkSiteUserInfo_ = dr;
+                OnEventGetWorkSiteUserInfo_ = OnEventGetWorkSiteUserInfoEvent;
                 do
                 {
                     OnEventGetWorkSiteUserInfoOld_ = OnEventGetWorkSiteUserInfo_;
                     _DFaceServerSdkEvents_OnEventGetWorkSiteUserInfoEventHandler OnEventGetWorkSiteUserInfoNew_ = (_DFaceServerSdkEvents_OnEventGetWorkSiteUserInfoEventHandler)System.Delegate.Combine(OnEventGetWorkSiteUserInfoOld_, value);
-                    // The swap targets dr and retries with whatever value won the race.
-                    OnEventGetWorkSiteUserInfo_ = System.Threading.Interlocked.CompareExchange(ref dr, OnEventGetWorkSiteUserInfoNew_, OnEventGetWorkSiteUserInfoOld_);
+                    // The swap targets OnEventGetWorkSiteUserInfoEvent and retries with whatever value won the race.
+                    OnEventGetWorkSiteUserInfo_ = System.Threading.Interlocked.CompareExchange(ref OnEventGetWorkSiteUserInfoEvent, OnEventGetWorkSiteUserInfoNew_, OnEventGetWorkSiteUserInfoOld_);
                 } while ((object)OnEventGetWorkSiteUserInfo_ != (object)OnEventGetWorkSiteUserInfoOld_);
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventGetWorkSiteUserInfoEventHandler OnEventGetWorkSiteUserInfo_;
                 _DFaceServerSdkEvents_OnEventGetWorkSiteUserInfoEventHandler OnEventGetWorkSiteUserInfoOld_;
-                OnEventGetWorkSiteUserInfo_ = dr;
+                OnEventGetWorkSiteUserInfo_ = OnEventGetWorkSiteUserInfoEvent;
                 do
                 {
                     OnEventGetWorkSiteUserInfoOld_ = OnEventGetWorkSiteUserInfo_;
                     _DFaceServerSdkEvents_OnEventGetWorkSiteUserInfoEventHandler OnEventGetWorkSiteUserInfoNew_ = (_DFaceServerSdkEvents_OnEventGetWorkSiteUserInfoEventHandler)System.Delegate.Remove(OnEventGetWorkSiteUserInfoOld_, value);
-                    // Removing from dr retries the same way as adding.
-                    OnEventGetWorkSiteUserInfo_ = System.Threading.Interlocked.CompareExchange(ref dr, OnEventGetWorkSiteUserInfoNew_, OnEventGetWorkSiteUserInfoOld_);
+                    // Removing from OnEventGetWorkSiteUserInfoEvent retries the same way as adding.
+                    OnEventGetWorkSiteUserInfo_ = System.Threading.Interlocked.CompareExchange(ref OnEventGetWorkSiteUserInfoEvent, OnEventGetWorkSiteUserInfoNew_, OnEventGetWorkSiteUserInfoOld_);
                 } while ((object)OnEventGetWorkSiteUserInfo_ != (object)OnEventGetWorkSiteUserInfoOld_);
             }
         }
         /// <summary>
         /// Subscription for a single user's information together with a card validity period. It
-        /// uses ds and is separate from the all-users variant below.
+        /// uses OnEventGetSingleUserInfoWithCardPeriodEvent and is separate from the all-users variant below.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventGetSingleUserInfoWithCardPeriodEventHandler OnEventGetSingleUserInfoWithCardPeriod
         {
@@ -346,33 +346,33 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventGetSingleUserInfoWithCardPeriodEventHandler OnEventGetSingleUserInfoWithCardPeriod_;
                 _DFaceServerSdkEvents_OnEventGetSingleUserInfoWithCardPeriodEventHandler OnEventGetSingleUserInfoWithCardPeriodOld_;
-                OnEventGetSingleUserInfoWithCardPeriod_ = ds;
+                OnEventGetSingleUserInfoWithCardPeriod_ = OnEventGetSingleUserInfoWithCardPeriodEvent;
                 do
                 {
                     OnEventGetSingleUserInfoWithCardPeriodOld_ = OnEventGetSingleUserInfoWithCardPeriod_;
                     _DFaceServerSdkEvents_OnEventGetSingleUserInfoWithCardPeriodEventHandler OnEventGetSingleUserInfoWithCardPeriodNew_ = (_DFaceServerSdkEvents_OnEventGetSingleUserInfoWithCardPeriodEventHandler)System.Delegate.Combine(OnEventGetSingleUserInfoWithCardPeriodOld_, value);
-                    // Compare-and-swap on ds. The new list is discarded if the snapshot is stale.
-                    OnEventGetSingleUserInfoWithCardPeriod_ = System.Threading.Interlocked.CompareExchange(ref ds, OnEventGetSingleUserInfoWithCardPeriodNew_, OnEventGetSingleUserInfoWithCardPeriodOld_);
+                    // Compare-and-swap on OnEventGetSingleUserInfoWithCardPeriodEvent. The new list is discarded if the snapshot is stale.
+                    OnEventGetSingleUserInfoWithCardPeriod_ = System.Threading.Interlocked.CompareExchange(ref OnEventGetSingleUserInfoWithCardPeriodEvent, OnEventGetSingleUserInfoWithCardPeriodNew_, OnEventGetSingleUserInfoWithCardPeriodOld_);
                 } while ((object)OnEventGetSingleUserInfoWithCardPeriod_ != (object)OnEventGetSingleUserInfoWithCardPeriodOld_);
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventGetSingleUserInfoWithCardPeriodEventHandler OnEventGetSingleUserInfoWithCardPeriod_;
                 _DFaceServerSdkEvents_OnEventGetSingleUserInfoWithCardPeriodEventHandler OnEventGetSingleUserInfoWithCardPeriodOld_;
-                OnEventGetSingleUserInfoWithCardPeriod_ = ds;
+                OnEventGetSingleUserInfoWithCardPeriod_ = OnEventGetSingleUserInfoWithCardPeriodEvent;
                 do
                 {
                     OnEventGetSingleUserInfoWithCardPeriodOld_ = OnEventGetSingleUserInfoWithCardPeriod_;
                     _DFaceServerSdkEvents_OnEventGetSingleUserInfoWithCardPeriodEventHandler OnEventGetSingleUserInfoWithCardPeriodNew_ = (_DFaceServerSdkEvents_OnEventGetSingleUserInfoWithCardPeriodEventHandler)System.Delegate.Remove(OnEventGetSingleUserInfoWithCardPeriodOld_, value);
-                    // Removal on ds: a handler added twice stays subscribed once after a single
+                    // Removal on OnEventGetSingleUserInfoWithCardPeriodEvent: a handler added twice stays subscribed once after a single
                     // removal.
-                    OnEventGetSingleUserInfoWithCardPeriod_ = System.Threading.Interlocked.CompareExchange(ref ds, OnEventGetSingleUserInfoWithCardPeriodNew_, OnEventGetSingleUserInfoWithCardPeriodOld_);
+                    OnEventGetSingleUserInfoWithCardPeriod_ = System.Threading.Interlocked.CompareExchange(ref OnEventGetSingleUserInfoWithCardPeriodEvent, OnEventGetSingleUserInfoWithCardPeriodNew_, OnEventGetSingleUserInfoWithCardPeriodOld_);
                 } while ((object)OnEventGetSingleUserInfoWithCardPeriod_ != (object)OnEventGetSingleUserInfoWithCardPeriodOld_);
             }
         }
         /// <summary>
         /// Subscription for all users' information with card validity periods. Its handlers live in
-        /// dt.
+        /// OnEventGetAllUsersInfoWithCardPeriodEvent.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventGetAllUsersInfoWithCardPeriodEventHandler OnEventGetAllUsersInfoWithCardPeriod
         {
@@ -380,32 +380,32 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventGetAllUsersInfoWithCardPeriodEventHandler OnEventGetAllUsersInfoWithCardPeriod_;
                 _DFaceServerSdkEvents_OnEventGetAllUsersInfoWithCardPeriodEventHandler OnEventGetAllUsersInfoWithCardPeriodOld_;
-                OnEventGetAllUsersInfoWithCardPeriod_ = dt;
+                OnEventGetAllUsersInfoWithCardPeriod_ = OnEventGetAllUsersInfoWithCardPeriodEvent;
                 do
                 {
                     OnEventGetAllUsersInfoWithCardPeriodOld_ = OnEventGetAllUsersInfoWithCardPeriod_;
                     _DFaceServerSdkEvents_OnEventGetAllUsersInfoWithCardPeriodEventHandler OnEventGetAllUsersInfoWithCardPeriodNew_ = (_DFaceServerSdkEvents_OnEventGetAllUsersInfoWithCardPeriodEventHandler)System.Delegate.Combine(OnEventGetAllUsersInfoWithCardPeriodOld_, value);
-                    // The swap on dt repeats until no other thread changed the field in between.
-                    OnEventGetAllUsersInfoWithCardPeriod_ = System.Threading.Interlocked.CompareExchange(ref dt, OnEventGetAllUsersInfoWithCardPeriodNew_, OnEventGetAllUsersInfoWithCardPeriodOld_);
+                    // The swap on OnEventGetAllUsersInfoWithCardPeriodEvent repeats until no other thread changed the field in between.
+                    OnEventGetAllUsersInfoWithCardPeriod_ = System.Threading.Interlocked.CompareExchange(ref OnEventGetAllUsersInfoWithCardPeriodEvent, OnEventGetAllUsersInfoWithCardPeriodNew_, OnEventGetAllUsersInfoWithCardPeriodOld_);
                 } while ((object)OnEventGetAllUsersInfoWithCardPeriod_ != (object)OnEventGetAllUsersInfoWithCardPeriodOld_);
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventGetAllUsersInfoWithCardPeriodEventHandler OnEventGetAllUsersInfoWithCardPeriod_;
                 _DFaceServerSdkEvents_OnEventGetAllUsersInfoWithCardPeriodEventHandler OnEventGetAllUsersInfoWithCardPeriodOld_;
-                OnEventGetAllUsersInfoWithCardPeriod_ = dt;
+                OnEventGetAllUsersInfoWithCardPeriod_ = OnEventGetAllUsersInfoWithCardPeriodEvent;
                 do
                 {
                     OnEventGetAllUsersInfoWithCardPeriodOld_ = OnEventGetAllUsersInfoWithCardPeriod_;
                     _DFaceServerSdkEvents_OnEventGetAllUsersInfoWithCardPeriodEventHandler OnEventGetAllUsersInfoWithCardPeriodNew_ = (_DFaceServerSdkEvents_OnEventGetAllUsersInfoWithCardPeriodEventHandler)System.Delegate.Remove(OnEventGetAllUsersInfoWithCardPeriodOld_, value);
-                    // When no subscriber is left, dt is null again.
-                    OnEventGetAllUsersInfoWithCardPeriod_ = System.Threading.Interlocked.CompareExchange(ref dt, OnEventGetAllUsersInfoWithCardPeriodNew_, OnEventGetAllUsersInfoWithCardPeriodOld_);
+                    // When no subscriber is left, OnEventGetAllUsersInfoWithCardPeriodEvent is null again.
+                    OnEventGetAllUsersInfoWithCardPeriod_ = System.Threading.Interlocked.CompareExchange(ref OnEventGetAllUsersInfoWithCardPeriodEvent, OnEventGetAllUsersInfoWithCardPeriodNew_, OnEventGetAllUsersInfoWithCardPeriodOld_);
                 } while ((object)OnEventGetAllUsersInfoWithCardPeriod_ != (object)OnEventGetAllUsersInfoWithCardPeriodOld_);
             }
         }
         /// <summary>
         /// Subscription for the reply to changing a card validity period looked up by card number,
-        /// with its handlers in du.
+        /// with its handlers in OnEventModifyCardPeriodByCardNoEvent.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventModifyCardPeriodByCardNoEventHandler OnEventModifyCardPeriodByCardNo
         {
@@ -413,33 +413,33 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventModifyCardPeriodByCardNoEventHandler OnEventModifyCardPeriodByCardNo_;
                 _DFaceServerSdkEvents_OnEventModifyCardPeriodByCardNoEventHandler OnEventModifyCardPeriodByCardNoOld_;
-                OnEventModifyCardPeriodByCardNo_ = du;
+                OnEventModifyCardPeriodByCardNo_ = OnEventModifyCardPeriodByCardNoEvent;
                 do
                 {
                     OnEventModifyCardPeriodByCardNoOld_ = OnEventModifyCardPeriodByCardNo_;
                     _DFaceServerSdkEvents_OnEventModifyCardPeriodByCardNoEventHandler OnEventModifyCardPeriodByCardNoNew_ = (_DFaceServerSdkEvents_OnEventModifyCardPeriodByCardNoEventHandler)System.Delegate.Combine(OnEventModifyCardPeriodByCardNoOld_, value);
-                    // Compare-and-swap on du, which keeps it separate from the by-user-id variant
-                    // in dv.
-                    OnEventModifyCardPeriodByCardNo_ = System.Threading.Interlocked.CompareExchange(ref du, OnEventModifyCardPeriodByCardNoNew_, OnEventModifyCardPeriodByCardNoOld_);
+                    // Compare-and-swap on OnEventModifyCardPeriodByCardNoEvent, which keeps it separate from the by-user-id variant
+                    // in OnEventModifyCardPeriodByUserIdEvent.
+                    OnEventModifyCardPeriodByCardNo_ = System.Threading.Interlocked.CompareExchange(ref OnEventModifyCardPeriodByCardNoEvent, OnEventModifyCardPeriodByCardNoNew_, OnEventModifyCardPeriodByCardNoOld_);
                 } while ((object)OnEventModifyCardPeriodByCardNo_ != (object)OnEventModifyCardPeriodByCardNoOld_);
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventModifyCardPeriodByCardNoEventHandler OnEventModifyCardPeriodByCardNo_;
                 _DFaceServerSdkEvents_OnEventModifyCardPeriodByCardNoEventHandler OnEventModifyCardPeriodByCardNoOld_;
-                OnEventModifyCardPeriodByCardNo_ = du;
+                OnEventModifyCardPeriodByCardNo_ = OnEventModifyCardPeriodByCardNoEvent;
                 do
                 {
                     OnEventModifyCardPeriodByCardNoOld_ = OnEventModifyCardPeriodByCardNo_;
                     _DFaceServerSdkEvents_OnEventModifyCardPeriodByCardNoEventHandler OnEventModifyCardPeriodByCardNoNew_ = (_DFaceServerSdkEvents_OnEventModifyCardPeriodByCardNoEventHandler)System.Delegate.Remove(OnEventModifyCardPeriodByCardNoOld_, value);
-                    // Removal on du uses the same retry loop.
-                    OnEventModifyCardPeriodByCardNo_ = System.Threading.Interlocked.CompareExchange(ref du, OnEventModifyCardPeriodByCardNoNew_, OnEventModifyCardPeriodByCardNoOld_);
+                    // Removal on OnEventModifyCardPeriodByCardNoEvent uses the same retry loop.
+                    OnEventModifyCardPeriodByCardNo_ = System.Threading.Interlocked.CompareExchange(ref OnEventModifyCardPeriodByCardNoEvent, OnEventModifyCardPeriodByCardNoNew_, OnEventModifyCardPeriodByCardNoOld_);
                 } while ((object)OnEventModifyCardPeriodByCardNo_ != (object)OnEventModifyCardPeriodByCardNoOld_);
             }
         }
         /// <summary>
         /// Subscription for the reply to changing a card validity period looked up by user id. Its
-        /// handlers live in dv.
+        /// handlers live in OnEventModifyCardPeriodByUserIdEvent.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventModifyCardPeriodByUserIdEventHandler OnEventModifyCardPeriodByUserId
         {
@@ -447,33 +447,33 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventModifyCardPeriodByUserIdEventHandler OnEventModifyCardPeriodByUserId_;
                 _DFaceServerSdkEvents_OnEventModifyCardPeriodByUserIdEventHandler OnEventModifyCardPeriodByUserIdOld_;
-                OnEventModifyCardPeriodByUserId_ = dv;
+                OnEventModifyCardPeriodByUserId_ = OnEventModifyCardPeriodByUserIdEvent;
                 do
                 {
                     OnEventModifyCardPeriodByUserIdOld_ = OnEventModifyCardPeriodByUserId_;
                     _DFaceServerSdkEvents_OnEventModifyCardPeriodByUserIdEventHandler OnEventModifyCardPeriodByUserIdNew_ = (_DFaceServerSdkEvents_OnEventModifyCardPeriodByUserIdEventHandler)System.Delegate.Combine(OnEventModifyCardPeriodByUserIdOld_, value);
-                    // The swap targets dv. Mixing it up with du would route handlers to the
+                    // The swap targets OnEventModifyCardPeriodByUserIdEvent. Mixing it up with OnEventModifyCardPeriodByCardNoEvent would route handlers to the
                     // card-number reply.
-                    OnEventModifyCardPeriodByUserId_ = System.Threading.Interlocked.CompareExchange(ref dv, OnEventModifyCardPeriodByUserIdNew_, OnEventModifyCardPeriodByUserIdOld_);
+                    OnEventModifyCardPeriodByUserId_ = System.Threading.Interlocked.CompareExchange(ref OnEventModifyCardPeriodByUserIdEvent, OnEventModifyCardPeriodByUserIdNew_, OnEventModifyCardPeriodByUserIdOld_);
                 } while ((object)OnEventModifyCardPeriodByUserId_ != (object)OnEventModifyCardPeriodByUserIdOld_);
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventModifyCardPeriodByUserIdEventHandler OnEventModifyCardPeriodByUserId_;
                 _DFaceServerSdkEvents_OnEventModifyCardPeriodByUserIdEventHandler OnEventModifyCardPeriodByUserIdOld_;
-                OnEventModifyCardPeriodByUserId_ = dv;
+                OnEventModifyCardPeriodByUserId_ = OnEventModifyCardPeriodByUserIdEvent;
                 do
                 {
                     OnEventModifyCardPeriodByUserIdOld_ = OnEventModifyCardPeriodByUserId_;
                     _DFaceServerSdkEvents_OnEventModifyCardPeriodByUserIdEventHandler OnEventModifyCardPeriodByUserIdNew_ = (_DFaceServerSdkEvents_OnEventModifyCardPeriodByUserIdEventHandler)System.Delegate.Remove(OnEventModifyCardPeriodByUserIdOld_, value);
-                    // Removal from dv retries on contention like every other accessor here.
-                    OnEventModifyCardPeriodByUserId_ = System.Threading.Interlocked.CompareExchange(ref dv, OnEventModifyCardPeriodByUserIdNew_, OnEventModifyCardPeriodByUserIdOld_);
+                    // Removal from OnEventModifyCardPeriodByUserIdEvent retries on contention like every other accessor here.
+                    OnEventModifyCardPeriodByUserId_ = System.Threading.Interlocked.CompareExchange(ref OnEventModifyCardPeriodByUserIdEvent, OnEventModifyCardPeriodByUserIdNew_, OnEventModifyCardPeriodByUserIdOld_);
                 } while ((object)OnEventModifyCardPeriodByUserId_ != (object)OnEventModifyCardPeriodByUserIdOld_);
             }
         }
         /// <summary>
         /// Subscription for the reply to reading a card validity period by card number, with its
-        /// handlers in dw.
+        /// handlers in OnEventGetCardPeriodByCardNoEvent.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventGetCardPeriodByCardNoEventHandler OnEventGetCardPeriodByCardNo
         {
@@ -481,32 +481,32 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventGetCardPeriodByCardNoEventHandler OnEventGetCardPeriodByCardNo_;
                 _DFaceServerSdkEvents_OnEventGetCardPeriodByCardNoEventHandler OnEventGetCardPeriodByCardNoOld_;
-                OnEventGetCardPeriodByCardNo_ = dw;
+                OnEventGetCardPeriodByCardNo_ = OnEventGetCardPeriodByCardNoEvent;
                 do
                 {
                     OnEventGetCardPeriodByCardNoOld_ = OnEventGetCardPeriodByCardNo_;
                     _DFaceServerSdkEvents_OnEventGetCardPeriodByCardNoEventHandler OnEventGetCardPeriodByCardNoNew_ = (_DFaceServerSdkEvents_OnEventGetCardPeriodByCardNoEventHandler)System.Delegate.Combine(OnEventGetCardPeriodByCardNoOld_, value);
-                    // Compare-and-swap on dw, retried with the returned value when it loses.
-                    OnEventGetCardPeriodByCardNo_ = System.Threading.Interlocked.CompareExchange(ref dw, OnEventGetCardPeriodByCardNoNew_, OnEventGetCardPeriodByCardNoOld_);
+                    // Compare-and-swap on OnEventGetCardPeriodByCardNoEvent, retried with the returned value when it loses.
+                    OnEventGetCardPeriodByCardNo_ = System.Threading.Interlocked.CompareExchange(ref OnEventGetCardPeriodByCardNoEvent, OnEventGetCardPeriodByCardNoNew_, OnEventGetCardPeriodByCardNoOld_);
                 } while ((object)OnEventGetCardPeriodByCardNo_ != (object)OnEventGetCardPeriodByCardNoOld_);
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventGetCardPeriodByCardNoEventHandler OnEventGetCardPeriodByCardNo_;
                 _DFaceServerSdkEvents_OnEventGetCardPeriodByCardNoEventHandler OnEventGetCardPeriodByCardNoOld_;
-                OnEventGetCardPeriodByCardNo_ = dw;
+                OnEventGetCardPeriodByCardNo_ = OnEventGetCardPeriodByCardNoEvent;
                 do
                 {
                     OnEventGetCardPeriodByCardNoOld_ = OnEventGetCardPeriodByCardNo_;
                     _DFaceServerSdkEvents_OnEventGetCardPeriodByCardNoEventHandler OnEventGetCardPeriodByCardNoNew_ = (_DFaceServerSdkEvents_OnEventGetCardPeriodByCardNoEventHandler)System.Delegate.Remove(OnEventGetCardPeriodByCardNoOld_, value);
-                    // Removing from dw leaves it null once the last handler is gone.
-                    OnEventGetCardPeriodByCardNo_ = System.Threading.Interlocked.CompareExchange(ref dw, OnEventGetCardPeriodByCardNoNew_, OnEventGetCardPeriodByCardNoOld_);
+                    // Removing from OnEventGetCardPeriodByCardNoEvent leaves it null once the last handler is gone.
+                    OnEventGetCardPeriodByCardNo_ = System.Threading.Interlocked.CompareExchange(ref OnEventGetCardPeriodByCardNoEvent, OnEventGetCardPeriodByCardNoNew_, OnEventGetCardPeriodByCardNoOld_);
                 } while ((object)OnEventGetCardPeriodByCardNo_ != (object)OnEventGetCardPeriodByCardNoOld_);
             }
         }
         /// <summary>
         /// Subscription for the reply to reading a card validity period by user id, with its
-        /// handlers in dx.
+        /// handlers in OnEventGetCardPeriodByUserIdEvent.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventGetCardPeriodByUserIdEventHandler OnEventGetCardPeriodByUserId
         {
@@ -514,31 +514,31 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventGetCardPeriodByUserIdEventHandler OnEventGetCardPeriodByUserId_;
                 _DFaceServerSdkEvents_OnEventGetCardPeriodByUserIdEventHandler OnEventGetCardPeriodByUserIdOld_;
-                OnEventGetCardPeriodByUserId_ = dx;
+                OnEventGetCardPeriodByUserId_ = OnEventGetCardPeriodByUserIdEvent;
                 do
                 {
                     OnEventGetCardPeriodByUserIdOld_ = OnEventGetCardPeriodByUserId_;
                     _DFaceServerSdkEvents_OnEventGetCardPeriodByUserIdEventHandler OnEventGetCardPeriodByUserIdNew_ = (_DFaceServerSdkEvents_OnEventGetCardPeriodByUserIdEventHandler)System.Delegate.Combine(OnEventGetCardPeriodByUserIdOld_, value);
-                    // The swap on dx succeeds only against an unchanged snapshot.
-                    OnEventGetCardPeriodByUserId_ = System.Threading.Interlocked.CompareExchange(ref dx, OnEventGetCardPeriodByUserIdNew_, OnEventGetCardPeriodByUserIdOld_);
+                    // The swap on OnEventGetCardPeriodByUserIdEvent succeeds only against an unchanged snapshot.
+                    OnEventGetCardPeriodByUserId_ = System.Threading.Interlocked.CompareExchange(ref OnEventGetCardPeriodByUserIdEvent, OnEventGetCardPeriodByUserIdNew_, OnEventGetCardPeriodByUserIdOld_);
                 } while ((object)OnEventGetCardPeriodByUserId_ != (object)OnEventGetCardPeriodByUserIdOld_);
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventGetCardPeriodByUserIdEventHandler OnEventGetCardPeriodByUserId_;
                 _DFaceServerSdkEvents_OnEventGetCardPeriodByUserIdEventHandler OnEventGetCardPeriodByUserIdOld_;
-                OnEventGetCardPeriodByUserId_ = dx;
+                OnEventGetCardPeriodByUserId_ = OnEventGetCardPeriodByUserIdEvent;
                 do
                 {
                     OnEventGetCardPeriodByUserIdOld_ = OnEventGetCardPeriodByUserId_;
                     _DFaceServerSdkEvents_OnEventGetCardPeriodByUserIdEventHandler OnEventGetCardPeriodByUserIdNew_ = (_DFaceServerSdkEvents_OnEventGetCardPeriodByUserIdEventHandler)System.Delegate.Remove(OnEventGetCardPeriodByUserIdOld_, value);
-                    // Removal on dx follows the same loop.
-                    OnEventGetCardPeriodByUserId_ = System.Threading.Interlocked.CompareExchange(ref dx, OnEventGetCardPeriodByUserIdNew_, OnEventGetCardPeriodByUserIdOld_);
+                    // Removal on OnEventGetCardPeriodByUserIdEvent follows the same loop.
+                    OnEventGetCardPeriodByUserId_ = System.Threading.Interlocked.CompareExchange(ref OnEventGetCardPeriodByUserIdEvent, OnEventGetCardPeriodByUserIdNew_, OnEventGetCardPeriodByUserIdOld_);
                 } while ((object)OnEventGetCardPeriodByUserId_ != (object)OnEventGetCardPeriodByUserIdOld_);
             }
         }
         /// <summary>
-        /// Subscription for card read notifications, with its handlers in dy.
+        /// Subscription for card read notifications, with its handlers in OnEventTrapReadCardNoEvent.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventTrapReadCardNoEventHandler OnEventTrapReadCardNo
         {
@@ -546,32 +546,32 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventTrapReadCardNoEventHandler OnEventTrapReadCardNo_;
                 _DFaceServerSdkEvents_OnEventTrapReadCardNoEventHandler OnEventTrapReadCardNoOld_;
-                OnEventTrapReadCardNo_ = dy;
+                OnEventTrapReadCardNo_ = OnEventTrapReadCardNoEvent;
                 do
                 {
                     OnEventTrapReadCardNoOld_ = OnEventTrapReadCardNo_;
                     _DFaceServerSdkEvents_OnEventTrapReadCardNoEventHandler OnEventTrapReadCardNoNew_ = (_DFaceServerSdkEvents_OnEventTrapReadCardNoEventHandler)System.Delegate.Combine(OnEventTrapReadCardNoOld_, value);
-                    // Compare-and-swap on dy. The combined list is rebuilt on each retry.
-                    OnEventTrapReadCardNo_ = System.Threading.Interlocked.CompareExchange(ref dy, OnEventTrapReadCardNoNew_, OnEventTrapReadCardNoOld_);
+                    // Compare-and-swap on OnEventTrapReadCardNoEvent. The combined list is rebuilt on each retry.
+                    OnEventTrapReadCardNo_ = System.Threading.Interlocked.CompareExchange(ref OnEventTrapReadCardNoEvent, OnEventTrapReadCardNoNew_, OnEventTrapReadCardNoOld_);
                 } while ((object)OnEventTrapReadCardNo_ != (object)OnEventTrapReadCardNoOld_);
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventTrapReadCardNoEventHandler OnEventTrapReadCardNo_;
                 _DFaceServerSdkEvents_OnEventTrapReadCardNoEventHandler OnEventTrapReadCardNoOld_;
-                OnEventTrapReadCardNo_ = dy;
+                OnEventTrapReadCardNo_ = OnEventTrapReadCardNoEvent;
                 do
                 {
                     OnEventTrapReadCardNoOld_ = OnEventTrapReadCardNo_;
                     _DFaceServerSdkEvents_OnEventTrapReadCardNoEventHandler OnEventTrapReadCardNoNew_ = (_DFaceServerSdkEvents_OnEventTrapReadCardNoEventHandler)System.Delegate.Remove(OnEventTrapReadCardNoOld_, value);
-                    // Removal from dy drops the last matching registration only.
-                    OnEventTrapReadCardNo_ = System.Threading.Interlocked.CompareExchange(ref dy, OnEventTrapReadCardNoNew_, OnEventTrapReadCardNoOld_);
+                    // Removal from OnEventTrapReadCardNoEvent drops the last matching registration only.
+                    OnEventTrapReadCardNo_ = System.Threading.Interlocked.CompareExchange(ref OnEventTrapReadCardNoEvent, OnEventTrapReadCardNoNew_, OnEventTrapReadCardNoOld_);
                 } while ((object)OnEventTrapReadCardNo_ != (object)OnEventTrapReadCardNoOld_);
             }
         }
         /// <summary>
-        /// Subscription for the reply to setting automatic door opening. It uses dz, separate from
-        /// the read reply in ea.
+        /// Subscription for the reply to setting automatic door opening. It uses OnEventSetAutoOpenDoorEvent, separate from
+        /// the read reply in OnEventGetAutoOpenDoorEvent.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventSetAutoOpenDoorEventHandler OnEventSetAutoOpenDoor
         {
@@ -579,32 +579,32 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventSetAutoOpenDoorEventHandler OnEventSetAutoOpenDoor_;
                 _DFaceServerSdkEvents_OnEventSetAutoOpenDoorEventHandler OnEventSetAutoOpenDoorOld_;
-                OnEventSetAutoOpenDoor_ = dz;
+                OnEventSetAutoOpenDoor_ = OnEventSetAutoOpenDoorEvent;
                 do
                 {
                     OnEventSetAutoOpenDoorOld_ = OnEventSetAutoOpenDoor_;
                     _DFaceServerSdkEvents_OnEventSetAutoOpenDoorEventHandler OnEventSetAutoOpenDoorNew_ = (_DFaceServerSdkEvents_OnEventSetAutoOpenDoorEventHandler)System.Delegate.Combine(OnEventSetAutoOpenDoorOld_, value);
-                    // The swap targets dz and repeats while the snapshot is stale.
-                    OnEventSetAutoOpenDoor_ = System.Threading.Interlocked.CompareExchange(ref dz, OnEventSetAutoOpenDoorNew_, OnEventSetAutoOpenDoorOld_);
+                    // The swap targets OnEventSetAutoOpenDoorEvent and repeats while the snapshot is stale.
+                    OnEventSetAutoOpenDoor_ = System.Threading.Interlocked.CompareExchange(ref OnEventSetAutoOpenDoorEvent, OnEventSetAutoOpenDoorNew_, OnEventSetAutoOpenDoorOld_);
                 } while ((object)OnEventSetAutoOpenDoor_ != (object)OnEventSetAutoOpenDoorOld_);
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventSetAutoOpenDoorEventHandler OnEventSetAutoOpenDoor_;
                 _DFaceServerSdkEvents_OnEventSetAutoOpenDoorEventHandler OnEventSetAutoOpenDoorOld_;
-                OnEventSetAutoOpenDoor_ = dz;
+                OnEventSetAutoOpenDoor_ = OnEventSetAutoOpenDoorEvent;
                 do
                 {
                     OnEventSetAutoOpenDoorOld_ = OnEventSetAutoOpenDoor_;
                     _DFaceServerSdkEvents_OnEventSetAutoOpenDoorEventHandler OnEventSetAutoOpenDoorNew_ = (_DFaceServerSdkEvents_OnEventSetAutoOpenDoorEventHandler)System.Delegate.Remove(OnEventSetAutoOpenDoorOld_, value);
-                    // Removal on dz retries in the same way.
-                    OnEventSetAutoOpenDoor_ = System.Threading.Interlocked.CompareExchange(ref dz, OnEventSetAutoOpenDoorNew_, OnEventSetAutoOpenDoorOld_);
+                    // Removal on OnEventSetAutoOpenDoorEvent retries in the same way.
+                    OnEventSetAutoOpenDoor_ = System.Threading.Interlocked.CompareExchange(ref OnEventSetAutoOpenDoorEvent, OnEventSetAutoOpenDoorNew_, OnEventSetAutoOpenDoorOld_);
                 } while ((object)OnEventSetAutoOpenDoor_ != (object)OnEventSetAutoOpenDoorOld_);
             }
         }
         /// <summary>
         /// Subscription for the reply to reading the automatic door opening setting, with its
-        /// handlers in ea.
+        /// handlers in OnEventGetAutoOpenDoorEvent.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventGetAutoOpenDoorEventHandler OnEventGetAutoOpenDoor
         {
@@ -612,31 +612,31 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventGetAutoOpenDoorEventHandler OnEventGetAutoOpenDoor_;
                 _DFaceServerSdkEvents_OnEventGetAutoOpenDoorEventHandler OnEventGetAutoOpenDoorOld_;
-                OnEventGetAutoOpenDoor_ = ea;
+                OnEventGetAutoOpenDoor_ = OnEventGetAutoOpenDoorEvent;
                 do
                 {
                     OnEventGetAutoOpenDoorOld_ = OnEventGetAutoOpenDoor_;
                     _DFaceServerSdkEvents_OnEventGetAutoOpenDoorEventHandler OnEventGetAutoOpenDoorNew_ = (_DFaceServerSdkEvents_OnEventGetAutoOpenDoorEventHandler)System.Delegate.Combine(OnEventGetAutoOpenDoorOld_, value);
-                    // Compare-and-swap on ea.
-                    OnEventGetAutoOpenDoor_ = System.Threading.Interlocked.CompareExchange(ref ea, OnEventGetAutoOpenDoorNew_, OnEventGetAutoOpenDoorOld_);
+                    // Compare-and-swap on OnEventGetAutoOpenDoorEvent.
+                    OnEventGetAutoOpenDoor_ = System.Threading.Interlocked.CompareExchange(ref OnEventGetAutoOpenDoorEvent, OnEventGetAutoOpenDoorNew_, OnEventGetAutoOpenDoorOld_);
                 } while ((object)OnEventGetAutoOpenDoor_ != (object)OnEventGetAutoOpenDoorOld_);
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventGetAutoOpenDoorEventHandler OnEventGetAutoOpenDoor_;
                 _DFaceServerSdkEvents_OnEventGetAutoOpenDoorEventHandler OnEventGetAutoOpenDoorOld_;
-                OnEventGetAutoOpenDoor_ = ea;
+                OnEventGetAutoOpenDoor_ = OnEventGetAutoOpenDoorEvent;
                 do
                 {
                     OnEventGetAutoOpenDoorOld_ = OnEventGetAutoOpenDoor_;
                     _DFaceServerSdkEvents_OnEventGetAutoOpenDoorEventHandler OnEventGetAutoOpenDoorNew_ = (_DFaceServerSdkEvents_OnEventGetAutoOpenDoorEventHandler)System.Delegate.Remove(OnEventGetAutoOpenDoorOld_, value);
-                    // Once the last handler is removed, ea is null.
-                    OnEventGetAutoOpenDoor_ = System.Threading.Interlocked.CompareExchange(ref ea, OnEventGetAutoOpenDoorNew_, OnEventGetAutoOpenDoorOld_);
+                    // Once the last handler is removed, OnEventGetAutoOpenDoorEvent is null.
+                    OnEventGetAutoOpenDoor_ = System.Threading.Interlocked.CompareExchange(ref OnEventGetAutoOpenDoorEvent, OnEventGetAutoOpenDoorNew_, OnEventGetAutoOpenDoorOld_);
                 } while ((object)OnEventGetAutoOpenDoor_ != (object)OnEventGetAutoOpenDoorOld_);
             }
         }
         /// <summary>
-        /// Subscription for enrolment with a 2D barcode. Its handlers live in eb, separate from the
+        /// Subscription for enrolment with a 2D barcode. Its handlers live in OnEventTrapEnrollWith2DBarCodeEvent, separate from the
         /// plain enrolment events.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventTrapEnrollWith2DBarCodeEventHandler OnEventTrapEnrollWith2DBarCode
@@ -645,31 +645,31 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventTrapEnrollWith2DBarCodeEventHandler OnEventTrapEnrollWith2DBarCode_;
                 _DFaceServerSdkEvents_OnEventTrapEnrollWith2DBarCodeEventHandler OnEventTrapEnrollWith2DBarCodeOld_;
-                OnEventTrapEnrollWith2DBarCode_ = eb;
+                OnEventTrapEnrollWith2DBarCode_ = OnEventTrapEnrollWith2DBarCodeEvent;
                 do
                 {
                     OnEventTrapEnrollWith2DBarCodeOld_ = OnEventTrapEnrollWith2DBarCode_;
                     _DFaceServerSdkEvents_OnEventTrapEnrollWith2DBarCodeEventHandler OnEventTrapEnrollWith2DBarCodeNew_ = (_DFaceServerSdkEvents_OnEventTrapEnrollWith2DBarCodeEventHandler)System.Delegate.Combine(OnEventTrapEnrollWith2DBarCodeOld_, value);
-                    // The swap on eb retries with the value that won any race.
-                    OnEventTrapEnrollWith2DBarCode_ = System.Threading.Interlocked.CompareExchange(ref eb, OnEventTrapEnrollWith2DBarCodeNew_, OnEventTrapEnrollWith2DBarCodeOld_);
+                    // The swap on OnEventTrapEnrollWith2DBarCodeEvent retries with the value that won any race.
+                    OnEventTrapEnrollWith2DBarCode_ = System.Threading.Interlocked.CompareExchange(ref OnEventTrapEnrollWith2DBarCodeEvent, OnEventTrapEnrollWith2DBarCodeNew_, OnEventTrapEnrollWith2DBarCodeOld_);
                 } while ((object)OnEventTrapEnrollWith2DBarCode_ != (object)OnEventTrapEnrollWith2DBarCodeOld_);
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventTrapEnrollWith2DBarCodeEventHandler OnEventTrapEnrollWith2DBarCode_;
                 _DFaceServerSdkEvents_OnEventTrapEnrollWith2DBarCodeEventHandler OnEventTrapEnrollWith2DBarCodeOld_;
-                OnEventTrapEnrollWith2DBarCode_ = eb;
+                OnEventTrapEnrollWith2DBarCode_ = OnEventTrapEnrollWith2DBarCodeEvent;
                 do
                 {
                     OnEventTrapEnrollWith2DBarCodeOld_ = OnEventTrapEnrollWith2DBarCode_;
                     _DFaceServerSdkEvents_OnEventTrapEnrollWith2DBarCodeEventHandler OnEventTrapEnrollWith2DBarCodeNew_ = (_DFaceServerSdkEvents_OnEventTrapEnrollWith2DBarCodeEventHandler)System.Delegate.Remove(OnEventTrapEnrollWith2DBarCodeOld_, value);
-                    // Removal from eb uses the same loop.
-                    OnEventTrapEnrollWith2DBarCode_ = System.Threading.Interlocked.CompareExchange(ref eb, OnEventTrapEnrollWith2DBarCodeNew_, OnEventTrapEnrollWith2DBarCodeOld_);
+                    // Removal from OnEventTrapEnrollWith2DBarCodeEvent uses the same loop.
+                    OnEventTrapEnrollWith2DBarCode_ = System.Threading.Interlocked.CompareExchange(ref OnEventTrapEnrollWith2DBarCodeEvent, OnEventTrapEnrollWith2DBarCodeNew_, OnEventTrapEnrollWith2DBarCodeOld_);
                 } while ((object)OnEventTrapEnrollWith2DBarCode_ != (object)OnEventTrapEnrollWith2DBarCodeOld_);
             }
         }
         /// <summary>
-        /// Subscription for feature data delivered with a 2D barcode, with its handlers in ec.
+        /// Subscription for feature data delivered with a 2D barcode, with its handlers in OnEventTrapFeature2DBarCodeEvent.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventTrapFeature2DBarCodeEventHandler OnEventTrapFeature2DBarCode
         {
@@ -677,28 +677,28 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventTrapFeature2DBarCodeEventHandler OnEventTrapFeature2DBarCode_;
                 _DFaceServerSdkEvents_OnEventTrapFeature2DBarCodeEventHandler OnEventTrapFeature2DBarCodeOld_;
-                OnEventTrapFeature2DBarCode_ = ec;
+                OnEventTrapFeature2DBarCode_ = OnEventTrapFeature2DBarCodeEvent;
                 do
                 {
                     OnEventTrapFeature2DBarCodeOld_ = OnEventTrapFeature2DBarCode_;
                     _DFaceServerSdkEvents_OnEventTrapFeature2DBarCodeEventHandler OnEventTrapFeature2DBarCodeNew_ = (_DFaceServerSdkEvents_OnEventTrapFeature2DBarCodeEventHandler)System.Delegate.Combine(OnEventTrapFeature2DBarCodeOld_, value);
-                    // Compare-and-swap on ec. The loop ends only after this thread's list was
+                    // Compare-and-swap on OnEventTrapFeature2DBarCodeEvent. The loop ends only after this thread's list was
                     // stored.
-                    OnEventTrapFeature2DBarCode_ = System.Threading.Interlocked.CompareExchange(ref ec, OnEventTrapFeature2DBarCodeNew_, OnEventTrapFeature2DBarCodeOld_);
+                    OnEventTrapFeature2DBarCode_ = System.Threading.Interlocked.CompareExchange(ref OnEventTrapFeature2DBarCodeEvent, OnEventTrapFeature2DBarCodeNew_, OnEventTrapFeature2DBarCodeOld_);
                 } while ((object)OnEventTrapFeature2DBarCode_ != (object)OnEventTrapFeature2DBarCodeOld_);
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventTrapFeature2DBarCodeEventHandler OnEventTrapFeature2DBarCode_;
                 _DFaceServerSdkEvents_OnEventTrapFeature2DBarCodeEventHandler OnEventTrapFeature2DBarCodeOld_;
-                OnEventTrapFeature2DBarCode_ = ec;
+                OnEventTrapFeature2DBarCode_ = OnEventTrapFeature2DBarCodeEvent;
                 do
                 {
                     OnEventTrapFeature2DBarCodeOld_ = OnEventTrapFeature2DBarCode_;
                     _DFaceServerSdkEvents_OnEventTrapFeature2DBarCodeEventHandler OnEventTrapFeature2DBarCodeNew_ = (_DFaceServerSdkEvents_OnEventTrapFeature2DBarCodeEventHandler)System.Delegate.Remove(OnEventTrapFeature2DBarCodeOld_, value);
-                    // Removal on ec. Removing a handler that was never added leaves the list
+                    // Removal on OnEventTrapFeature2DBarCodeEvent. Removing a handler that was never added leaves the list
                     // untouched.
-                    OnEventTrapFeature2DBarCode_ = System.Threading.Interlocked.CompareExchange(ref ec, OnEventTrapFeature2DBarCodeNew_, OnEventTrapFeature2DBarCodeOld_);
+                    OnEventTrapFeature2DBarCode_ = System.Threading.Interlocked.CompareExchange(ref OnEventTrapFeature2DBarCodeEvent, OnEventTrapFeature2DBarCodeNew_, OnEventTrapFeature2DBarCodeOld_);
                 } while ((object)OnEventTrapFeature2DBarCode_ != (object)OnEventTrapFeature2DBarCodeOld_);
             }
         }

@@ -24,7 +24,7 @@ namespace AxCFaceServerSdkLib
                 // CompareExchange instead of reading the field again, so each retry starts from
                 // the latest list the swap observed.
                 var onEventCGetAllUsersFromUsbFije_Ex =
-                    ed;
+                    OnEventCGetAllUsersFromUsbFile_EXEvent;
                 // Declared outside the loop so that the while condition can compare it with the
                 // value returned by the last swap.
                 _DFaceServerSdkEvents_OnEventCGetAllUsersFromUsbFile_EXEventHandler x;
@@ -46,7 +46,7 @@ namespace AxCFaceServerSdkLib
                     // differs from x, nothing is written, and the loop retries with the newer
                     // list. No handler is lost and no lock is taken.
                     onEventCGetAllUsersFromUsbFije_Ex = Interlocked.CompareExchange(
-                        ref ed, y, x);
+                        ref OnEventCGetAllUsersFromUsbFile_EXEvent, y, x);
                 } while (!ReferenceEquals(onEventCGetAllUsersFromUsbFije_Ex, x));
             }
             // Removing a handler that was never added, or passing null, is not an error. The list
@@ -55,7 +55,7 @@ namespace AxCFaceServerSdkLib
             {
                 // Removal starts from a single read of the field, exactly as in add.
                 var onEventCGetAllUsersFromUsbFije_Ex =
-                    ed;
+                    OnEventCGetAllUsersFromUsbFile_EXEvent;
                 _DFaceServerSdkEvents_OnEventCGetAllUsersFromUsbFile_EXEventHandler x;
                 do
                 {
@@ -68,7 +68,7 @@ namespace AxCFaceServerSdkLib
                     // [h1,h2] while thread B adds h3, one swap fails and retries against the newer
                     // list. The field ends as [h2,h3].
                     onEventCGetAllUsersFromUsbFije_Ex = Interlocked.CompareExchange(
-                        ref ed, y, x);
+                        ref OnEventCGetAllUsersFromUsbFile_EXEvent, y, x);
                 } while (!ReferenceEquals(onEventCGetAllUsersFromUsbFije_Ex, x));
             }
         }
@@ -83,7 +83,7 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                var onEventCTrapAccessWithCardNo = ee;
+                var onEventCTrapAccessWithCardNo = OnEventCTrapAccessWithCardNoEvent;
                 _DFaceServerSdkEvents_OnEventCTrapAccessWithCardNoEventHandler x;
                 do
                 {
@@ -94,12 +94,12 @@ namespace AxCFaceServerSdkLib
                     // On failure, the current value of the field becomes the next snapshot, and
                     // the combine is repeated against it.
                     onEventCTrapAccessWithCardNo = Interlocked.CompareExchange(
-                        ref ee, y, x);
+                        ref OnEventCTrapAccessWithCardNoEvent, y, x);
                 } while (!ReferenceEquals(onEventCTrapAccessWithCardNo, x));
             }
             remove
             {
-                var onEventCTrapAccessWithCardNo = ee;
+                var onEventCTrapAccessWithCardNo = OnEventCTrapAccessWithCardNoEvent;
                 _DFaceServerSdkEvents_OnEventCTrapAccessWithCardNoEventHandler x;
                 do
                 {
@@ -110,7 +110,7 @@ namespace AxCFaceServerSdkLib
                     // Removal retries the same way as add until it swaps against an unchanged
                     // snapshot.
                     onEventCTrapAccessWithCardNo = Interlocked.CompareExchange(
-                        ref ee, y, x);
+                        ref OnEventCTrapAccessWithCardNoEvent, y, x);
                 } while (!ReferenceEquals(onEventCTrapAccessWithCardNo, x));
             }
         }
@@ -127,7 +127,7 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventCGetAllUsersAccessWithCardNoEventHandler
                     onEventCGetAllUsersAccessWithCardNo =
-                        ef;
+                        OnEventCGetAllUsersAccessWithCardNoEvent;
                 _DFaceServerSdkEvents_OnEventCGetAllUsersAccessWithCardNoEventHandler x;
                 do
                 {
@@ -138,14 +138,14 @@ namespace AxCFaceServerSdkLib
                     // The swap and the initial read must target the same field. Otherwise the loop
                     // compares against a list it never read and can spin or overwrite handlers.
                     onEventCGetAllUsersAccessWithCardNo = Interlocked.CompareExchange(
-                        ref ef, y, x);
+                        ref OnEventCGetAllUsersAccessWithCardNoEvent, y, x);
                 } while (!ReferenceEquals(onEventCGetAllUsersAccessWithCardNo, x));
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventCGetAllUsersAccessWithCardNoEventHandler
                     onEventCGetAllUsersAccessWithCardNo =
-                        ef;
+                        OnEventCGetAllUsersAccessWithCardNoEvent;
                 _DFaceServerSdkEvents_OnEventCGetAllUsersAccessWithCardNoEventHandler x;
                 do
                 {
@@ -154,7 +154,7 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventCGetAllUsersAccessWithCardNoEventHandler)
                         Delegate.Remove(x, value);
                     onEventCGetAllUsersAccessWithCardNo = Interlocked.CompareExchange(
-                        ref ef, y, x);
+                        ref OnEventCGetAllUsersAccessWithCardNoEvent, y, x);
                 } while (!ReferenceEquals(onEventCGetAllUsersAccessWithCardNo, x));
             }
         }
@@ -172,7 +172,7 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventCGetAllUsersNoUploadAccessWithCardNoEventHandler
                     onEventCGetAllUsersNoUploadAccessWithCardNo =
-                        eg;
+                        OnEventCGetAllUsersNoUploadAccessWithCardNoEvent;
                 _DFaceServerSdkEvents_OnEventCGetAllUsersNoUploadAccessWithCardNoEventHandler
                     x;
                 do
@@ -184,14 +184,14 @@ namespace AxCFaceServerSdkLib
                         y = (_DFaceServerSdkEvents_OnEventCGetAllUsersNoUploadAccessWithCardNoEventHandler)
                             Delegate.Combine(x, value);
                     onEventCGetAllUsersNoUploadAccessWithCardNo = Interlocked.CompareExchange(
-                            ref eg, y, x);
+                            ref OnEventCGetAllUsersNoUploadAccessWithCardNoEvent, y, x);
                 } while (!ReferenceEquals(onEventCGetAllUsersNoUploadAccessWithCardNo, x));
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventCGetAllUsersNoUploadAccessWithCardNoEventHandler
                     onEventCGetAllUsersNoUploadAccessWithCardNo =
-                        eg;
+                        OnEventCGetAllUsersNoUploadAccessWithCardNoEvent;
                 _DFaceServerSdkEvents_OnEventCGetAllUsersNoUploadAccessWithCardNoEventHandler
                     x;
                 do
@@ -204,7 +204,7 @@ namespace AxCFaceServerSdkLib
                         y = (_DFaceServerSdkEvents_OnEventCGetAllUsersNoUploadAccessWithCardNoEventHandler)
                             Delegate.Remove(x, value);
                     onEventCGetAllUsersNoUploadAccessWithCardNo = Interlocked.CompareExchange(
-                            ref eg, y, x);
+                            ref OnEventCGetAllUsersNoUploadAccessWithCardNoEvent, y, x);
                 } while (!ReferenceEquals(onEventCGetAllUsersNoUploadAccessWithCardNo, x));
             }
         }
@@ -219,7 +219,7 @@ namespace AxCFaceServerSdkLib
             add
             {
                 _DFaceServerSdkEvents_OnEventVerifyUserWithNameEventHandler
-                    onEventVerifyUserWithName = eh;
+                    onEventVerifyUserWithName = OnEventVerifyUserWithNameEvent;
                 _DFaceServerSdkEvents_OnEventVerifyUserWithNameEventHandler x;
                 do
                 {
@@ -228,13 +228,13 @@ namespace AxCFaceServerSdkLib
                     (_DFaceServerSdkEvents_OnEventVerifyUserWithNameEventHandler)
                         Delegate.Combine(x, value);
                     onEventVerifyUserWithName = Interlocked.CompareExchange(
-                        ref eh, y, x);
+                        ref OnEventVerifyUserWithNameEvent, y, x);
                 } while (!ReferenceEquals(onEventVerifyUserWithName, x));
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventVerifyUserWithNameEventHandler
-                    onEventVerifyUserWithName = eh;
+                    onEventVerifyUserWithName = OnEventVerifyUserWithNameEvent;
                 _DFaceServerSdkEvents_OnEventVerifyUserWithNameEventHandler x;
                 do
                 {
@@ -243,7 +243,7 @@ namespace AxCFaceServerSdkLib
                     (_DFaceServerSdkEvents_OnEventVerifyUserWithNameEventHandler)
                         Delegate.Remove(x, value);
                     onEventVerifyUserWithName = Interlocked.CompareExchange(
-                        ref eh, y, x);
+                        ref OnEventVerifyUserWithNameEvent, y, x);
                 } while (!ReferenceEquals(onEventVerifyUserWithName, x));
             }
         }
@@ -256,7 +256,7 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                var onEventGetGpsOnLine = ei;
+                var onEventGetGpsOnLine = OnEventGetGPSOnLineEvent;
                 _DFaceServerSdkEvents_OnEventGetGPSOnLineEventHandler x;
                 do
                 {
@@ -265,12 +265,12 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventGetGPSOnLineEventHandler)
                         Delegate.Combine(x, value);
                     onEventGetGpsOnLine = Interlocked.CompareExchange(
-                        ref ei, y, x);
+                        ref OnEventGetGPSOnLineEvent, y, x);
                 } while (!ReferenceEquals(onEventGetGpsOnLine, x));
             }
             remove
             {
-                var onEventGetGpsOnLine = ei;
+                var onEventGetGpsOnLine = OnEventGetGPSOnLineEvent;
                 _DFaceServerSdkEvents_OnEventGetGPSOnLineEventHandler x;
                 do
                 {
@@ -279,7 +279,7 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventGetGPSOnLineEventHandler)
                         Delegate.Remove(x, value);
                     onEventGetGpsOnLine = Interlocked.CompareExchange(
-                        ref ei, y, x);
+                        ref OnEventGetGPSOnLineEvent, y, x);
                 } while (!ReferenceEquals(onEventGetGpsOnLine, x));
             }
         }
@@ -292,7 +292,7 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                var onEventGetGpsInfo = ej;
+                var onEventGetGpsInfo = OnEventGetGPSInfoEvent;
                 _DFaceServerSdkEvents_OnEventGetGPSInfoEventHandler x;
                 do
                 {
@@ -301,12 +301,12 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventGetGPSInfoEventHandler)
                         Delegate.Combine(x, value);
                     onEventGetGpsInfo = Interlocked.CompareExchange(
-                        ref ej, y, x);
+                        ref OnEventGetGPSInfoEvent, y, x);
                 } while (!ReferenceEquals(onEventGetGpsInfo, x));
             }
             remove
             {
-                var onEventGetGpsInfo = ej;
+                var onEventGetGpsInfo = OnEventGetGPSInfoEvent;
                 _DFaceServerSdkEvents_OnEventGetGPSInfoEventHandler x;
                 do
                 {
@@ -315,7 +315,7 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventGetGPSInfoEventHandler)
                         Delegate.Remove(x, value);
                     onEventGetGpsInfo = Interlocked.CompareExchange(
-                        ref ej, y, x);
+                        ref OnEventGetGPSInfoEvent, y, x);
                 } while (!ReferenceEquals(onEventGetGpsInfo, x));
             }
         }
@@ -328,7 +328,7 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                var onEventGetUserRecordGps = ek;
+                var onEventGetUserRecordGps = OnEventGetUserRecordGPSEvent;
                 _DFaceServerSdkEvents_OnEventGetUserRecordGPSEventHandler x;
                 do
                 {
@@ -337,12 +337,12 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventGetUserRecordGPSEventHandler)
                         Delegate.Combine(x, value);
                     onEventGetUserRecordGps = Interlocked.CompareExchange(
-                        ref ek, y, x);
+                        ref OnEventGetUserRecordGPSEvent, y, x);
                 } while (!ReferenceEquals(onEventGetUserRecordGps, x));
             }
             remove
             {
-                var onEventGetUserRecordGps = ek;
+                var onEventGetUserRecordGps = OnEventGetUserRecordGPSEvent;
                 _DFaceServerSdkEvents_OnEventGetUserRecordGPSEventHandler x;
                 do
                 {
@@ -351,7 +351,7 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventGetUserRecordGPSEventHandler)
                         Delegate.Remove(x, value);
                     onEventGetUserRecordGps = Interlocked.CompareExchange(
-                        ref ek, y, x);
+                        ref OnEventGetUserRecordGPSEvent, y, x);
                 } while (!ReferenceEquals(onEventGetUserRecordGps, x));
             }
         }
@@ -364,7 +364,7 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                var onEventTrapUserRecordGps = el;
+                var onEventTrapUserRecordGps = OnEventTrapUserRecordGPSEvent;
                 _DFaceServerSdkEvents_OnEventTrapUserRecordGPSEventHandler x;
                 do
                 {
@@ -373,12 +373,12 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventTrapUserRecordGPSEventHandler)
                         Delegate.Combine(x, value);
                     onEventTrapUserRecordGps = Interlocked.CompareExchange(
-                        ref el, y, x);
+                        ref OnEventTrapUserRecordGPSEvent, y, x);
                 } while (!ReferenceEquals(onEventTrapUserRecordGps, x));
             }
             remove
             {
-                var onEventTrapUserRecordGps = el;
+                var onEventTrapUserRecordGps = OnEventTrapUserRecordGPSEvent;
                 _DFaceServerSdkEvents_OnEventTrapUserRecordGPSEventHandler x;
                 do
                 {
@@ -387,7 +387,7 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventTrapUserRecordGPSEventHandler)
                         Delegate.Remove(x, value);
                     onEventTrapUserRecordGps = Interlocked.CompareExchange(
-                        ref el, y, x);
+                        ref OnEventTrapUserRecordGPSEvent, y, x);
                 } while (!ReferenceEquals(onEventTrapUserRecordGps, x));
             }
         }
@@ -400,7 +400,7 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                var onEventSetGpsOnLine = em;
+                var onEventSetGpsOnLine = OnEventSetGPSOnLineEvent;
                 _DFaceServerSdkEvents_OnEventSetGPSOnLineEventHandler x;
                 do
                 {
@@ -409,12 +409,12 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventSetGPSOnLineEventHandler)
                         Delegate.Combine(x, value);
                     onEventSetGpsOnLine = Interlocked.CompareExchange(
-                        ref em, y, x);
+                        ref OnEventSetGPSOnLineEvent, y, x);
                 } while (!ReferenceEquals(onEventSetGpsOnLine, x));
             }
             remove
             {
-                var onEventSetGpsOnLine = em;
+                var onEventSetGpsOnLine = OnEventSetGPSOnLineEvent;
                 _DFaceServerSdkEvents_OnEventSetGPSOnLineEventHandler x;
                 do
                 {
@@ -423,7 +423,7 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventSetGPSOnLineEventHandler)
                         Delegate.Remove(x, value);
                     onEventSetGpsOnLine = Interlocked.CompareExchange(
-                        ref em, y, x);
+                        ref OnEventSetGPSOnLineEvent, y, x);
                 } while (!ReferenceEquals(onEventSetGpsOnLine, x));
             }
         }
@@ -436,7 +436,7 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                var onEventSetGpsInfo = en;
+                var onEventSetGpsInfo = OnEventSetGPSInfoEvent;
                 _DFaceServerSdkEvents_OnEventSetGPSInfoEventHandler x;
                 do
                 {
@@ -445,12 +445,12 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventSetGPSInfoEventHandler)
                         Delegate.Combine(x, value);
                     onEventSetGpsInfo = Interlocked.CompareExchange(
-                        ref en, y, x);
+                        ref OnEventSetGPSInfoEvent, y, x);
                 } while (!ReferenceEquals(onEventSetGpsInfo, x));
             }
             remove
             {
-                var onEventSetGpsInfo = en;
+                var onEventSetGpsInfo = OnEventSetGPSInfoEvent;
                 _DFaceServerSdkEvents_OnEventSetGPSInfoEventHandler x;
                 do
                 {
@@ -459,7 +459,7 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventSetGPSInfoEventHandler)
                         Delegate.Remove(x, value);
                     onEventSetGpsInfo = Interlocked.CompareExchange(
-                        ref en, y, x);
+                        ref OnEventSetGPSInfoEvent, y, x);
                 } while (!ReferenceEquals(onEventSetGpsInfo, x));
             }
         }
@@ -476,7 +476,7 @@ namespace AxCFaceServerSdkLib
             {
                 _DFaceServerSdkEvents_OnEventCGetSingleUserSuccessAccessWithCardNoEventHandler
                     onEventCGetSingleUserSuccessAccessWithCardNo =
-                        eo;
+                        OnEventCGetSingleUserSuccessAccessWithCardNoEvent;
                 _DFaceServerSdkEvents_OnEventCGetSingleUserSuccessAccessWithCardNoEventHandler
                     x;
                 do
@@ -486,14 +486,14 @@ namespace AxCFaceServerSdkLib
                         y = (_DFaceServerSdkEvents_OnEventCGetSingleUserSuccessAccessWithCardNoEventHandler)
                             Delegate.Combine(x, value);
                     onEventCGetSingleUserSuccessAccessWithCardNo = Interlocked.CompareExchange(
-                            ref eo, y, x);
+                            ref OnEventCGetSingleUserSuccessAccessWithCardNoEvent, y, x);
                 } while (!ReferenceEquals(onEventCGetSingleUserSuccessAccessWithCardNo, x));
             }
             remove
             {
                 _DFaceServerSdkEvents_OnEventCGetSingleUserSuccessAccessWithCardNoEventHandler
                     onEventCGetSingleUserSuccessAccessWithCardNo =
-                        eo;
+                        OnEventCGetSingleUserSuccessAccessWithCardNoEvent;
                 _DFaceServerSdkEvents_OnEventCGetSingleUserSuccessAccessWithCardNoEventHandler
                     x;
                 do
@@ -503,7 +503,7 @@ namespace AxCFaceServerSdkLib
                         y = (_DFaceServerSdkEvents_OnEventCGetSingleUserSuccessAccessWithCardNoEventHandler)
                             Delegate.Remove(x, value);
                     onEventCGetSingleUserSuccessAccessWithCardNo = Interlocked.CompareExchange(
-                            ref eo, y, x);
+                            ref OnEventCGetSingleUserSuccessAccessWithCardNoEvent, y, x);
                 } while (!ReferenceEquals(onEventCGetSingleUserSuccessAccessWithCardNo, x));
             }
         }
@@ -516,7 +516,7 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                var onEventTrapUserCheck = ep;
+                var onEventTrapUserCheck = OnEventTrapUserCheckEvent;
                 _DFaceServerSdkEvents_OnEventTrapUserCheckEventHandler x;
                 do
                 {
@@ -525,12 +525,12 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventTrapUserCheckEventHandler)
                         Delegate.Combine(x, value);
                     onEventTrapUserCheck = Interlocked.CompareExchange(
-                        ref ep, y, x);
+                        ref OnEventTrapUserCheckEvent, y, x);
                 } while (!ReferenceEquals(onEventTrapUserCheck, x));
             }
             remove
             {
-                var onEventTrapUserCheck = ep;
+                var onEventTrapUserCheck = OnEventTrapUserCheckEvent;
                 _DFaceServerSdkEvents_OnEventTrapUserCheckEventHandler x;
                 do
                 {
@@ -539,7 +539,7 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventTrapUserCheckEventHandler)
                         Delegate.Remove(x, value);
                     onEventTrapUserCheck = Interlocked.CompareExchange(
-                        ref ep, y, x);
+                        ref OnEventTrapUserCheckEvent, y, x);
                 } while (!ReferenceEquals(onEventTrapUserCheck, x));
             }
         }
@@ -552,7 +552,7 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                var onEventPutServerReq = eq;
+                var onEventPutServerReq = OnEventPutServerReqEvent;
                 _DFaceServerSdkEvents_OnEventPutServerReqEventHandler x;
                 do
                 {
@@ -561,12 +561,12 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventPutServerReqEventHandler)
                         Delegate.Combine(x, value);
                     onEventPutServerReq = Interlocked.CompareExchange(
-                        ref eq, y, x);
+                        ref OnEventPutServerReqEvent, y, x);
                 } while (!ReferenceEquals(onEventPutServerReq, x));
             }
             remove
             {
-                var onEventPutServerReq = eq;
+                var onEventPutServerReq = OnEventPutServerReqEvent;
                 _DFaceServerSdkEvents_OnEventPutServerReqEventHandler x;
                 do
                 {
@@ -575,7 +575,7 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventPutServerReqEventHandler)
                         Delegate.Remove(x, value);
                     onEventPutServerReq = Interlocked.CompareExchange(
-                        ref eq, y, x);
+                        ref OnEventPutServerReqEvent, y, x);
                 } while (!ReferenceEquals(onEventPutServerReq, x));
             }
         }
@@ -588,7 +588,7 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                var onEventGetUserInfo2 = er;
+                var onEventGetUserInfo2 = OnEventGetUserInfo2Event;
                 _DFaceServerSdkEvents_OnEventGetUserInfo2EventHandler x;
                 do
                 {
@@ -597,12 +597,12 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventGetUserInfo2EventHandler)
                         Delegate.Combine(x, value);
                     onEventGetUserInfo2 = Interlocked.CompareExchange(
-                        ref er, y, x);
+                        ref OnEventGetUserInfo2Event, y, x);
                 } while (!ReferenceEquals(onEventGetUserInfo2, x));
             }
             remove
             {
-                var onEventGetUserInfo2 = er;
+                var onEventGetUserInfo2 = OnEventGetUserInfo2Event;
                 _DFaceServerSdkEvents_OnEventGetUserInfo2EventHandler x;
                 do
                 {
@@ -611,7 +611,7 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventGetUserInfo2EventHandler)
                         Delegate.Remove(x, value);
                     onEventGetUserInfo2 = Interlocked.CompareExchange(
-                        ref er, y, x);
+                        ref OnEventGetUserInfo2Event, y, x);
                 } while (!ReferenceEquals(onEventGetUserInfo2, x));
             }
         }
@@ -624,7 +624,7 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                var onEventSetipPort = es;
+                var onEventSetipPort = OnEventSetIpPortEvent;
                 _DFaceServerSdkEvents_OnEventSetIpPortEventHandler x;
                 do
                 {
@@ -633,12 +633,12 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventSetIpPortEventHandler)
                         Delegate.Combine(x, value);
                     onEventSetipPort = Interlocked.CompareExchange(
-                        ref es, y, x);
+                        ref OnEventSetIpPortEvent, y, x);
                 } while (!ReferenceEquals(onEventSetipPort, x));
             }
             remove
             {
-                var onEventSetipPort = es;
+                var onEventSetipPort = OnEventSetIpPortEvent;
                 _DFaceServerSdkEvents_OnEventSetIpPortEventHandler x;
                 do
                 {
@@ -647,7 +647,7 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventSetIpPortEventHandler)
                         Delegate.Remove(x, value);
                     onEventSetipPort = Interlocked.CompareExchange(
-                        ref es, y, x);
+                        ref OnEventSetIpPortEvent, y, x);
                 } while (!ReferenceEquals(onEventSetipPort, x));
             }
         }
@@ -660,7 +660,7 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                var onEventGetAllUsersInfo2 = et;
+                var onEventGetAllUsersInfo2 = OnEventGetAllUsersInfo2Event;
                 _DFaceServerSdkEvents_OnEventGetAllUsersInfo2EventHandler x;
                 do
                 {
@@ -669,12 +669,12 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventGetAllUsersInfo2EventHandler)
                         Delegate.Combine(x, value);
                     onEventGetAllUsersInfo2 = Interlocked.CompareExchange(
-                        ref et, y, x);
+                        ref OnEventGetAllUsersInfo2Event, y, x);
                 } while (!ReferenceEquals(onEventGetAllUsersInfo2, x));
             }
             remove
             {
-                var onEventGetAllUsersInfo2 = et;
+                var onEventGetAllUsersInfo2 = OnEventGetAllUsersInfo2Event;
                 _DFaceServerSdkEvents_OnEventGetAllUsersInfo2EventHandler x;
                 do
                 {
@@ -683,7 +683,7 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventGetAllUsersInfo2EventHandler)
                         Delegate.Remove(x, value);
                     onEventGetAllUsersInfo2 = Interlocked.CompareExchange(
-                        ref et, y, x);
+                        ref OnEventGetAllUsersInfo2Event, y, x);
                 } while (!ReferenceEquals(onEventGetAllUsersInfo2, x));
             }
         }
@@ -696,7 +696,7 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                var onEventTrapAddUser = eu;
+                var onEventTrapAddUser = OnEventTrapAddUserEvent;
                 _DFaceServerSdkEvents_OnEventTrapAddUserEventHandler x;
                 do
                 {
@@ -705,12 +705,12 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventTrapAddUserEventHandler)
                         Delegate.Combine(x, value);
                     onEventTrapAddUser = Interlocked.CompareExchange(
-                        ref eu, y, x);
+                        ref OnEventTrapAddUserEvent, y, x);
                 } while (!ReferenceEquals(onEventTrapAddUser, x));
             }
             remove
             {
-                var onEventTrapAddUser = eu;
+                var onEventTrapAddUser = OnEventTrapAddUserEvent;
                 _DFaceServerSdkEvents_OnEventTrapAddUserEventHandler x;
                 do
                 {
@@ -719,7 +719,7 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventTrapAddUserEventHandler)
                         Delegate.Remove(x, value);
                     onEventTrapAddUser = Interlocked.CompareExchange(
-                        ref eu, y, x);
+                        ref OnEventTrapAddUserEvent, y, x);
                 } while (!ReferenceEquals(onEventTrapAddUser, x));
             }
         }
@@ -732,7 +732,7 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                var onEventTrapDelUser = ev;
+                var onEventTrapDelUser = OnEventTrapDelUserEvent;
                 _DFaceServerSdkEvents_OnEventTrapDelUserEventHandler x;
                 do
                 {
@@ -741,12 +741,12 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventTrapDelUserEventHandler)
                         Delegate.Combine(x, value);
                     onEventTrapDelUser = Interlocked.CompareExchange(
-                        ref ev, y, x);
+                        ref OnEventTrapDelUserEvent, y, x);
                 } while (!ReferenceEquals(onEventTrapDelUser, x));
             }
             remove
             {
-                var onEventTrapDelUser = ev;
+                var onEventTrapDelUser = OnEventTrapDelUserEvent;
                 _DFaceServerSdkEvents_OnEventTrapDelUserEventHandler x;
                 do
                 {
@@ -755,7 +755,7 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventTrapDelUserEventHandler)
                         Delegate.Remove(x, value);
                     onEventTrapDelUser = Interlocked.CompareExchange(
-                        ref ev, y, x);
+                        ref OnEventTrapDelUserEvent, y, x);
                 } while (!ReferenceEquals(onEventTrapDelUser, x));
             }
         }
@@ -768,7 +768,7 @@ namespace AxCFaceServerSdkLib
         {
             add
             {
-                var onEventPutShowInfoResult = ew;
+                var onEventPutShowInfoResult = OnEventPutShowInfoResultEvent;
                 _DFaceServerSdkEvents_OnEventPutShowInfoResultEventHandler x;
                 do
                 {
@@ -777,12 +777,12 @@ namespace AxCFaceServerSdkLib
                         (_DFaceServerSdkEvents_OnEventPutShowInfoResultEventHandler)
                         Delegate.Combine(x, value);
                     onEventPutShowInfoResult = Interlocked.CompareExchange(
-                        ref ew, y, x);
+                        ref OnEventPutShowInfoResultEvent, y, x);
                 } while (!ReferenceEquals(onEventPutShowInfoResult, x));
             }
             remove
             {
-                var onEventPutShowInfoResult = ew;
+                var onEventPutShowInfoResult = OnEventPutShowInfoResultEvent;
                 _DFaceServerSdkEvents_OnEventPutShowInfoResultEventHandler x;
                 do
                 {
@@ -793,7 +793,7 @@ namespace AxCFaceServerSdkLib
                     // As with every event here, a failed swap leaves the field untouched and the
                     // loop tries again with the list it just saw.
                     onEventPutShowInfoResult = Interlocked.CompareExchange(
-                        ref ew, y, x);
+                        ref OnEventPutShowInfoResultEvent, y, x);
                 } while (!ReferenceEquals(onEventPutShowInfoResult, x));
             }
         }

@@ -12,94 +12,94 @@ namespace AxCFaceServerSdkLib
 		{
 			// Adding a null handler leaves the list unchanged. Adding the same handler twice makes
 			// it run twice per notification.
-			add { ex += value; }
+			add { OnEventSetWebberSwitchEvent += value; }
 			// Removing takes off the last matching subscription. Removing a handler that was never
 			// added is a no-op. The field goes back to null once the last handler is removed.
-			remove { ex -= value; }
+			remove { OnEventSetWebberSwitchEvent -= value; }
 		}
 
 		
 		public event _DFaceServerSdkEvents_OnEventGetWebberSwitchEventHandler OnEventGetWebberSwitch
 		{
-			add { ey += value; }
-			remove { ey -= value; }
+			add { OnEventGetWebberSwitchEvent += value; }
+			remove { OnEventGetWebberSwitchEvent -= value; }
 		}
 
 		
 		public event _DFaceServerSdkEvents_OnEventPutAccessTimePeriodEventHandler OnEventPutAccessTimePeriod
 		{
-			add { ez += value; }
-			remove { ez -= value; }
+			add { OnEventPutAccessTimePeriodEvent += value; }
+			remove { OnEventPutAccessTimePeriodEvent -= value; }
 		}
 
 		
 		public event _DFaceServerSdkEvents_OnEventGetAccessTimePeriodEventHandler OnEventGetAccessTimePeriod
 		{
-			add { fa += value; }
-			remove { fa -= value; }
+			add { OnEventGetAccessTimePeriodEvent += value; }
+			remove { OnEventGetAccessTimePeriodEvent -= value; }
 		}
 
 		
 		public event _DFaceServerSdkEvents_OnEventSetAccessGroupEventHandler OnEventSetAccessGroup
 		{
-			add { fb += value; }
-			remove { fb -= value; }
+			add { OnEventSetAccessGroupEvent += value; }
+			remove { OnEventSetAccessGroupEvent -= value; }
 		}
 
 		
 		public event _DFaceServerSdkEvents_OnEventGetAccessGroupEventHandler OnEventGetAccessGroup
 		{
-			add { fc += value; }
-			remove { fc -= value; }
+			add { OnEventGetAccessGroupEvent += value; }
+			remove { OnEventGetAccessGroupEvent -= value; }
 		}
 
 		
 		public event _DFaceServerSdkEvents_OnEventSetAccessGroupUserInfoEventHandler OnEventSetAccessGroupUserInfo
 		{
-			add { fd += value; }
-			remove { fd -= value; }
+			add { OnEventSetAccessGroupUserInfoEvent += value; }
+			remove { OnEventSetAccessGroupUserInfoEvent -= value; }
 		}
 
 		
 		public event _DFaceServerSdkEvents_OnEventGetAccessGroupUserInfoEventHandler OnEventGetAccessGroupUserInfo
 		{
-			add { fe += value; }
-			remove { fe -= value; }
+			add { OnEventGetAccessGroupUserInfoEvent += value; }
+			remove { OnEventGetAccessGroupUserInfoEvent -= value; }
 		}
 
 		
 		public event _DFaceServerSdkEvents_OnEventSetAccessUnlockCombEventHandler OnEventSetAccessUnlockComb
 		{
-			add { ff += value; }
-			remove { ff -= value; }
+			add { OnEventSetAccessUnlockCombEvent += value; }
+			remove { OnEventSetAccessUnlockCombEvent -= value; }
 		}
 
 		
 		public event _DFaceServerSdkEvents_OnEventGetAccessUnlockCombEventHandler OnEventGetAccessUnlockComb
 		{
-			add { fg += value; }
-			remove { fg -= value; }
+			add { OnEventGetAccessUnlockCombEvent += value; }
+			remove { OnEventGetAccessUnlockCombEvent -= value; }
 		}
 
 		
 		public event _DFaceServerSdkEvents_OnEventSetAccessLockDelayEventHandler OnEventSetAccessLockDelay
 		{
-			add { fh += value; }
-			remove { fh -= value; }
+			add { OnEventSetAccessLockDelayEvent += value; }
+			remove { OnEventSetAccessLockDelayEvent -= value; }
 		}
 
 		
 		public event _DFaceServerSdkEvents_OnEventGetAccessLockDelayEventHandler OnEventGetAccessLockDelay
 		{
-			add { fi += value; }
-			remove { fi -= value; }
+			add { OnEventGetAccessLockDelayEvent += value; }
+			remove { OnEventGetAccessLockDelayEvent -= value; }
 		}
 
 		
 		public event _DFaceServerSdkEvents_OnEventSetAccessDoorDelayEventHandler OnEventSetAccessDoorDelay
 		{
-			add { fj += value; }
-			remove { fj -= value; }
+			add { OnEventSetAccessDoorDelayEvent += value; }
+			remove { OnEventSetAccessDoorDelayEvent -= value; }
 		}
 
 		
@@ -109,43 +109,43 @@ namespace AxCFaceServerSdkLib
 		/// </summary>
 		public event _DFaceServerSdkEvents_OnEventGetAccessMagneticTypeEventHandler OnEventGetAccessMagneticType
 		{
-			add { fk += value; }
-			remove { fk -= value; }
+			add { OnEventGetAccessMagneticTypeEvent += value; }
+			remove { OnEventGetAccessMagneticTypeEvent -= value; }
 		}
 
 		
 		public event _DFaceServerSdkEvents_OnEventSetAccessMagneticTypeEventHandler OnEventSetAccessMagneticType
 		{
-			add { fl += value; }
-			remove { fl -= value; }
+			add { OnEventSetAccessMagneticTypeEvent += value; }
+			remove { OnEventSetAccessMagneticTypeEvent -= value; }
 		}
 
 		
 		public event _DFaceServerSdkEvents_OnEventGetAccessAlarmDelayEventHandler OnEventGetAccessAlarmDelay
 		{
-			add { fm += value; }
-			remove { fm -= value; }
+			add { OnEventGetAccessAlarmDelayEvent += value; }
+			remove { OnEventGetAccessAlarmDelayEvent -= value; }
 		}
 
 		
 		public event _DFaceServerSdkEvents_OnEventSetAccessAlarmDelayEventHandler OnEventSetAccessAlarmDelay
 		{
-			add { fn += value; }
-			remove { fn -= value; }
+			add { OnEventSetAccessAlarmDelayEvent += value; }
+			remove { OnEventSetAccessAlarmDelayEvent -= value; }
 		}
 
 		
 		public event _DFaceServerSdkEvents_OnEventGetAccessUnlockPatternEventHandler OnEventGetAccessUnlockPattern
 		{
-			add { fo += value; }
-			remove { fo -= value; }
+			add { OnEventGetAccessUnlockPatternEvent += value; }
+			remove { OnEventGetAccessUnlockPatternEvent -= value; }
 		}
 
 		
 		public event _DFaceServerSdkEvents_OnEventSetAccessUnlockPatternEventHandler OnEventSetAccessUnlockPattern
 		{
-			add { fp += value; }
-			remove { fp -= value; }
+			add { OnEventSetAccessUnlockPatternEvent += value; }
+			remove { OnEventSetAccessUnlockPatternEvent -= value; }
 		}
 
 		
@@ -154,8 +154,8 @@ namespace AxCFaceServerSdkLib
 		/// </summary>
 		public event _DFaceServerSdkEvents_OnEventSetAccessDuressAlarmEventHandler OnEventSetAccessDuressAlarm
 		{
-			add { fq += value; }
-			remove { fq -= value; }
+			add { OnEventSetAccessDuressAlarmEvent += value; }
+			remove { OnEventSetAccessDuressAlarmEvent -= value; }
 		}
 	}
 }

@@ -11,78 +11,78 @@ namespace AxCFaceServerSdkLib {
         public event _DFaceServerSdkEvents_OnEventGetLockShellAlarmEventHandler OnEventGetLockShellAlarm {
             // Delegate += and -= give a new combined delegate; removing a handler that was never
             // added leaves the field unchanged and throws nothing.
-            add { this.ja += value; }
-            remove { this.ja -= value; }
+            add { this.OnEventGetLockShellAlarmEvent += value; }
+            remove { this.OnEventGetLockShellAlarmEvent -= value; }
         }
 
         public event _DFaceServerSdkEvents_OnEventGetShowTimeModeEventHandler OnEventGetShowTimeMode {
-            add { this.jb += value; }
-            remove { this.jb -= value; }
+            add { this.OnEventGetShowTimeModeEvent += value; }
+            remove { this.OnEventGetShowTimeModeEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventGetRecogThresholdEventHandler OnEventGetRecogThreshold {
-            add { this.jc += value; }
-            remove { this.jc -= value; }
+            add { this.OnEventGetRecogThresholdEvent += value; }
+            remove { this.OnEventGetRecogThresholdEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventGetSafeConfigEventHandler OnEventGetSafeConfig {
-            add { this.jd += value; }
-            remove { this.jd -= value; }
+            add { this.OnEventGetSafeConfigEvent += value; }
+            remove { this.OnEventGetSafeConfigEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventGetHumanSenseEventHandler OnEventGetHumanSense {
-            add { this.je += value; }
-            remove { this.je -= value; }
+            add { this.OnEventGetHumanSenseEvent += value; }
+            remove { this.OnEventGetHumanSenseEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventGetStorageEventHandler OnEventGetStorage {
-            add { this.jf += value; }
-            remove { this.jf -= value; }
+            add { this.OnEventGetStorageEvent += value; }
+            remove { this.OnEventGetStorageEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventRebootEventHandler OnEventReboot {
-            add { this.jg += value; }
-            remove { this.jg -= value; }
+            add { this.OnEventRebootEvent += value; }
+            remove { this.OnEventRebootEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventGetAdminPWDEventHandler OnEventGetAdminPWD {
-            add { this.jh += value; }
-            remove { this.jh -= value; }
+            add { this.OnEventGetAdminPWDEvent += value; }
+            remove { this.OnEventGetAdminPWDEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventSetAdminPWDEventHandler OnEventSetAdminPWD {
-            add { this.ji += value; }
-            remove { this.ji -= value; }
+            add { this.OnEventSetAdminPWDEvent += value; }
+            remove { this.OnEventSetAdminPWDEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventGetAutoSleepEventHandler OnEventGetAutoSleep {
-            add { this.jj += value; }
-            remove { this.jj -= value; }
+            add { this.OnEventGetAutoSleepEvent += value; }
+            remove { this.OnEventGetAutoSleepEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventCGetAllUsersFromUsbFileEventHandler OnEventCGetAllUsersFromUsbFile {
-            add { this.jk += value; }
-            remove { this.jk -= value; }
+            add { this.OnEventCGetAllUsersFromUsbFileEvent += value; }
+            remove { this.OnEventCGetAllUsersFromUsbFileEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventSetRingDurationEventHandler OnEventSetRingDuration {
-            add { this.jl += value; }
-            remove { this.jl -= value; }
+            add { this.OnEventSetRingDurationEvent += value; }
+            remove { this.OnEventSetRingDurationEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventGetRingDurationEventHandler OnEventGetRingDuration {
-            add { this.jm += value; }
-            remove { this.jm -= value; }
+            add { this.OnEventGetRingDurationEvent += value; }
+            remove { this.OnEventGetRingDurationEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventGetLFMUserPhotoEventHandler OnEventGetLFMUserPhoto {
-            add { this.jn += value; }
-            remove { this.jn -= value; }
+            add { this.OnEventGetLFMUserPhotoEvent += value; }
+            remove { this.OnEventGetLFMUserPhotoEvent -= value; }
         }
         
         public event _DFaceServerSdkEvents_OnEventSetLFMUserPhotoEventHandler OnEventSetLFMUserPhoto {
-            add { this.jo += value; }
-            remove { this.jo -= value; }
+            add { this.OnEventSetLFMUserPhotoEvent += value; }
+            remove { this.OnEventSetLFMUserPhotoEvent -= value; }
         }
         
         /// <summary>
@@ -90,8 +90,8 @@ namespace AxCFaceServerSdkLib {
         /// method shown here.
         /// </summary>
         public event _DFaceServerSdkEvents_OnEventDownLoadLFMModelLibEventHandler OnEventDownLoadLFMModelLib {
-            add { this.jp += value; }
-            remove { this.jp -= value; }
+            add { this.OnEventDownLoadLFMModelLibEvent += value; }
+            remove { this.OnEventDownLoadLFMModelLibEvent -= value; }
         }
 
     

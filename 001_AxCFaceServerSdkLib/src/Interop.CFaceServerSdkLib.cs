@@ -4,9 +4,6 @@ namespace AxCFaceServerSdkLib {
     /// <summary>
     /// Wrapper of ActiveX Control for Face
     /// </summary>
-    [System.ComponentModel.DefaultEvent("OnEventCGetDeviceVersion")]
-    [System.ComponentModel.DesignTimeVisible(true)]
-    [System.Windows.Forms.AxHost.ClsidAttribute("{8bcd4411-d055-4daf-baa6-2942ddd370e0}")]
     public partial class AxC_FaceServerSdk : System.Windows.Forms.AxHost {
 #pragma warning disable 0067
         public event _DFaceServerSdkEvents_OnEventCTrapAccessEventHandler OnEventCTrapAccess;
