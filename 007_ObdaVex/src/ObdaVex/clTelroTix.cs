@@ -13,6 +13,7 @@ using Newtonsoft.Json.Linq;
 using System.Xml;
 using System.Xml.Serialization;
 using CommLibrary;
+using RenmeLia;
 
 namespace ObdaVex
 {
@@ -21,7 +22,7 @@ namespace ObdaVex
         public const int PACKAGE_ID = 0;
 
         //連線類別
-        SocKetClientDXPK socKetClient = new SocKetClientDXPK();
+        SocKetClient socKetClient = new SocKetClient();
 
         public delegate String dg_callbackpubevent(clPubEventTelroTix cevent);
         public event dg_callbackpubevent d_callbackpubevent;
@@ -103,10 +104,10 @@ namespace ObdaVex
             strurl += methodUrl;
 
             DXPK_XML_Time timeitem = new DXPK_XML_Time();
-            timeitem.localTime = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss");
+            timeitem.localTime = inDT.ToString("yyyy-MM-ddTHH:mm:ss");
             timeitem.timeMode = "manual";
             timeitem.timeZone = "CST-8:00:00";
-            object response = CallRenneZaWebApi<DXPK_XML_Time>(HttpMethod.Put, DataMode.Xml, strurl, "admin", vpszNetPassword, timeitem);
+            object response = CallWuDiWebApi<DXPK_XML_Time>(HttpMethod.Put, DataMode.Xml, strurl, "admin", vpszNetPassword, timeitem);
 
             if (response is DXPK_XML_ResponseStatus)
             {
@@ -141,7 +142,7 @@ namespace ObdaVex
             timeitem.localTime = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss");
             timeitem.timeMode = "manual";
             timeitem.timeZone = "CST-8:00:00";
-            object response = CallRenneZaWebApi<DXPK_XML_Time>(HttpMethod.Get, DataMode.Xml, strurl, "admin", vpszNetPassword, null);
+            object response = CallWuDiWebApi<DXPK_XML_Time>(HttpMethod.Get, DataMode.Xml, strurl, "admin", vpszNetPassword, null);
             if (response is DXPK_XML_Time)
             {
                 outDT = DateTime.Parse(((DXPK_XML_Time)response).localTime);
@@ -181,7 +182,7 @@ namespace ObdaVex
 
             string requestData = JsonConvert.SerializeObject(inUsers);
 
-            object response = CallRenneZaWebApi<DXPKJSON_ResponseStatus>(HttpMethod.Put, DataMode.Json, strurl, "admin", vpszNetPassword, requestData);
+            object response = CallWuDiWebApi<DXPKJSON_ResponseStatus>(HttpMethod.Put, DataMode.Json, strurl, "admin", vpszNetPassword, requestData);
             if (response.ToString().ToUpper().Contains("ERROR"))
             {
                 bResult = false;
@@ -219,7 +220,7 @@ namespace ObdaVex
 
             string requestData = JsonConvert.SerializeObject(inUsers);
 
-            object response = CallRenneZaWebApi<DXPKJSON_ResponseStatus>(HttpMethod.Put, DataMode.Json, strurl, "admin", vpszNetPassword, requestData);
+            object response = CallWuDiWebApi<DXPKJSON_ResponseStatus>(HttpMethod.Put, DataMode.Json, strurl, "admin", vpszNetPassword, requestData);
             if (response.ToString().ToUpper().Contains("ERROR"))
             {
                 bResult = false;
@@ -253,7 +254,7 @@ namespace ObdaVex
 
             string requestData = JsonConvert.SerializeObject(inUsers);
 
-            object response = CallRenneZaWebApi<DXPKJSON_ResponseStatus>(HttpMethod.Put, DataMode.Json, strurl, "admin", vpszNetPassword, requestData);
+            object response = CallWuDiWebApi<DXPKJSON_ResponseStatus>(HttpMethod.Put, DataMode.Json, strurl, "admin", vpszNetPassword, requestData);
             if (response.ToString().ToUpper().Contains("ERROR"))
             {
                 bResult = false;
@@ -298,7 +299,7 @@ namespace ObdaVex
             try
             {
                 strmsg = "a";
-                object response = CallRenneZaWebApi<DXPKJSON_ResponseStatus>(HttpMethod.Put, DataMode.Json, strurl, "admin", vpszNetPassword, requestData);
+                object response = CallWuDiWebApi<DXPKJSON_ResponseStatus>(HttpMethod.Put, DataMode.Json, strurl, "admin", vpszNetPassword, requestData);
                 strmsg += "b";
 
                 if (response.ToString().ToUpper().Contains("ERROR"))
@@ -352,7 +353,7 @@ namespace ObdaVex
 
             string requestData = JsonConvert.SerializeObject(inUsers);
 
-            object response = CallRenneZaWebApi<DXPKJSON_ResponseStatus>(HttpMethod.Put, DataMode.Json, strurl, "admin", vpszNetPassword, requestData);
+            object response = CallWuDiWebApi<DXPKJSON_ResponseStatus>(HttpMethod.Put, DataMode.Json, strurl, "admin", vpszNetPassword, requestData);
             if (response.ToString().ToUpper().Contains("ERROR"))
             {
                 bResult = false;
@@ -392,7 +393,7 @@ namespace ObdaVex
             {
                 strmsg += "b";
 
-                object response = CallRenneZaWebApi<DXPKJSON_ResponseStatus>(HttpMethod.Post, DataMode.Json, strurl, "admin", vpszNetPassword, inUsers);
+                object response = CallWuDiWebApi<DXPKJSON_ResponseStatus>(HttpMethod.Post, DataMode.Json, strurl, "admin", vpszNetPassword, inUsers);
 
                 strmsg += "c," + JsonConvert.SerializeObject(response) + ",";
 
@@ -446,7 +447,7 @@ namespace ObdaVex
 
             string requestData = JsonConvert.SerializeObject(inUsers);
 
-            object response = CallRenneZaWebApi<DXPKJSON_ResponseStatus>(HttpMethod.Put, DataMode.Json, strurl, "admin", vpszNetPassword, requestData);
+            object response = CallWuDiWebApi<DXPKJSON_ResponseStatus>(HttpMethod.Put, DataMode.Json, strurl, "admin", vpszNetPassword, requestData);
 
             if (response.ToString().ToUpper().Contains("ERROR"))
             {
@@ -552,7 +553,7 @@ namespace ObdaVex
                 bcountunit = false;
             }
 
-            object response = CallRenneZaWebApi<DXPKJSON_AcsEvent>(HttpMethod.Post, DataMode.Json, strurl, "admin", vpszNetPassword, requestData);
+            object response = CallWuDiWebApi<DXPKJSON_AcsEvent>(HttpMethod.Post, DataMode.Json, strurl, "admin", vpszNetPassword, requestData);
 
             if (response is DXPKJSON_AcsEvent)
             {
@@ -682,7 +683,7 @@ namespace ObdaVex
                 bcountunit = false;
             }
 
-            object response = CallRenneZaWebApi<DXPKJSON_AcsEvent>(HttpMethod.Post, DataMode.Json, strurl, "admin", vpszNetPassword, requestData);
+            object response = CallWuDiWebApi<DXPKJSON_AcsEvent>(HttpMethod.Post, DataMode.Json, strurl, "admin", vpszNetPassword, requestData);
 
 
             if (response is DXPKJSON_AcsEvent)
@@ -772,7 +773,7 @@ namespace ObdaVex
         /// <param name="method">方法(get,post,put)</param>
         /// <param name="url">網址</param>
         /// <param name="data">內容</param>
-        public object CallRenneZaWebApi<T>(HttpMethod method, DataMode datamode, string url, string userName, string password, object data = null)
+        public object CallWuDiWebApi<T>(HttpMethod method, DataMode datamode, string url, string userName, string password, object data = null)
         {
             if (url.ToUpper().IndexOf("HTTPS://") >= 0)
             {
@@ -920,7 +921,7 @@ namespace ObdaVex
                 {
                     XmlDocument docInputData = new XmlDocument();
                     docInputData.LoadXml(data.ToString());
-                    request.ContentLength = docInputData.OuterXml.Length;
+                    request.ContentLength = Encoding.UTF8.GetByteCount(docInputData.OuterXml);
 
                     using (StreamWriter swr = new StreamWriter(request.GetRequestStream()))
                     {
@@ -930,7 +931,7 @@ namespace ObdaVex
                 }
                 else
                 {
-                    request.ContentLength = data.ToString().Length;
+                    request.ContentLength = Encoding.UTF8.GetByteCount(data.ToString());
                     using (StreamWriter swr = new StreamWriter(request.GetRequestStream()))
                     {
                         // 上傳json格式資料
@@ -1062,7 +1063,7 @@ namespace ObdaVex
             {
             }
 
-            return retstr + strip;
+            return retstr + strip + ((port != null && port.Length > 0 && port != "80" && port != "443") ? ":" + port : "");
         }
     }
 }

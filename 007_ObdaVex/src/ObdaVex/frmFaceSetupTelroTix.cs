@@ -261,7 +261,7 @@ namespace ObdaVex
         /// </summary>
         private bool isFPReaderUnique(string sDeployDevice_ID, string sDeploydevice_ip, int iDeploydevice_no, string sIp_port, string sFPReader_Pkey)
         {
-            string sqlstr = "select * from FaceReader where  FaceReader_IP='" + (sDeploydevice_ip ?? "").Replace("'", "''") + "' and FaceReader_Port='" + (sIp_port ?? "").Replace("'", "''") + "' and ReaderType_Id='CaldeNo'";
+            string sqlstr = "select * from FaceReader where  FaceReader_IP='" + (sDeploydevice_ip ?? "").Replace("'", "''") + "' and FaceReader_Port='" + (sIp_port ?? "").Replace("'", "''") + "' and ReaderType_Id='TelroTix'";
 
             if (sFPReader_Pkey.Length > 0) sqlstr = sqlstr + " and FaceReader_Pkey <>'" + sFPReader_Pkey.Replace("'", "''") + "' ";
             object objresult = _dbHelper.ExecuteScalar(clFaceSystemInfo.pFaceDBConnect, CommandType.Text, sqlstr);
@@ -308,6 +308,7 @@ namespace ObdaVex
                 txt_name.Text = dtResult.Rows[0]["FaceReader_Name"].ToString();
                 txt_id.Text = dtResult.Rows[0]["FaceReader_No"].ToString();
                 txt_license.Text = dtResult.Rows[0]["FaceReader_License"].ToString();
+                txt_pass.Text = dtResult.Rows[0]["FaceReader_UserPass"].ToString();
             }
         }
 

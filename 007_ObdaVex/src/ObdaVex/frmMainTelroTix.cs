@@ -169,13 +169,13 @@ namespace ObdaVex
 
         /// <summary>
         /// Variant used after a language switch to rebuild the current function. Unlike
-        /// openfunction, it skips the receive-in-progress checks and proceeds when the current
-        /// control's name equals controlname.
+        /// openfunction, it skips the receive-in-progress checks; it proceeds when the current
+        /// control's name differs from controlname, as the blank one the switch leaves does.
         /// </summary>
         public void openfunctionSelf(string sprogid, string controlname)
         {
             strRunFunc = sprogid;
-            if (ucControl == null || ucControl.Name == controlname)
+            if (ucControl == null || ucControl.Name != controlname)
             {
                 if (ucControl != null)
                 {
@@ -307,7 +307,7 @@ namespace ObdaVex
             // shown modally before any database work continues.
             if (FaceLibrary.clFaceSystemInfo.pFaceLink.Length == 0)
             {
-                frmSystemTelroTix ucsystem = new frmSystemTelroTix();
+                HAMSFace.frmSystem ucsystem = new HAMSFace.frmSystem();
                 ucsystem.ShowDialog();
             }
 
@@ -464,7 +464,7 @@ namespace ObdaVex
             try
             {
                 DataTable rs = _dbHelper.ExecuteQuery(FaceLibrary.clFaceSystemInfo.pUpDBConnect, CommandType.Text, strSQLCommandEmp);
-                strSQLCommandEmp = "select * from FaceEY2_feature";
+                strSQLCommandEmp = "select * from FaceDXPK_feature";
                 DataTable rsface = _dbHelper.ExecuteQuery(FaceLibrary.clFaceSystemInfo.pFaceDBConnect, CommandType.Text, strSQLCommandEmp);
 
                 foreach (DataRow rf in rsface.Rows)
@@ -478,7 +478,7 @@ namespace ObdaVex
                         {
                             // The @Emp_Id@ token is replaced with the escaped Emp_Id. The UPDATE
                             // clears Card_Id on every row for that employee.
-                            strSQLCommandEmp = "UPDATE FaceEY2_feature set Card_Id='' where Emp_Id='@Emp_Id@'";
+                            strSQLCommandEmp = "UPDATE FaceDXPK_feature set Card_Id='' where Emp_Id='@Emp_Id@'";
                             strSQLCommandEmp = strSQLCommandEmp.Replace("@Emp_Id@", rf["Emp_Id"].ToString().Replace("'", "''"));
                             _dbHelper.ExecuteNonQuery(FaceLibrary.clFaceSystemInfo.pFaceDBConnect, CommandType.Text, strSQLCommandEmp);
                         }

@@ -89,8 +89,8 @@ namespace ObdaVex
             try
             {
                 userid = this.dgvFPCard.CurrentRow.Cells["emp_id"].Value.ToString();
-                // face_userid from Torvinix_feature is the payload sent with both device commands.
-                string result = (String)(_dbHelper.ExecuteScalar(clFaceSystemInfo.pFaceDBConnect, CommandType.Text, "select face_userid from Torvinix_feature where emp_id='" + userid.Replace("'", "''") + "'"));
+                // face_userid from FaceDXPK_feature is the payload sent with both device commands.
+                string result = (String)(_dbHelper.ExecuteScalar(clFaceSystemInfo.pFaceDBConnect, CommandType.Text, "select face_userid from FaceDXPK_feature where emp_id='" + userid.Replace("'", "''") + "'"));
                 odata = result;
 
                 // Column5 is bound to FaceReader_SN, so the device serial number names the target
@@ -209,6 +209,15 @@ namespace ObdaVex
             fmDL.ShowDialog();
         } // end of pelvobexFunctionKey2_DotsbCust1
 
+        /// <summary>
+        /// Passes the download dialog's messages on to the main form.
+        /// </summary>
+        string fmDL_d_callbacktoparent(string socx_command, string sdeviceSN, object oData)
+        {
+            if (d_callbacktoparent != null) return d_callbacktoparent(socx_command, sdeviceSN, oData);
+            return "";
+        }
+
         void pelvobexFunctionKey2_DotsbDelete(object sender, EventArgs e)
         {
  
@@ -305,7 +314,7 @@ namespace ObdaVex
             // valid SQL literal text. Types 5, 6 and 7 give IN (5,6,7).
             string strFPDeviceType = clModuleFP.sFPtype1 + "," + clModuleFP.sFPtype2 + "," + clModuleFP.sFPtype3; ;
 
-            string sSQL = "select * from DeployDevice where (Dep_DeployDevice_Id is null or Dep_DeployDevice_Id and IsDelete = '1' and DeviceType_Id IN (" + strFPDeviceType + ")) " + "order by sortno asc";
+            string sSQL = "select * from DeployDevice where (Dep_DeployDevice_Id is null or Dep_DeployDevice_Id='') and IsDelete = '1' and DeviceType_Id IN (" + strFPDeviceType + ") " + "order by sortno asc";
             DataTable temphave = _dbHelper.ExecuteQuery(clFaceSystemInfo.pUpDBConnect, CommandType.Text, sSQL);
             tvFPReader.Nodes.Clear();
             // The switch below adds controllers under the keys DoorType1 to DoorType3. The
