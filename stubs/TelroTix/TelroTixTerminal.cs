@@ -34,6 +34,7 @@ namespace TelroTixStub
         readonly HttpListener listener = new HttpListener();
         readonly object sync = new object();
         public readonly string Address;
+        public readonly int Port;
         public readonly string Password;
 
         /// <summary>employeeNo -> UserInfo as sent by the host</summary>
@@ -52,8 +53,17 @@ namespace TelroTixStub
 
         public DateTime Clock { get { return DateTime.Now + ClockOffset; } }
 
+        /// <summary>Port 0 takes a free one.</summary>
         public TelroTixTerminal(string ip, int port, string password)
         {
+            if (port == 0)
+            {
+                System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(IPAddress.Parse(ip), 0);
+                probe.Start();
+                port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+            }
+            Port = port;
             Address = ip + ":" + port;
             Password = password ?? "";
             Settings["CardReaderCfg"] = JObject.Parse("{\"CardReaderCfg\":{\"liveDetLevelSet\":\"middle\",\"envirMode\":\"indoor\",\"faceRecogizeInterval\":3,\"faceMatchThreshold1\":60,\"faceMatchThresholdN\":90,\"faceRecogizeTimeOut\":3,\"maskFaceMatchThresholdN\":70,\"independSwipeIntervals\":0,\"maxReadCardFailNum\":5,\"enableTamperCheck\":false,\"enableReverseCardNo\":false,\"enableFailAlarm\":false}}");

@@ -817,6 +817,7 @@ namespace ObdaVex
                 if (datamode == DataMode.Xml)
                 {
                     json = reader.ReadToEnd();
+                    response.Close();
 
                     var xml = new XmlSerializer(typeof(T));
                     return (T)xml.Deserialize(new StringReader(json));
@@ -839,6 +840,7 @@ namespace ObdaVex
                     }
 
                     json = reader.ReadToEnd();
+                    response.Close();
 
                     return JsonConvert.DeserializeObject<T>(json);
                 }
@@ -887,6 +889,7 @@ namespace ObdaVex
 
                 System.IO.StreamReader reader = new System.IO.StreamReader(response.GetResponseStream());
                 string OutputData = reader.ReadToEnd();
+                response.Close();
 
                 if (datamode == DataMode.Xml)
                 {
@@ -943,6 +946,7 @@ namespace ObdaVex
 
                 System.IO.StreamReader reader = new System.IO.StreamReader(response.GetResponseStream());
                 string OutputData = reader.ReadToEnd();
+                response.Close();
 
                 if (datamode == DataMode.Xml)
                 {
