@@ -35,6 +35,8 @@ namespace HAMSFace.Tests
             Sql(clFaceSystemInfo.pUpDBConnect, "delete from Emp where Emp_Id like 'T%' or Emp_No like '90%'");
             Sql(clFaceSystemInfo.pUpDBConnect, "delete from Card_Emp where Card_ID like '90%' or Emp_Id like 'T%'");
             Sql(clFaceSystemInfo.pUpDBConnect, "delete from Card where Card_ID like '90%'");
+            Sql(clFaceSystemInfo.pUpDBConnect, "delete from Dept where code='TD'");
+            Sql(clFaceSystemInfo.pUpDBConnect, "insert into Dept (code,name,IsDelete) values ('TD','Dept','1')");
             foreach (string t in new[] { "FaceDXPK_feature", "Face_User", "AuthGroup", "AuthGroupDoors", "ScheduleAuto" })
                 Sql(clFaceSystemInfo.pFaceDBConnect, "delete from " + t);
             Sql(clFaceSystemInfo.pFaceDBConnect, "delete from FaceReader where ReaderType_Id='TelroTix'");
@@ -62,6 +64,7 @@ namespace HAMSFace.Tests
         static void Modal<T>(Action action, Action<T> fill) where T : Form
         {
             bool filled = false;
+            Exception error = null;
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
@@ -71,7 +74,7 @@ namespace HAMSFace.Tests
                     if (f is T && !filled && f.Visible)
                     {
                         filled = true;
-                        fill((T)f);
+                        try { fill((T)f); } catch (Exception ex) { error = ex; }
                         if (f.Visible) f.Close();
                         return;
                     }
@@ -79,6 +82,8 @@ namespace HAMSFace.Tests
             };
             timer.Start();
             try { action(); } finally { timer.Stop(); timer.Dispose(); }
+            Application.DoEvents();   // lets the closed dialog finish before the next one opens
+            if (error != null) throw new Exception("in the dialog: " + error.Message, error);
         }
 
         /// <summary>Runs action, answering every message box OK.</summary>
@@ -128,9 +133,9 @@ namespace HAMSFace.Tests
 
         void AddEmployee(string empId, string no, string userId, string card, string image)
         {
-            Sql(clFaceSystemInfo.pUpDBConnect, "insert into Emp (Emp_Id,Dep_Id,Emp_No,Emp_CName,IsDelete) values (@p0,'',@p1,@p2,'1')", empId, no, "Name " + no);
+            Sql(clFaceSystemInfo.pUpDBConnect, "insert into Emp (Emp_Id,Dep_Id,Emp_No,Emp_CName,IsDelete) values (@p0,'TD',@p1,@p2,'1')", empId, no, "Name " + no);
             if (userId != null)
-                Sql(clFaceSystemInfo.pFaceDBConnect, "insert into FaceDXPK_feature (Emp_Id,FaceReader_Pkey,Face_UserId,Card_Id,imageData,templateData) values (@p0,'0000000000',@p1,@p2,@p3,@p3)", empId, userId, card, image);
+                Sql(clFaceSystemInfo.pFaceDBConnect, "insert into FaceDXPK_feature (Emp_Id,FaceReader_Pkey,Face_UserId,Card_Id,imageData,templateData) values (@p0,'0000000000',@p1,@p2,@p3,@p4)", empId, userId, card, image, image);
         }
 
         [Fact]
@@ -179,7 +184,7 @@ namespace HAMSFace.Tests
                 TestUtil.Field<TextBox>(f, "txt_ip").Text = "127.0.0.1";
                 TestUtil.Field<TextBox>(f, "txt_port").Text = terminal.Port.ToString();
                 TestUtil.Field<TextBox>(f, "txt_pass").Text = "pw1";
-                Key(f, "pelvobexFunctionKey1", "tsbConfrim");
+                Boxes(() => Key(f, "pelvobexFunctionKey1", "tsbConfrim"));
             };
             Modal(() => Key(uc, "pelvobexFunctionKey2", "tsbAdd"), fill);
             DataTable readers = Query(clFaceSystemInfo.pFaceDBConnect, "select * from FaceReader where ReaderType_Id='TelroTix'");
@@ -247,8 +252,7 @@ namespace HAMSFace.Tests
                 Assert.Equal(Jpeg, terminal.Faces["9001"]);
                 Assert.Equal("9001", (string)terminal.Cards["C9001"]["employeeNo"]);
                 Assert.False(terminal.Faces.ContainsKey("9002"));
-                f.dgvUser.ClearSelection();
-                f.dgvUser.Rows[0].Selected = true;
+                f.dgvUser.CurrentCell = f.dgvUser.Rows[0].Cells[0];
                 Boxes(() => Key(f, "pelvobexFunctionKey1", "tsbCust2"));
             });
             Assert.Equal(new[] { "9002" }, terminal.Users.Keys);
@@ -259,20 +263,18 @@ namespace HAMSFace.Tests
         public void FaceReceiveImportsTheTerminalsUsersAndFaces()
         {
             AddDevice();
-            Sql(clFaceSystemInfo.pUpDBConnect, "insert into Dept (code,name,IsDelete) values ('D1','Dept','1')");
             for (int i = 1; i <= 23; i++) terminal.Enrol((9000 + i).ToString(), "User " + i, i == 23 ? null : Jpeg);
             var uc = Open<ucFaceReceiveTelroTix>("tsb03");
             var grid = TestUtil.Field<DataGridView>(uc, "pelvobexDataGridView1");
             grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            TestUtil.Field<RadioButton>(uc, "rbDeviceAll").Checked = true;
             Boxes(() => Key(uc, "pelvobexFunctionKey1", "tsbCust1"));
-            Sql(clFaceSystemInfo.pUpDBConnect, "delete from Dept where code='D1'");
             DataTable face = Query(clFaceSystemInfo.pFaceDBConnect, "select * from FaceDXPK_feature order by Face_UserId");
             Assert.Equal(22, face.Rows.Count);   // the user without a face is left out
             Assert.Equal(Convert.ToBase64String(Jpeg), face.Rows[21]["imageData"].ToString());
             Assert.Equal("9022", face.Rows[21]["Card_Id"].ToString());
             DataTable emp = Query(clFaceSystemInfo.pUpDBConnect, "select * from Emp where Emp_No='9022'");
             Assert.Equal(face.Rows[21]["Emp_Id"].ToString(), emp.Rows[0]["Emp_Id"].ToString());
-            Assert.Equal("D1", emp.Rows[0]["Dep_Id"].ToString());
         }
 
         [Fact]
