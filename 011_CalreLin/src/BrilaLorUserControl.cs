@@ -31,7 +31,7 @@ namespace CalreLin
         private int mnCurPassword = 0;
         /// <summary>
         /// Pairs of a backup-number value and its label, 17 pairs in 34 entries.
-        /// deleteUserFromDevice uses only the array length, so it runs over backup numbers 0 to 33.
+        /// deleteUserFromDevice walks the values, backup numbers 0 to 16.
         /// </summary>
         private object[] mListBoxItemBackupNumber = {
 			enumBackupNumberType.BACKUP_FP_0,
@@ -220,11 +220,11 @@ namespace CalreLin
                         {
                             if (((clFaceUserInfo)userData).strCardNo.Length > 0)
                             {
-                                // Backup number 11 holds the card. On this branch the card number
-                                // is sent as plain ASCII bytes.
+                                // Backup number 11 holds the card, in the same tagged layout as
+                                // the numeric branch, so that the read side finds its "IDC" tag.
                                 buffer[11] = 1;
                                 enrollidx = 11;
-                                byte[] card = System.Text.Encoding.ASCII.GetBytes(((clFaceUserInfo)userData).strCardNo);
+                                byte[] card = BrilaLorUtil.getCard(((clFaceUserInfo)userData).strCardNo);
                                 Array.Clear(mbytCurEnrollData, 0, mbytCurEnrollData.Length);
                                 Array.Copy(card, 0, mbytCurEnrollData, 0, card.Length);
                                 result = FKAttendDLL.FK_PutEnrollData_StringID(iHandle, enrollnumber, enrollidx, privilege, mbytCurEnrollData, mnCurPassword);
@@ -379,7 +379,7 @@ namespace CalreLin
                             flag = true;
                         }
                     }
-                    FKAttendDLL.FK_EnableDevice(FKAttendDLL.nCommHandleIndex, 1);
+                    FKAttendDLL.FK_EnableDevice(iHandle, 1);
                 }
             }
             return flag;
@@ -431,9 +431,9 @@ namespace CalreLin
                 if (supportStringId >= 1)
                 {
                     int lastIndex = mListBoxItemBackupNumber.Length - 1;
-                    for (int i = 0; i <= lastIndex; i++)
+                    for (int i = 0; i <= lastIndex; i += 2)
                     {
-                        backupnum = i;
+                        backupnum = (int)(enumBackupNumberType)mListBoxItemBackupNumber[i];
                         result = FKAttendDLL.FK_DeleteEnrollData_StringID(iHandle, enrollnumber, backupnum);
                         // -6 counts as success here, the same as 1. Any other code adds to
                         // errorCount but does not stop the loop.
@@ -447,9 +447,9 @@ namespace CalreLin
                 else
                 {
                     int lastIndex = mListBoxItemBackupNumber.Length - 1;
-                    for (int i = 0; i <= lastIndex; i++)
+                    for (int i = 0; i <= lastIndex; i += 2)
                     {
-                        backupnum = i;
+                        backupnum = (int)(enumBackupNumberType)mListBoxItemBackupNumber[i];
                         result = FKAttendDLL.FK_DeleteEnrollData(iHandle, userid, backupnum);
                         if (result == 1 | result == -6)
                         {
@@ -595,8 +595,8 @@ namespace CalreLin
             int iPhotoLen = 0;
             int mnResultCode2 = 0;
             int status = 1;
-            // Rebuilds the same backup-number list on each call. The length stays 34, so
-            // deleteUserFromDevice is unaffected.
+            // Rebuilds the same backup-number list on each call, so deleteUserFromDevice is
+            // unaffected.
             mListBoxItemBackupNumber = new object[]
 			{
 				enumBackupNumberType.BACKUP_FP_0, "Fp-0", enumBackupNumberType.BACKUP_FP_1, "Fp-1", enumBackupNumberType.BACKUP_FP_2, "Fp-2", enumBackupNumberType.BACKUP_FP_3, "Fp-3", enumBackupNumberType.BACKUP_FP_4, "Fp-4",

@@ -6,6 +6,7 @@ using System.Net.Sockets;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using FaceLibrary;
+using FKAttend;
 
 namespace CalreLin
 {
@@ -77,7 +78,7 @@ namespace CalreLin
         public bool getTime(int deviceHandle, ref DateTime dtOut)
         {
             bool ret = false;
-            int iRet = FKAttendDLL.FK_EnableDevice(FKAttendDLL.nCommHandleIndex, 0);
+            int iRet = FKAttendDLL.FK_EnableDevice(deviceHandle, 0);
             if (iRet != FKAttendDLL.RUN_SUCCESS)
             {
                 return ret;
@@ -91,7 +92,7 @@ namespace CalreLin
             }
 
             // Re-enables the device whether or not the read succeeded.
-            FKAttendDLL.FK_EnableDevice(FKAttendDLL.nCommHandleIndex, 1);
+            FKAttendDLL.FK_EnableDevice(deviceHandle, 1);
             return ret;
 
         }
@@ -133,7 +134,7 @@ namespace CalreLin
         {
 
             bool ret = false;
-            int iRet = FKAttendDLL.FK_EnableDevice(FKAttendDLL.nCommHandleIndex, 0);
+            int iRet = FKAttendDLL.FK_EnableDevice(deviceHandle, 0);
             if (iRet != FKAttendDLL.RUN_SUCCESS)
             {
                 return ret;
@@ -146,7 +147,7 @@ namespace CalreLin
                 ret = true;
             }
 
-            FKAttendDLL.FK_EnableDevice(FKAttendDLL.nCommHandleIndex, 1);
+            FKAttendDLL.FK_EnableDevice(deviceHandle, 1);
             return ret;
         }
 

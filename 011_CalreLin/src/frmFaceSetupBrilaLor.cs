@@ -332,6 +332,7 @@ namespace CalreLin
                 txt_name.Text = dt.Rows[0]["FaceReader_Name"].ToString();
                 txt_id.Text = dt.Rows[0]["FaceReader_No"].ToString();
                 txt_license.Text = dt.Rows[0]["FaceReader_License"].ToString();
+                txt_pass.Text = dt.Rows[0]["FaceReader_UserPass"].ToString();
             }
         }
 

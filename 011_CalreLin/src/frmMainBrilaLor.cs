@@ -148,13 +148,13 @@ namespace CalreLin
         }
         /// <summary>
         /// Rebuild the panel for sprogid without the receive-job guard. It is called after a
-        /// language change so the new strings take effect. It rebuilds only when no panel exists or
-        /// the current panel's Name equals controlname.
+        /// language change so the new strings take effect. It rebuilds when no panel exists or the
+        /// current one is not controlname, such as the empty placeholder the language switch leaves.
         /// </summary>
         public void openfunctionSelf(string sprogid, string controlname)
         {
             strRunFunc = sprogid;
-            if (ucControl == null || ucControl.Name == controlname)
+            if (ucControl == null || ucControl.Name != controlname)
             {
                 if (ucControl != null)
                 {
@@ -202,12 +202,12 @@ namespace CalreLin
         }
         private string frmMain_d_callbacksetup(string socx_command, string sdeviceSN, object oData)
         {
-            return "";
+            return frmMain_d_callbacktoparent(socx_command, sdeviceSN, oData);
         }
 
         private string frmMain_d_callbackread(string socx_command, string sdeviceSN, object oData)
         {
-            return "";
+            return frmMain_d_callbacktoparent(socx_command, sdeviceSN, oData);
         }
         private void tsb02_Click(object sender, EventArgs e)
         {
@@ -288,7 +288,7 @@ namespace CalreLin
             // before schema work starts, although pFaceLink keeps the value read above.
             if (clFaceSystemInfo.pFaceLink.Length == 0)
             {
-                CalreLin.frmSystemBrilaLor fmsys = new CalreLin.frmSystemBrilaLor();
+                HAMSFace.frmSystem fmsys = new HAMSFace.frmSystem();
                 fmsys.ShowDialog();
             }
             // Each schema statement has its own try block, so a failure such as an existing table
@@ -462,8 +462,11 @@ namespace CalreLin
             }
         }
         /// <summary>
-        /// Every call replaces bioSdk with a fresh instance and calls Init. The result of Init is
-        /// not used, and the method returns true for every command.
+        /// Runs one panel command on a BrilaLor terminal. Every call replaces bioSdk with a fresh
+        /// instance and calls Init, then connects to the terminal named by oData, which is
+        /// object[] { clFaceDeviceInfo, argument[, user id] }, does the work and disconnects. Results
+        /// go back through the argument: it is filled in place, replaced in the array, or is the
+        /// panel's handler for the users or events read.
         /// </summary>
         private bool EXEC_OCX_Command(string scmd, string sdeviceSN, object oData)
         {
@@ -472,14 +475,82 @@ namespace CalreLin
 
             bool ret = bioSdk.Init();
             System.Console.WriteLine("EXEC_OCX_Command-" + scmd+"-"+sdeviceSN);
-            switch (scmd)
+            object[] args = oData as object[];
+            if (args == null || args.Length < 2 || !(args[0] is clFaceDeviceInfo))
             {
-                case "C_GetDeviceTime":
-                    
-                    break;
+                return false;
+            }
+            clFaceDeviceInfo dev = (clFaceDeviceInfo)args[0];
+            int handle = 0;
+            try
+            {
+                if (!bioSdk.ConnectDevice(dev.StrfaceDeviceIP, dev.StrfaceDevicePort, Convert.ToInt32(dev.StrfaceDeviceNo),
+                    Convert.ToInt32(dev.StrfaceLoginPassword), dev.DeviceLicense, 0, ref handle))
+                {
+                    return false;
+                }
+            }
+            catch (FormatException)
+            {
+                return false;
+            }
+            dev.Devicehandle = handle;
+            BrilaLorUserControl userControl = new BrilaLorUserControl();
+            string sFinish = "";
+            userControl.d_CallBack_Finish += delegate (string s) { sFinish = s; };
+            userControl.d_CallBack_Fail += delegate (string s) { sFinish = "Fail-" + s; };
+            ret = false;
+            try
+            {
+                switch (scmd)
+                {
+                    case "C_GetDeviceTime":
+                        DateTime dt = DateTime.MinValue;
+                        ret = bioSdk.getTime(handle, ref dt);
+                        args[1] = dt;
+                        break;
+                    case "C_SetDeviceTime":
+                        ret = bioSdk.setTime(handle, (DateTime)args[1]);
+                        break;
+                    case "C_GetDeviceInfo":
+                        clFaceDeviceParameterBrilaLor param = (clFaceDeviceParameterBrilaLor)args[1];
+                        ret = bioSdk.GetConfig(handle, ref param);
+                        break;
+                    case "C_SetDeviceInfo":
+                        ret = bioSdk.SetConfig(handle, (clFaceDeviceParameterBrilaLor)args[1]);
+                        break;
+                    case "C_GetAllUsersInfo":
+                        userControl.d_CallBack_UpdateGetAll += (BrilaLorUserControl.dgCallBack_UpdateGetAll)args[1];
+                        userControl.GetAllUserFromDevice(handle, sdeviceSN);
+                        ret = sFinish == "OK-All";
+                        break;
+                    case "C_GetSingleUserInfo":
+                        userControl.d_CallBack_UpdateGetAll += (BrilaLorUserControl.dgCallBack_UpdateGetAll)args[1];
+                        userControl.GetSingleUserFromDevice(handle, sdeviceSN, args[2].ToString(), 1);
+                        ret = sFinish == "OK-Single";
+                        break;
+                    case "C_AddUser":
+                        ret = userControl.insertUserIntoDevice(handle, sdeviceSN, args[1]);
+                        break;
+                    case "C_DeleteUser":
+                        ret = userControl.deleteUserFromDevice(handle, sdeviceSN, args[1].ToString());
+                        break;
+                    case "C_DeleteAllUser":
+                        ret = userControl.deleteAllUserFromDevice(handle, sdeviceSN);
+                        break;
+                    case "C_GetLog":
+                        bioSdk.Deploydevice_id = dev.HamsDeploydevice_id;
+                        bioSdk.d_callbackpubevent += (clBrilaLor.dg_callbackpubevent)args[1];
+                        ret = bioSdk.GetdDeviceLog(handle, 1);
+                        break;
+                }
+            }
+            finally
+            {
+                bioSdk.DisConnectDevice(handle);
             }
 
-            return true;
+            return ret;
         }
 
         private void toolStripButton2_Click(object sender, EventArgs e)
