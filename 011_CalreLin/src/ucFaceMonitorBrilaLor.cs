@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -24,7 +25,7 @@ namespace CalreLin
 
         private bool bAuto = false;
         private CDBHelper _dbHelper = new CDBHelper();
-        private DataTable dtDevice = new DataTable();
+        private List<DataRow> lstDevice = new List<DataRow>();
         private DataTable dtEvent = new DataTable();
         private DataTable dtFeature = null;
         private PelvobexFunctionKey pelvobexFunctionKey1;
@@ -97,17 +98,16 @@ namespace CalreLin
                 "select * from DeployDevice where dep_deploydevice_id='' and devicetype_id='BrilaLor'");
             DataTable dtReader = _dbHelper.ExecuteQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text,
                 "select * from FaceReader where ReaderType_Id='BrilaLor' order by FaceReader_No");
-            dtDevice = new DataTable();
-            dtDevice.Columns.Add("Row", typeof(object));
+            lstDevice.Clear();
             clbDevice.Items.Clear();
             foreach (DataRow dr in dt.Rows)
             {
-                dtDevice.Rows.Add(dr);
+                lstDevice.Add(dr);
                 clbDevice.Items.Add(dr["DeployDeviceName"].ToString(), bAuto);
             }
             foreach (DataRow dr in dtReader.Rows)
             {
-                dtDevice.Rows.Add(dr);
+                lstDevice.Add(dr);
                 clbDevice.Items.Add(dr["FaceReader_Name"].ToString(), bAuto);
             }
             if (bAuto) doStart();
@@ -152,7 +152,7 @@ namespace CalreLin
             clBrilaLor.dg_callbackpubevent handler = new clBrilaLor.dg_callbackpubevent(doAddEvent);
             foreach (int i in clbDevice.CheckedIndices)
             {
-                clFaceDeviceInfo dev = ucDeviceSetupBrilaLor.doGetDeviceInfo((DataRow)dtDevice.Rows[i]["Row"]);
+                clFaceDeviceInfo dev = ucDeviceSetupBrilaLor.doGetDeviceInfo(lstDevice[i]);
                 d_callbacktoparent("C_GetLog", dev.HamsDeploydevice_id, new object[] { dev, handler });
                 Application.DoEvents();
             }
