@@ -535,9 +535,6 @@ namespace CalreLin
                     case "C_DeleteUser":
                         ret = userControl.deleteUserFromDevice(handle, sdeviceSN, args[1].ToString());
                         break;
-                    case "C_DeleteAllUser":
-                        ret = userControl.deleteAllUserFromDevice(handle, sdeviceSN);
-                        break;
                     case "C_GetLog":
                         bioSdk.Deploydevice_id = dev.HamsDeploydevice_id;
                         bioSdk.d_callbackpubevent += (clBrilaLor.dg_callbackpubevent)args[1];

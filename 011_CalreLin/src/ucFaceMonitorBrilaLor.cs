@@ -110,7 +110,7 @@ namespace CalreLin
                 lstDevice.Add(dr);
                 clbDevice.Items.Add(dr["FaceReader_Name"].ToString(), bAuto);
             }
-            if (bAuto) doStart();
+            if (bAuto && clbDevice.Items.Count > 0) doStart();
         }
 
         private void pelvobexFunctionKey1_DotsbCust1(object sender, EventArgs e)

@@ -106,6 +106,29 @@ namespace HAMSFace.Tests
         }
 
         [Fact]
+        public void FirstStartAsksForTheDatabaseLink()
+        {
+            TestUtil.InitProgram();
+            XmlINI ini = new XmlINI();
+            ini.SaveKey("FACELINK", "");
+            ini.SaveKey("HAMSMDB", "");
+            string hams = Path.Combine(appBase, "HAMS.mdb");
+            var main = new frmMainBrilaLor("");
+            modal(() => main.Show(), f =>
+            {
+                if (!(f is HAMSFace.frmSystem)) return false;
+                TestUtil.Field<RadioButton>(f, "rbHAMS").Checked = true;
+                TestUtil.Field<TextBox>(f, "txtHAMSmdb").Text = hams;
+                TestUtil.ClickKey(TestUtil.Field<PelvobexFunctionKey>(f, "pelvobexFunctionKey1"), "tsbConfrim");
+                return true;
+            });
+            Assert.Equal("HAMS", new XmlINI().GetKey("FACELINK", ""));
+            Assert.Equal(hams.ToUpper(), new XmlINI().GetKey("HAMSMDB", ""));
+            Assert.EndsWith(hams.ToUpper(), clFaceSystemInfo.pUpDBConnect);
+            main.Close();
+        }
+
+        [Fact]
         public void DeviceIsAddedFromTheDevicePanel()
         {
             var main = newMain();
