@@ -42,6 +42,7 @@ namespace HAMSFace
         {
             InitializeComponent();
             bindPelvobexFunction();
+            _sAuthKey = spkey;
             bisauth = true;
         }
 

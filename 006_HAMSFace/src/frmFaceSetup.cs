@@ -114,7 +114,7 @@ namespace HAMSFace
             _faceProfile.Ip_port = txt_port.Text;
             _faceProfile.Userid = txt_userid.Text;
             _faceProfile.Userpass = txt_userpass.Text;
-            _faceProfile.Devicetype_id = "HAC-HFCM";
+            _faceProfile.Devicetype_id = "HTA-HFCM";
             _faceProfile.DeploydeviceSN = txt_SN.Text;
 
             _faceProfile.Iscommon = ck_common.Checked ? "1" : "0";

@@ -262,7 +262,7 @@ namespace HAMSFace
                                         _dbHelper.ExecuteNonQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text, strsql);
                                     }
                                     strsql = "insert into emp_facefeature (Emp_ID, FaceReader_Pkey,Card_Id,Face_UserType,Face_VerifyMode,Face_UserId,Face_UserName) values('";
-                                    strsql += sqlText(empid) + "','0000000000','" + sqlText(cardid) + "','0','" + strMode + "','" + sqlText(faceno) + "','" + strManage + "')";
+                                    strsql += sqlText(empid) + "','0000000000','" + sqlText(cardid) + "','" + strMType + "','" + strMode + "','" + sqlText(faceno) + "','" + strManage + "')";
                                 }
 
                                 //執行sql 命令
@@ -380,7 +380,7 @@ namespace HAMSFace
                             _dbHelper.ExecuteNonQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text, sql);
                         }
                         sql = "insert into emp_facefeature (Emp_ID, FaceReader_Pkey,Card_Id,Face_UserType,Face_VerifyMode,Face_UserId,Face_UserName) values('";
-                        sql = sql + sqlText(empid) + "','0000000000','" + sqlText(comb_card_id.Text) + "','0','" + strMode + "','" + sqlText(txt_Face_UserId.Text) + "','" + sqlText(txt_username.Text) + "')";
+                        sql = sql + sqlText(empid) + "','0000000000','" + sqlText(comb_card_id.Text) + "','" + strMType + "','" + strMode + "','" + sqlText(txt_Face_UserId.Text) + "','" + sqlText(txt_username.Text) + "')";
                     }
                     //執行sql 命令
                     if (_dbHelper.ExecuteNonQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text, sql) > 0)

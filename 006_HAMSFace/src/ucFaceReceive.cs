@@ -89,7 +89,7 @@ namespace HAMSFace
             oData.StrfaceDeviceIP = "172.16.51.3";
             oData.StrfaceDevicePort = "30001";
             oData.StrfaceLoginUser = "admin";
-            oData.StrfaceLoginUser = "88888888";
+            oData.StrfaceLoginPassword = "88888888";
 
             if (this.d_callbacktoparent != null)
             {
@@ -208,7 +208,7 @@ namespace HAMSFace
             if (dParSingle)
             {
                 // 等待回應
-                FaceLibrary.clWaitFaceRespond.doWait(ref sWaitRespond, this.iWaitTime);
+                clWaitFaceRespond.doWait(ref sWaitRespond, this.iWaitTime);
 
                 // 收到回應後要等 0.5 秒給讀卡機反應
                 System.Threading.Thread.Sleep(500);
@@ -339,12 +339,12 @@ namespace HAMSFace
                         else
                         {
                             // Existing rows are updated only when the record carries a non-empty
-                            // strBase64Feature. A null value throws here, and the catch below logs
+                            // strBase64PhotoData. A null value throws here, and the catch below logs
                             // it and lets progress continue.
-                            if (((FaceLibrary.clFaceUserInfo)oData).strBase64Feature.Length > 0)
+                            if (((FaceLibrary.clFaceUserInfo)oData).strBase64PhotoData.Length > 0)
                             {
                                 strSQL = "UPDATE emp_facefeature set Face_PhotoData='@Face_PhotoData@',Face_VerifyMode='@Face_VerifyMode@' where Face_UserId='@Face_UserId@'";
-                                strSQL = strSQL.Replace("@Face_PhotoData@", toSqlLiteral(((FaceLibrary.clFaceUserInfo)oData).strBase64Feature));
+                                strSQL = strSQL.Replace("@Face_PhotoData@", toSqlLiteral(((FaceLibrary.clFaceUserInfo)oData).strBase64PhotoData));
                                 strSQL = strSQL.Replace("@Face_UserId@", ((FaceLibrary.clFaceUserInfo)oData).lUserId.ToString());
                                 strSQL = strSQL.Replace("@Face_VerifyMode@", ((FaceLibrary.clFaceUserInfo)oData).lVerifyMode.ToString());
                                 _dbHelper.ExecuteNonQuery(FaceLibrary.clFaceSystemInfo.pFaceDBConnect, CommandType.Text, strSQL);
