@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using CFaceServerSdkLib;
 using CommLibrary;
@@ -72,6 +73,61 @@ namespace HAMSFace.Tests
             }
         }
 
+        /// <summary>
+        /// Runs action; every modal window it opens (MessageBox, dialog) is handed once to answer,
+        /// which fills and closes it. Gives the texts of the message boxes that were answered.
+        /// </summary>
+        private static List<string> Modal(Action action, Action<Form> answer)
+        {
+            var seen = new HashSet<Form>();
+            var texts = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form top = null;
+                foreach (Form f in Application.OpenForms)
+                    if (f.Modal && !seen.Contains(f)) top = f;
+                if (top == null) return;
+                seen.Add(top);
+                var text = top.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (text != null) texts.Add((string)text.GetValue(top));
+                answer(top);
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); timer.Dispose(); }
+            return texts;
+        }
+
+        /// <summary>Answers a MessageBox with Yes (OK), and leaves other forms to fill.</summary>
+        private static void Yes(Form f, Action<Form> fill = null)
+        {
+            if (f.GetType().Name == "MessageBoxForm") { f.DialogResult = DialogResult.Yes; return; }
+            if (fill != null) fill(f);
+        }
+
+        /// <summary>Types a path into a file dialog and presses its Open/Save button.</summary>
+        private static void ChooseFile(FileDialog dialog, string path)
+        {
+            Func<string, object> field = name => typeof(FileDialog).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+            ((ComboBox)field("fileNameComboBox")).Text = path;
+            ((Button)field("openSaveButton")).PerformClick();
+        }
+
+        private static string Msg(string key)
+        {
+            return clHQMSInfo.rmGlobalString.GetString(key, clHQMSInfo.CurrentUICulture);
+        }
+
+        private static void Set(object owner, string field, string text)
+        {
+            TestUtil.Field<Control>(owner, field).Text = text;
+        }
+
+        private static void Confirm(object form)
+        {
+            TestUtil.ClickKey(TestUtil.Field<PelvobexFunctionKey>(form, "pelvobexFunctionKey1"), "tsbConfrim");
+        }
+
         private static FaceServerSdkStandIn.Terminal Terminal(string sn, params int[] userIds)
         {
             var t = new FaceServerSdkStandIn.Terminal(sn);
@@ -106,6 +162,183 @@ namespace HAMSFace.Tests
             Assert.Equal("PHOTO7", dt.Rows[0]["Face_PhotoData"]);
             Assert.Equal(new string('F', 60) + "9", dt.Rows[1]["Face_Feature"]);
             Assert.Equal("0000000001", dt.Rows[0]["FaceReader_Pkey"]);
+        }
+
+        private static Control Box(Control owner, string name)
+        {
+            return owner.Controls.Find(name, true)[0];
+        }
+
+        private void Seed(params string[] sqls)
+        {
+            foreach (string sql in sqls) _db.ExecuteNonQuery(sql.StartsWith("F:") ? Face : Up, CommandType.Text, sql.StartsWith("F:") ? sql.Substring(2) : sql);
+        }
+
+        private void SeedEmployees()
+        {
+            Seed("insert into Dept (code, name, parentCode, IsDelete) values ('D1', 'Sales', '', '1')",
+                "insert into Emp (Emp_Id, Dep_Id, Emp_No, Emp_CName, IsDelete) values ('0000000001', 'D1', '101', 'Amy', '1')",
+                "insert into Emp (Emp_Id, Dep_Id, Emp_No, Emp_CName, IsDelete) values ('0000000002', 'D1', '102', 'Bob', '1')",
+                "insert into Card_Emp (Card_ID, Emp_Id, IsDelete) values ('C1', '0000000001', '1')",
+                "insert into Card_Emp (Card_ID, Emp_Id, IsDelete) values ('C2', '0000000002', '1')");
+        }
+
+        [Fact]
+        public void TerminalSetupAddsATerminalReadsAndSetsItsParametersAndClock()
+        {
+            var t = Terminal("SN200");
+            t.Params["Language"] = new[] { 2 };
+            t.Params["RecogThreshold"] = new[] { 70, 75, 80 };
+            t.ClockOffset = TimeSpan.FromDays(-1);
+            var uc = Open<ucDeviceSetup>("tsb01");
+            Modal(() => TestUtil.ClickKey(TestUtil.Field<PelvobexFunctionKey>(uc, "pelvobexFunctionKey1"), "tsbAdd"), f => Yes(f, d =>
+            {
+                Set(d, "txt_id", "1"); Set(d, "txt_name", "Gate"); Set(d, "txt_ip", "127.0.0.1"); Set(d, "txt_port", "30001"); Set(d, "txt_SN", "SN200");
+                Confirm(d);
+            }));
+            Assert.Equal("HTA-HFCM", _db.ExecuteScalar(Up, CommandType.Text, "select DeviceType_Id from DeployDevice where BaudRate='SN200'"));
+            var tree = TestUtil.Field<TreeView>(uc, "tvwFaceDevice");
+            tree.SelectedNode = tree.Nodes[0];
+            var param = TestUtil.Field<Control>(uc, "ucFaceParameter1");
+
+            TestUtil.Field<ToolStripButton>(uc, "toolStripButton1").PerformClick();
+            Assert.Equal("2", Box(param, "txt_Language").Text);
+            Assert.Equal("80", Box(param, "txt_Verify_preventthreshold").Text);
+            Assert.Equal("0", Box(param, "txt_ShowTimeMode").Text);
+
+            Box(param, "txt_Verify_threshold").Text = "90";
+            TestUtil.Field<ToolStripButton>(uc, "toolStripButton2").PerformClick();
+            Assert.Equal(new[] { 90, 75, 80 }, t.Params["RecogThreshold"]);
+            var texts = Modal(() => TestUtil.Field<ToolStripButton>(uc, "toolStripButton3").PerformClick(), f => Yes(f));
+            Assert.Equal(new[] { Msg("msg_saveok") }, texts);
+            Assert.Contains("<Verify_threshold>90</Verify_threshold>", _db.ExecuteScalar(Up, CommandType.Text, "select EETimeZone from DeployDevice where BaudRate='SN200'").ToString());
+
+            TestUtil.Field<Button>(param, "btnReadTime").PerformClick();
+            PumpUntil(() => Box(param, "txt_devicetime").Text.Length > 0);
+            Assert.StartsWith(DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd"), Box(param, "txt_devicetime").Text);
+            TestUtil.Field<Button>(param, "btnSetTime").PerformClick();
+            Assert.True(Math.Abs(t.ClockOffset.TotalMinutes) < 1);
+        }
+
+        [Fact]
+        public void EmployeeSetupLinksAFaceIdAndExportsAndImportsTheList()
+        {
+            SeedEmployees();
+            var uc = Open<ucEmpSetup>("tsb02");
+            var keys = TestUtil.Field<PelvobexFunctionKey>(uc, "pelvobexFunctionKey1");
+            TestUtil.ClickKey(keys, "tsbCust1");
+            TestUtil.Field<CheckBox>(uc, "ckUserType").Checked = true;
+            TestUtil.Field<RadioButton>(uc, "rb5").Checked = true;
+            TestUtil.ClickKey(keys, "tsbSave");
+
+            DataTable dt = _db.ExecuteQuery(Face, CommandType.Text, "select * from emp_facefeature");
+            Assert.Equal(1, dt.Rows.Count);
+            Assert.Equal("0000000001", dt.Rows[0]["Emp_Id"]);
+            Assert.Equal("C1", dt.Rows[0]["Card_Id"]);
+            Assert.Equal("101", dt.Rows[0]["Face_UserId"]);
+            Assert.Equal("1", dt.Rows[0]["Face_UserType"]);
+            Assert.Equal("5", dt.Rows[0]["Face_VerifyMode"]);
+
+            string export = Path.Combine(_dir, "export.txt");
+            Modal(() => TestUtil.ClickKey(keys, "tsbCust3"), f => Yes(f, d => ChooseFile(TestUtil.Field<SaveFileDialog>(uc, "saveEmps"), export)));
+            string[] lines = File.ReadAllLines(export);
+            Assert.Contains("101,C1,101", lines);
+            Assert.Contains("102,,", lines);
+
+            string import = Path.Combine(_dir, "import.txt");
+            File.WriteAllText(import, "EmpNo,CardNo,FaceID\r\n102,,202\r\n");
+            Modal(() => TestUtil.ClickKey(keys, "tsbCust4"), f => Yes(f, d => ChooseFile(TestUtil.Field<OpenFileDialog>(uc, "importEmps"), import)));
+            dt = _db.ExecuteQuery(Face, CommandType.Text, "select * from emp_facefeature where Face_UserId='202'");
+            Assert.Equal("0000000002", dt.Rows[0]["Emp_Id"]);
+            Assert.Equal("C2", dt.Rows[0]["Card_Id"]);
+        }
+
+        [Fact]
+        public void FaceReaderUnderAHostEnrolsEmployeesWithAFaceAndFindsTheirFeature()
+        {
+            SeedEmployees();
+            Seed("insert into DeployDevice (DeployDevice_Id, Dep_DeployDevice_Id, IsDelete, SortNo, DeviceType_Id, DeployDeviceName) values ('0000000050', '', '1', 1, 'RAC-960PE', 'Host')",
+                "F:insert into emp_facefeature (Emp_Id, FaceReader_Pkey, Card_Id, Face_UserId, Face_UserType, Face_VerifyMode) values ('0000000001', '0000000000', 'C1', '7', '0', '5')");
+            Terminal("SN300", 7);
+            var uc = Open<ucFaceReader>("tsb05");
+            var tree = TestUtil.Field<TreeView>(uc, "tvFPReader");
+            tree.SelectedNode = tree.Nodes.Find("0000000050", true)[0];
+            Modal(() => TestUtil.ClickKey(TestUtil.Field<PelvobexFunctionKey>(uc, "pelvobexFunctionKey2"), "tsbAdd"), f => Yes(f, d =>
+            {
+                Set(d, "txt_id", "1"); Set(d, "txt_name", "Door 1"); Set(d, "txt_ip", "127.0.0.1"); Set(d, "txt_port", "30002"); Set(d, "txt_SN", "SN300");
+                Confirm(d);
+            }));
+            DataTable reader = _db.ExecuteQuery(Face, CommandType.Text, "select * from FaceReader");
+            Assert.Equal("0000000050", reader.Rows[0]["DeployDevice_ID"]);
+            Assert.Equal("HTA-HFCM", reader.Rows[0]["ReaderType_Id"]);
+            Application.DoEvents();
+
+            var keys = TestUtil.Field<PelvobexFunctionKey>(uc, "pelvobexFunctionKey1");
+            Modal(() => TestUtil.ClickKey(keys, "tsbAdd"), f => Yes(f, d =>
+            {
+                TestUtil.Field<TreeView>(d, "TreeViewDept").Nodes[0].Checked = true;
+                d.GetType().GetMethod("TreeViewDept_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(d, new object[] { d, EventArgs.Empty });
+                foreach (DataGridViewRow r in TestUtil.Field<DataGridView>(d, "dgvEmpCheck").Rows) r.Cells["empcheck"].Value = "1";
+                Confirm(d);
+            }));
+            // Only the employee with a face row is enrolled.
+            DataTable users = _db.ExecuteQuery(Face, CommandType.Text, "select * from Face_User");
+            Assert.Equal(1, users.Rows.Count);
+            Assert.Equal("0000000001", users.Rows[0]["Emp_Id"]);
+            Assert.Equal(reader.Rows[0]["FaceReader_Pkey"], users.Rows[0]["FaceReader_Pkey"]);
+
+            var texts = Modal(() => TestUtil.ClickKey(keys, "tsbCust1"), f => Yes(f));
+            Assert.Equal(new[] { Msg("msg_querysuccess") }, texts);
+        }
+
+        [Fact]
+        public void ReceiveFailsForATerminalThatIsNotConnectedAndForAnEmptyUserId()
+        {
+            AddTerminalRow("0000000001", "SN100");
+            var uc = Open<ucFaceReceive>("tsb03");
+            TestUtil.Field<PelvobexRadioButton>(uc, "rbDeviceAll").Checked = true;
+            var keys = TestUtil.Field<PelvobexFunctionKey>(uc, "pelvobexFunctionKey1");
+            Assert.Equal(new[] { Msg("msg_jobFail") }, Modal(() => TestUtil.ClickKey(keys, "tsbCust1"), f => Yes(f)));
+
+            Terminal("SN100", 7);
+            TestUtil.Field<PelvobexRadioButton>(uc, "rbDeviceSingle").Checked = true;
+            Assert.Equal(new[] { Msg("msg_jobFail") }, Modal(() => TestUtil.ClickKey(keys, "tsbCust1"), f => Yes(f)));
+            Assert.Equal("0", _db.ExecuteScalar(Face, CommandType.Text, "select count(*) from emp_facefeature").ToString());
+        }
+
+        [Fact]
+        public void ParametersWithABadValueSendNothingToTheTerminal()
+        {
+            var t = Terminal("SN200");
+            AddTerminalRow("0000000001", "SN200");
+            var uc = Open<ucDeviceSetup>("tsb01");
+            var tree = TestUtil.Field<TreeView>(uc, "tvwFaceDevice");
+            tree.SelectedNode = tree.Nodes[0];
+            var param = TestUtil.Field<Control>(uc, "ucFaceParameter1");
+            TestUtil.Field<ToolStripButton>(uc, "toolStripButton1").PerformClick();
+            Box(param, "txt_Doorbell").Text = "x";
+            TestUtil.Field<ToolStripButton>(uc, "toolStripButton2").PerformClick();
+            Assert.Empty(t.Params);
+        }
+
+        [Fact]
+        public void LanguageSwitchSavesTheLanguageAndRebuildsTheOpenPanel()
+        {
+            string lang = _ini.GetKey("FACELang", "");
+            _ini.SaveKey("FACELang", "en-us");
+            var before = Open<ucDeviceSetup>("tsb01");
+            Modal(() => TestUtil.Field<ToolStripButton>(_main, "toolStripButton2").PerformClick(), f =>
+            {
+                TestUtil.Field<PelvobexComboBox>(f, "pelvobexComboBox1").SelectedIndex = 2;
+                TestUtil.ClickKey(TestUtil.Field<PelvobexFunctionKey>(f, "pelvobexFunctionKey1"), "tsbSave");
+            });
+            Assert.Equal("zh-CHT", _ini.GetKey("FACELang", ""));
+            var after = TestUtil.Field<Control>(_main, "ucControl");
+            Assert.IsType<ucDeviceSetup>(after);
+            Assert.NotSame(before, after);
+            Assert.True(before.IsDisposed);
+            _ini.SaveKey("FACELang", lang);
+            clHQMSInfo.strHQMSLang = lang;
         }
     }
 }
