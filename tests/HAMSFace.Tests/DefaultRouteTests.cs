@@ -23,7 +23,7 @@ namespace HAMSFace.Tests
         private readonly string _dir = Path.Combine(Path.GetTempPath(), "hamsface-default-" + Guid.NewGuid().ToString("N"));
         private readonly CDBHelper _db = new CDBHelper();
         private readonly XmlINI _ini = new XmlINI();
-        private readonly string _hamsmdb;
+        private readonly string _hamsmdb, _facelink;
         private readonly frmMain _main;
 
         public DefaultRouteTests()
@@ -34,6 +34,7 @@ namespace HAMSFace.Tests
             File.Copy(Path.Combine(_base, "HFACE.mdb"), Path.Combine(_dir, "HFACE.orig"));
             File.Copy(Path.Combine(_base, "HAMS.mdb"), Path.Combine(_dir, "HAMS.mdb"));
             _hamsmdb = _ini.GetKey("HAMSMDB", "");
+            _facelink = _ini.GetKey("FACELINK", "");
             _ini.SaveKey("FACELINK", "HAMS");
             _ini.SaveKey("HAMSMDB", Path.Combine(_dir, "HAMS.mdb"));
             FaceServerSdkStandIn.Terminals.Clear();
@@ -46,6 +47,7 @@ namespace HAMSFace.Tests
         public void Dispose()
         {
             _main.Dispose();
+            _ini.SaveKey("FACELINK", _facelink);
             _ini.SaveKey("HAMSMDB", _hamsmdb);
             File.Copy(Path.Combine(_dir, "HFACE.orig"), Path.Combine(_base, "HFACE.mdb"), true);
             Directory.Delete(_dir, true);
@@ -145,22 +147,25 @@ namespace HAMSFace.Tests
         [Fact]
         public void FaceReceiveTakesAllUsersAndTheirFeaturesFromTheTerminal()
         {
-            Terminal("SN100", 7, 9);
+            Terminal("SN100", 7, 9).Users[9].Base64Feature = "";
             AddTerminalRow("0000000001", "SN100");
+            // User 9 is known already and has no face on the terminal: only the list updates it.
+            Seed("F:insert into emp_facefeature (Emp_Id, FaceReader_Pkey, Face_UserId, Face_PhotoData) values ('0000000005', '0000000001', '9', 'OLD')");
             var uc = Open<ucFaceReceive>("tsb03");
             TestUtil.Field<PelvobexRadioButton>(uc, "rbDeviceAll").Checked = true;
 
             TestUtil.AutoClose(() =>
             {
                 TestUtil.ClickKey(TestUtil.Field<PelvobexFunctionKey>(uc, "pelvobexFunctionKey1"), "tsbCust1");
-                PumpUntil(() => _db.ExecuteScalar(Face, CommandType.Text, "select count(*) from emp_facefeature where Face_Feature like 'FFFF%'").ToString() == "2");
+                PumpUntil(() => _db.ExecuteScalar(Face, CommandType.Text, "select count(*) from emp_facefeature where Face_Feature like 'FFFF%'").ToString() == "1");
             });
 
             DataTable dt = _db.ExecuteQuery(Face, CommandType.Text, "select * from emp_facefeature order by Face_UserId");
             Assert.Equal(2, dt.Rows.Count);
             Assert.Equal("7", dt.Rows[0]["Face_UserId"]);
             Assert.Equal("PHOTO7", dt.Rows[0]["Face_PhotoData"]);
-            Assert.Equal(new string('F', 60) + "9", dt.Rows[1]["Face_Feature"]);
+            Assert.Equal(new string('F', 60) + "7", dt.Rows[0]["Face_Feature"]);
+            Assert.Equal("PHOTO9", dt.Rows[1]["Face_PhotoData"]);
             Assert.Equal("0000000001", dt.Rows[0]["FaceReader_Pkey"]);
         }
 
@@ -339,6 +344,21 @@ namespace HAMSFace.Tests
             Assert.True(before.IsDisposed);
             _ini.SaveKey("FACELang", lang);
             clHQMSInfo.strHQMSLang = lang;
+        }
+
+        [Fact]
+        public void StartWithoutALinkAsksForTheSystemAndClearsCardsNoLongerLinked()
+        {
+            SeedEmployees();
+            Seed("F:insert into emp_facefeature (Emp_Id, Card_Id, Face_UserId) values ('0000000001', 'C1', '7')",
+                "F:insert into emp_facefeature (Emp_Id, Card_Id, Face_UserId) values ('0000000002', 'C9', '8')");
+            _ini.SaveKey("FACELINK", "");
+            var shown = new List<string>();
+            using (var main = new HAMSFace.frmMain())
+                Modal(() => main.Show(), f => { shown.Add(f.GetType().Name); f.Close(); });
+            Assert.Equal(new[] { "frmSystem" }, shown);
+            Assert.Equal("C1", _db.ExecuteScalar(Face, CommandType.Text, "select Card_Id from emp_facefeature where Face_UserId='7'"));
+            Assert.Equal("", _db.ExecuteScalar(Face, CommandType.Text, "select Card_Id from emp_facefeature where Face_UserId='8'"));
         }
     }
 }
