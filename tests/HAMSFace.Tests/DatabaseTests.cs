@@ -41,6 +41,27 @@ namespace HAMSFace.Tests
         }
 
         [Fact]
+        public void TheShippedSettingsOpenTheShippedDatabasesFromTheOutputFolder()
+        {
+            string cwd = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            try
+            {
+                // As frmMain*_Load builds the two connections from Config.xml.
+                var ini = new XmlINI();
+                Assert.Equal("HAMS", ini.GetKey("FACELINK", ""));
+                string up = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source= " + ini.GetKey("HAMSMDB", "");
+                string face = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source= " + AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "\\HFACE.mdb";
+                Assert.True((int)_db.ExecuteScalar(up, CommandType.Text, "SELECT COUNT(*) From UserPgm") > 0);
+                Assert.Equal(0, _db.ExecuteQuery(face, CommandType.Text, "SELECT FaceReader.*, '' as DeployDeviceName FROM FaceReader").Rows.Count);
+            }
+            finally
+            {
+                Environment.CurrentDirectory = cwd;
+            }
+        }
+
+        [Fact]
         public void DoorOfAnAccessGroupGoesInIsRenamedAndDeletedWithParameters()
         {
             string face = clFaceSystemInfo.pFaceDBConnect;
