@@ -55,7 +55,6 @@ namespace System.Data.OleDb
                             if (!(row[i] is DBNull))
                                 type = type == null || type == row[i].GetType() ? row[i].GetType() : typeof(object);
                         if (type == null) type = r.GetFieldType(i) == typeof(long) ? typeof(int) : r.GetFieldType(i);
-                        if (type == typeof(int) && rows.Exists(row => row[i] is long)) type = typeof(long);
                         string name = r.GetName(i), unique = name;
                         for (int n = 1; t.Columns.Contains(unique); n++) unique = name + n;
                         t.Columns.Add(unique, type);
