@@ -370,6 +370,7 @@ namespace RenmeLia
                 {
                     inUserList.Add(ReturInfoInput.result_data.users[idx].userId);
                 }
+                bReturn = true;
             }
             return bReturn;
         }
@@ -390,6 +391,11 @@ namespace RenmeLia
               if (Recive(jsonStringBuilder) == 0)
               {
                   _ResultInfo<DeviceInfo> ReturInfoInput = JsonConvert.DeserializeObject<_ResultInfo<DeviceInfo>>(jsonStringBuilder.ToString());
+                  outDeviceInfo.deviceSN = ReturInfoInput.result_data.deviceSN;
+                  outDeviceInfo.firmware = ReturInfoInput.result_data.firmware;
+                  outDeviceInfo.usersCount = ReturInfoInput.result_data.usersCount;
+                  outDeviceInfo.logsCount = ReturInfoInput.result_data.logsCount;
+                  bReturn = true;
               }
 
             return bReturn;
@@ -496,8 +502,9 @@ namespace RenmeLia
                     RecordInfoList.Add(RecordInfo);
                     bReturn = true;
                     // A packageId other than PACKAGE_ID, which is 0, means more pages follow; the
-                    // request's own packageId is bumped by one rather than set from the reply.
-                    if (RecordInfo.result_data.packageId != PACKAGE_ID)
+                    // request's own packageId is bumped by one rather than set from the reply. A
+                    // page that failed to decode ends the download.
+                    if (RecordInfo.result_data != null && RecordInfo.result_data.packageId != PACKAGE_ID)
                     {
                         DeviceCmdEX.data.packageId++;
                     }
