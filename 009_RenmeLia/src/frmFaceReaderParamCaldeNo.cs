@@ -151,8 +151,8 @@ namespace RenmeLia
         private void pelvobexFunctionKey1_DotsbCust1(System.Object sender, EventArgs e)
         {
 
-            // The save to the database runs only when doSetPara returns true. That means a
-            // connection was made, even if the device rejected the settings.
+            // The save to the database runs only when doSetPara returns true, that is when the
+            // device took the settings.
             bool bRe = doSetPara(doGenData());
 
             if (bRe)
@@ -325,6 +325,7 @@ namespace RenmeLia
             ParameterInfo MyParam = doGenData();
             ParameterInfo getIn = new ParameterInfo("", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "");
             bool benable = connect();
+            bool bSet = false;
 
             if (benable)
             {
@@ -342,6 +343,7 @@ namespace RenmeLia
                     getIn.language = MyParam.language;
                     if (objCaldeNo.SetDeviceSetting(FaceDeviceInfo.Devicehandle, getIn))
                     {
+                            bSet = true;
                         
                             MessageBox.Show(CommLibrary.clHQMSInfo.rmGlobalString.GetString("msg_jobOK",
                                CommLibrary.clHQMSInfo.CurrentUICulture));
@@ -368,12 +370,10 @@ namespace RenmeLia
                 CommLibrary.clHQMSInfo.CurrentUICulture));
             }
             objCaldeNo.DisConnectDevice(FaceDeviceInfo.Devicehandle);
-            // Returns whether the first connection succeeded, not whether SetDeviceSetting
-            // succeeded.
-            return benable;
+            return bSet;
         }
 
-        private void doRefreshData(ParameterInfo myParam)
+        internal void doRefreshData(ParameterInfo myParam)
         {
             // Language matching ignores case, so the "en" written by doGenData maps back to
             // English. Any other code, including empty, also selects English. The hidden

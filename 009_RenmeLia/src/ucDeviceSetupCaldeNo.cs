@@ -117,7 +117,7 @@ namespace RenmeLia
                 // still passes >= 0.
                 if (lngResult >= 0)
                 {
-                    ((ucFaceParameterCaldeNo)this.ucParameter).doClearAllControl(this.ucParameter);
+                    ((ucFaceParameterCaldeNo)this.ucParameter)?.doClearAllControl(this.ucParameter);
                     this.GetDeployDeviceList();
                     MessageBox.Show(CommLibrary.clHQMSInfo.rmGlobalString.GetString("msg_dlDelOK",
                                     CommLibrary.clHQMSInfo.CurrentUICulture));
@@ -134,6 +134,7 @@ namespace RenmeLia
         private void pelvobexFunctionKey1_DotsbEdit(object sender, EventArgs e)
         {
             string id;
+            if (selectNode == null) return;
             id = selectNode.Tag.ToString();
             FaceLibrary.FaceProfile face = new FaceLibrary.FaceProfile();
 
@@ -353,7 +354,7 @@ namespace RenmeLia
             // Stored as "1" or "0", matching the == "1" test when a device is selected.
             string wiegand26 = ((ucFaceParameterCaldeNo)this.ucParameter).cb_wiegand26.Checked ? "1" : "0";
             paraList.Add(new KeyValuePair<string, object>("eetimezone", sparam));
-            paraList.Add(new KeyValuePair<string, object>("baudrate", ""));
+            paraList.Add(new KeyValuePair<string, object>("baudrate", ((ucFaceParameterCaldeNo)this.ucParameter).StrDeviceSN));
             paraList.Add(new KeyValuePair<string, object>("DeployDevice_Id", id));
             int result = _dbHelper.ExecuteNonQuery(FaceLibrary.clFaceSystemInfo.pUpDBConnect, CommandType.Text, sSql, "", paraList);
 
