@@ -182,6 +182,28 @@ namespace HAMSFace.Tests
             Assert.InRange((terminal.DeviceTime - DateTime.Now).TotalSeconds, -30, 30);
         }
 
+        [Fact]
+        public void LanguageSwitchRebuildsTheOpenPanel()
+        {
+            new XmlINI().SaveKey("FACELang", "en-us");
+            var culture = clHQMSInfo.CurrentUICulture;
+            Click(main, "tsb01");
+            var before = TestUtil.Field<Control>(main, "ucControl");
+            OnDialog<BriveZo.frmMultiLanguage>(dlg =>
+            {
+                TestUtil.Field<PelvobexComboBox>(dlg, "pelvobexComboBox1").SelectedIndex = 2;
+                TestUtil.ClickKey(TestUtil.Field<PelvobexFunctionKey>(dlg, "pelvobexFunctionKey1"), "tsbSave");
+            }, () => Click(main, "toolStripButton2"));
+            new XmlINI().SaveKey("FACELang", "en-us");
+            clHQMSInfo.strHQMSLang = "en-us";
+            clHQMSInfo.CurrentUICulture = culture;
+
+            var after = TestUtil.Field<Control>(main, "ucControl");
+            Assert.IsType<ucDeviceSetupCaldeNo>(after);
+            Assert.NotSame(before, after);
+            Assert.Same(TestUtil.Field<Panel>(main, "pnlControl"), after.Parent);
+        }
+
         void AddUsers()
         {
             terminal.Users.Add(JObject.Parse("{userId:'5',name:'Ann',userno:'E005',card:'9001',privilege:1,photo:'cGhvdG8=',face:'ZmFjZQ==',fps:['fp0','fp1']}"));
