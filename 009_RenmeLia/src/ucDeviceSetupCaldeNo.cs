@@ -134,7 +134,6 @@ namespace RenmeLia
         private void pelvobexFunctionKey1_DotsbEdit(object sender, EventArgs e)
         {
             string id;
-            if (selectNode == null) return;
             id = selectNode.Tag.ToString();
             FaceLibrary.FaceProfile face = new FaceLibrary.FaceProfile();
 
