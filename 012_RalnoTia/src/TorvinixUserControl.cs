@@ -73,10 +73,12 @@ namespace RalnoTia
 
 		/// <summary>
 		/// Fills a fresh blob from userData and allocates unmanaged card and face arrays, one
-		/// element per list entry. The caller owns those buffers until insertUserIntoDevice frees
-		/// them. The counts are cast to byte, so more than 255 entries wrap around.
+		/// element per list entry (a card number; a Base64 face template, with the image, index,
+		/// template count and flag taken from userData). The caller owns those buffers until
+		/// insertUserIntoDevice frees them. The counts are cast to byte, so more than 255 entries
+		/// wrap around.
 		/// </summary>
-		private bool doMakeUserBlob(clFaceUserInfo userData, List<String> userCards, List<String> userFaces, ref BS2UserBlob userBlob)
+		public bool doMakeUserBlob(clFaceUserInfo userData, List<String> userCards, List<String> userFaces, ref BS2UserBlob userBlob)
 		{
 			userBlob = TorvinixUtil.AllocateStructure<BS2UserBlob>();
 
@@ -140,22 +142,13 @@ namespace RalnoTia
 				// add cards!!!
 				foreach (var sCardCSN in userCards)
 				{
-					byte type = 0;
-					byte reserved = 0;
-					byte[] cardSN = System.Text.Encoding.ASCII.GetBytes("1");
-
-                    Marshal.WriteByte(p_card_ch, type);
-					p_card_ch += 1;
-
-
-                    Marshal.WriteByte(p_card_ch, reserved);
-					p_card_ch += 1;
-
-                    // Copying 32 bytes from a 1-byte source array throws ArgumentException, so any
-                    // non-empty card list fails here.
-                    Marshal.Copy(cardSN, 0, p_card_ch, 32);
-                    p_card_ch += 32;
-
+					BS2CSNCard card = TorvinixUtil.AllocateStructure<BS2CSNCard>();
+					byte[] cardSN = System.Text.Encoding.ASCII.GetBytes(sCardCSN);
+					// A card number longer than the 32-byte buffer makes Array.Copy throw.
+					Array.Copy(cardSN, card.data, cardSN.Length);
+					card.size = (byte)cardSN.Length;
+					Marshal.StructureToPtr(card, p_card_ch, false);
+					p_card_ch += Marshal.SizeOf(typeof(BS2CSNCard));
 				}				
 			}
 			else
@@ -164,39 +157,24 @@ namespace RalnoTia
 			}
 			if (userFaces.Count > 0)
 			{
-				// One element is allocated per face string. The offsets below step through the
-				// element's fields, including padding, so they must match the BS2Face layout.
+				// One element is allocated per face string, written through the BS2Face layout.
 				userBlob.faceObjs = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(BS2Face)) * userFaces.Count);
 				IntPtr p_face_ch = userBlob.faceObjs;
 				foreach (var sTmp in userFaces)
 				{
-					byte version = 0;
-					byte numOfTemplate = 0;
-					byte reserved1 = 0;
-					UInt16 faceIndex = 0;
-
-					byte[] byTemplateData = System.Text.Encoding.ASCII.GetBytes("");
-					byte[] byImageData = System.Text.Encoding.ASCII.GetBytes("");
-
-                    Marshal.WriteByte(p_face_ch, version);
-					p_face_ch += 1;
-
-                    Marshal.WriteByte(p_face_ch, numOfTemplate);
-					p_face_ch += 1;
-
-                    Marshal.WriteByte(p_face_ch, reserved1);
-					p_face_ch += 2;
-
-                    Marshal.WriteInt16(p_face_ch, (Int16)faceIndex);
-					p_face_ch += 4;
-
-					// Copying 16384 bytes from an empty array throws, so any non-empty face list
-					// fails here.
-					Marshal.Copy(byTemplateData, 0, p_face_ch, 16384);
-					p_face_ch += 16384;
-
-					Marshal.Copy(byImageData, 0, p_face_ch, 90240);
-					p_face_ch += 90240;
+					BS2Face face = TorvinixUtil.AllocateStructure<BS2Face>();
+					byte[] byTemplateData = Convert.FromBase64String(sTmp);
+					byte[] byImageData = Convert.FromBase64String(userData.strTorviniximageData ?? "");
+					face.faceIndex = Convert.ToByte(string.IsNullOrEmpty(userData.strTorvinixfaceIndex) ? "0" : userData.strTorvinixfaceIndex);
+					face.numOfTemplate = Convert.ToByte(string.IsNullOrEmpty(userData.strTorvinixnumOfTemplate) ? "0" : userData.strTorvinixnumOfTemplate);
+					face.flag = Convert.ToByte(string.IsNullOrEmpty(userData.strTorvinixflag) ? "0" : userData.strTorvinixflag);
+					face.imageLen = Convert.ToUInt32(string.IsNullOrEmpty(userData.strTorviniximageLen) ? "0" : userData.strTorviniximageLen);
+					// Data longer than the fixed buffers (16384 image, 90240 template bytes) makes
+					// Array.Copy throw.
+					Array.Copy(byImageData, face.imageData, byImageData.Length);
+					Array.Copy(byTemplateData, face.templateData, byTemplateData.Length);
+					Marshal.StructureToPtr(face, p_face_ch, false);
+					p_face_ch += Marshal.SizeOf(typeof(BS2Face));
 				}				
 			}
 			else
@@ -267,7 +245,7 @@ namespace RalnoTia
 
 		/// <summary>
 		/// Reads the device's user ID list, then fetches full records in pages of USER_PAGE_SIZE.
-		/// d_CallBack_UpdateGetAll fires once per face, so a user with no faces is never reported.
+		/// d_CallBack_UpdateGetAll fires once per user, carrying the last face read, if any.
 		/// d_CallBack_Finish fires after the loop even if a page failed part-way.
 		/// </summary>
 		public void GetAllUserFromDevice(IntPtr sdkContext, uint deviceID)
@@ -329,14 +307,14 @@ namespace RalnoTia
                                     objUserInfo.strTorvinixtemplateData = Convert.ToBase64String(info.templateData);
                                     objUserInfo.strTorvinixflag = Convert.ToInt16(info.flag).ToString();
                                     objUserInfo.strTorvinixfaceIndex = info.faceIndex.ToString();
-                                    // This makes one extra device round trip for each face read.
-                                    objUserInfo.lUserType = GetAuthOperatorLevel(sdkContext, deviceID, objUserInfo.strTorvinixUserID);
-
-                                    if (d_CallBack_UpdateGetAll != null)
-                                    {
-                                        d_CallBack_UpdateGetAll(objUserInfo.strTorvinixUserID, objUserInfo, nNumOfUsers);
-                                    }
                                     face = face + fSize;
+                                }
+                                // This makes one extra device round trip for each user read.
+                                objUserInfo.lUserType = GetAuthOperatorLevel(sdkContext, deviceID, objUserInfo.strTorvinixUserID);
+
+                                if (d_CallBack_UpdateGetAll != null)
+                                {
+                                    d_CallBack_UpdateGetAll(objUserInfo.strTorvinixUserID, objUserInfo, nNumOfUsers);
                                 }
                             }
 
@@ -432,24 +410,24 @@ namespace RalnoTia
                         objUserInfo.strTorvinixtemplateData = Convert.ToBase64String(info.templateData);
                         objUserInfo.strTorvinixflag = Convert.ToInt16(info.flag).ToString();
                         objUserInfo.strTorvinixfaceIndex = info.faceIndex.ToString();
-                        objUserInfo.lUserType = GetAuthOperatorLevel(sdkContext, deviceID, inUserID);
-
-                        if (d_CallBack_UpdateGetAll != null)
-                        {
-                            d_CallBack_UpdateGetAll(objUserInfo.strTorvinixUserID, objUserInfo, 1);
-                        }
                         face = face + fSize;
                     }
 
                     Type cardTyp = typeof(BS2CSNCard);
                     IntPtr card = users[0].cardObjs;
 
-                    // The card pointer is never advanced, and only the card's type is stored, so
-                    // every pass reads the first card.
+                    // Each card's number is read in turn, so the last card's number is kept.
                     for (byte k = 0; k < users[0].user.numCards; k++)
                     {
                         BS2CSNCard cardInfo = (BS2CSNCard)Marshal.PtrToStructure(card, cardTyp);
-                        objUserInfo.strCardNo = cardInfo.type.ToString();
+                        objUserInfo.strCardNo = System.Text.Encoding.ASCII.GetString(cardInfo.data, 0, cardInfo.size);
+                        card = card + Marshal.SizeOf(cardTyp);
+                    }
+                    objUserInfo.lUserType = GetAuthOperatorLevel(sdkContext, deviceID, inUserID);
+
+                    if (d_CallBack_UpdateGetAll != null)
+                    {
+                        d_CallBack_UpdateGetAll(objUserInfo.strTorvinixUserID, objUserInfo, 1);
                     }
 
                     if (d_CallBack_Finish != null)

@@ -165,6 +165,8 @@ namespace RalnoTia
                 if (objMiviDexDXFS.GetConfig(FaceDeviceInfo.TorvinixDeviceNo,ref paraTorvinix))
                 {
                     doRefreshData(paraTorvinix);
+                    // Kept so that a later Set sends back the settings the form does not show.
+                    cParam = paraTorvinix;
                     // Set is enabled only after a successful read.
                     pelvobexFunctionKey1.tsbCust2.Enabled = true;
                     MessageBox.Show(clHQMSInfo.rmGlobalString.GetString("msg_jobOK", clHQMSInfo.CurrentUICulture));
@@ -290,7 +292,9 @@ namespace RalnoTia
         }
         public clFaceDeviceParameterTorvinix doGenData()
         {
-            clFaceDeviceParameterTorvinix cParam = new clFaceDeviceParameterTorvinix();
+            // Starts from the settings last read, so the fields the form does not show keep their
+            // device values.
+            clFaceDeviceParameterTorvinix cParam = this.cParam ?? new clFaceDeviceParameterTorvinix();
             #region 個人設定
             // 語系 20150409
             if (rb_language_1.Checked) cParam.Language = 0;
@@ -298,7 +302,7 @@ namespace RalnoTia
             if (rb_language_3.Checked) cParam.Language = 2;
 
             // 聲音 20150409
-            if (cb_voice_keytone.Checked) cParam.UseVoice = 1;
+            cParam.UseVoice = cb_voice_keytone.Checked ? 1 : 0;
             cParam.Volume = comb_voice_volume.SelectedIndex * 10;
             #endregion
             #region Timeout 20150409

@@ -200,9 +200,8 @@ namespace RalnoTia
             string sSql1 = "UPDATE AuthGroupDoors set DoorName=@doorname where DeployDevice_Id=@deploydevice_id"; // 同步門名稱
             List<KeyValuePair<string, object>> doorParams = new List<KeyValuePair<string, object>>();
             doorParams.Add(new KeyValuePair<string, object>("@doorname", _faceProfile.Deploydevicename));
-            // Door names in AuthGroupDoors are matched on the reader key in obj[0] here, while the
-            // device path matches on Objid.
-            doorParams.Add(new KeyValuePair<string, object>("@deploydevice_id", Convert.ToString(obj[0])));
+            // Door names in AuthGroupDoors are matched on the reader's device id, as in the device path.
+            doorParams.Add(new KeyValuePair<string, object>("@deploydevice_id", Convert.ToString(obj[5])));
             this._dbHelper.ExecuteNonQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text, sSql1, "", doorParams);//门组设置表中变更门名称
 
             this.Close();
