@@ -13,7 +13,7 @@ namespace CommLibrary
         public static ResourceManager rmGlobalString;
         public static string strHQMSLang = "";
         // the program folder, ending in a separator
-        public static string pHQMSPath = AppDomain.CurrentDomain.BaseDirectory;
+        public static string pHQMSPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + System.IO.Path.DirectorySeparatorChar;
         public static bool bIsMulti = false;
         public static bool pbSaveHAMS = true;
         public static string ExcludeCard = "";
