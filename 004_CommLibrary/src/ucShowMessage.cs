@@ -6,7 +6,7 @@ namespace CommLibrary
 {
     /// <summary>
     /// A message panel: startShow() shows SMessage and hides the panel after ITimer seconds
-    /// (ITimer of 0 or less keeps it shown until it is clicked).
+    /// (ITimer of 0 or less keeps it shown until it is clicked). It starts hidden.
     /// </summary>
     public class ucShowMessage : UserControl
     {
@@ -18,6 +18,7 @@ namespace CommLibrary
 
         public ucShowMessage()
         {
+            Visible = false;
             BorderStyle = BorderStyle.FixedSingle;
             BackColor = Color.LightYellow;
             lblMessage.Dock = DockStyle.Fill;
