@@ -246,7 +246,6 @@ namespace RalnoTia
                 fmUsers.SAuthKey = doGetCurrent("FaceReader_Pkey");
             }
             fmUsers.ShowDialog();
-            openfunction(strRunFunc);
         }
 
         private void tsbDoors_Click(object sender, EventArgs e)

@@ -16,42 +16,67 @@ namespace HAMSFace.Tests
 {
     /// <summary>
     /// The Torvinix route: frmMainTorvinix created as Program.cs does, its dialogs filled and
-    /// clicked, then the databases and the SDK stand-in's terminal read back. Each test uses its
-    /// own keys and its own terminal port.
+    /// clicked, then the databases and the SDK stand-in's terminal read back. The main form uses
+    /// the HFACE.mdb beside the program, so each test puts back that file and Config.xml as they
+    /// were; HAMS.mdb is a copy. Each test uses its own terminal port.
     /// </summary>
-    public class TorvinixTests
+    public class TorvinixTests : IDisposable
     {
-        private static readonly CDBHelper db = new CDBHelper();
-        private static readonly string face = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source= " + AppDomain.CurrentDomain.BaseDirectory + "\\HFACE.mdb";
-        private static readonly string hams = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source= " + AppDomain.CurrentDomain.BaseDirectory + "\\HAMS.mdb";
+        private static readonly string appDir = AppDomain.CurrentDomain.BaseDirectory;
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "torvinix-" + Guid.NewGuid().ToString("N"));
+        private readonly CDBHelper db = new CDBHelper();
+        private readonly string face = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source= " + Path.Combine(appDir, "HFACE.mdb");
+        private readonly string hams;
 
-        private static frmMainTorvinix StartMain(string link = "HAMS")
+        public TorvinixTests()
+        {
+            Directory.CreateDirectory(dir);
+            foreach (string name in new[] { "HFACE.mdb", "HAMS.mdb", "Config.xml" })
+                File.Copy(Path.Combine(appDir, name), Path.Combine(dir, name));
+            hams = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source= " + Path.Combine(dir, "HAMS.mdb");
+        }
+
+        public void Dispose()
+        {
+            foreach (string name in new[] { "HFACE.mdb", "Config.xml" })
+                File.Copy(Path.Combine(dir, name), Path.Combine(appDir, name), true);
+            Directory.Delete(dir, true);
+        }
+
+        private frmMainTorvinix StartMain(string link = "HAMS")
         {
             TestUtil.InitProgram();
             XmlINI ini = new XmlINI();
             ini.SaveKey("FACELINK", link);
-            ini.SaveKey("HAMSMDB", AppDomain.CurrentDomain.BaseDirectory + "HAMS.mdb");
+            ini.SaveKey("HAMSMDB", Path.Combine(dir, "HAMS.mdb"));
             frmMainTorvinix main = new frmMainTorvinix("");
             main.Show();
             return main;
         }
 
-        /// <summary>Runs act on the dialog of type T that open shows; message boxes opened meanwhile get their default answer.</summary>
+        /// <summary>
+        /// Runs act on the dialog of type T that open shows, then closes it; message boxes opened
+        /// meanwhile get their default answer. act runs outside the timer's tick, since a tick
+        /// that waits on a message box would stop the timer.
+        /// </summary>
         private static void OnDialog<T>(Action open, Action<T> act) where T : Form
         {
             bool started = false;
+            Exception failure = null;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (top is T)
+                if (top is T && !started)
                 {
-                    if (started) return;
                     started = true;
-                    act((T)top);
-                    if (!top.IsDisposed) top.Close();
+                    top.BeginInvoke(new Action(() =>
+                    {
+                        try { act((T)top); } catch (Exception ex) { failure = ex; }
+                        if (!top.IsDisposed) top.Close();
+                    }));
                 }
-                else if (top != null)
+                else if (top != null && !(top is T))
                 {
                     top.DialogResult = DialogResult.OK;
                     top.Close();
@@ -60,6 +85,7 @@ namespace HAMSFace.Tests
             timer.Start();
             try { open(); } finally { timer.Stop(); timer.Dispose(); }
             Assert.True(started, typeof(T).Name + " did not open");
+            if (failure != null) throw new Exception("in " + typeof(T).Name, failure);
         }
 
         private static void Click(Form form, string item)
@@ -79,18 +105,18 @@ namespace HAMSFace.Tests
             return grid;
         }
 
-        private static string Scalar(string conn, string sql)
+        private string Scalar(string conn, string sql)
         {
             object o = db.ExecuteScalar(conn, CommandType.Text, sql);
             return o == null ? null : o.ToString();
         }
 
-        private static void Exec(string conn, string sql)
+        private void Exec(string conn, string sql)
         {
             db.ExecuteNonQuery(conn, CommandType.Text, sql);
         }
 
-        private static void AddReader(string key, string port)
+        private void AddReader(string key, string port)
         {
             Exec(face, "delete from FaceReader where FaceReader_Pkey='" + key + "'");
             Exec(face, "insert into FaceReader (FaceReader_Pkey, FaceReader_IP, FaceReader_Name, FaceReader_No, FaceReader_Port, DeployDevice_ID, ReaderType_Id, maxfp) values ('" + key + "', '127.0.0.1', 'R" + key + "', 1, '" + port + "', 'D" + key + "', 'MiviDexDX-FS', 500)");
@@ -130,6 +156,31 @@ namespace HAMSFace.Tests
             });
         }
 
+        /// <summary>Department TVD1 with employees TVE1 (TV001, Amy, card 12345, operator, one face) and TVE2 (TV002, Bob), both with feature rows.</summary>
+        private void AddPeople()
+        {
+            Exec(hams, "delete from Dept where code='TVD1'");
+            Exec(hams, "delete from Emp where Emp_Id in ('TVE1','TVE2')");
+            Exec(hams, "insert into Dept (code, name, parentCode, IsDelete) values ('TVD1', 'Torvinix', '', '1')");
+            Exec(hams, "insert into Emp (Emp_Id, Dep_Id, Emp_No, Emp_CName, IsDelete) values ('TVE1', 'TVD1', 'TV001', 'Amy', '1')");
+            Exec(hams, "insert into Emp (Emp_Id, Dep_Id, Emp_No, Emp_CName, IsDelete) values ('TVE2', 'TVD1', 'TV002', 'Bob', '1')");
+            Exec(face, "delete from Torvinix_feature where Emp_Id in ('TVE1','TVE2')");
+            Exec(face, "insert into Torvinix_feature (Emp_Id, FaceReader_Pkey, Face_UserId, Face_UserName, Card_Id, Face_UserType, faceIndex, templateData) values ('TVE1', '0000000000', 'TV001', 'Amy', '12345', '1', '1', '" + Convert.ToBase64String(new byte[] { 7, 8, 9 }) + "')");
+            Exec(face, "insert into Torvinix_feature (Emp_Id, FaceReader_Pkey, Face_UserId, Face_UserName, Card_Id, Face_UserType, faceIndex, templateData) values ('TVE2', '0000000000', 'TV002', 'Bob', '', '0', '0', '')");
+        }
+
+        /// <summary>In frmFaceReaderUsersTorvinix: ticks department TVD1, loads its employees and checks them all.</summary>
+        private static void PickDepartment(frmFaceReaderUsersTorvinix f)
+        {
+            TreeView tree = TestUtil.Field<TreeView>(f, "TreeViewDept");
+            tree.Nodes.Cast<TreeNode>().First(n => n.Tag.ToString() == "TVD1").Checked = true;
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(tree, new object[] { EventArgs.Empty });
+            DataGridView grid = TestUtil.Field<DataGridView>(f, "dgvEmpCheck");
+            grid.SelectAll();
+            TestUtil.Field<ToolStripItem>(f, "tsbSel").PerformClick();
+            ClickKey(f, "tsbConfrim");
+        }
+
         [Fact]
         public void StartShowsTheDatabaseLinkWhenFacelinkIsEmptyAndMakesTheFeatureTable()
         {
@@ -147,6 +198,7 @@ namespace HAMSFace.Tests
             frmMainTorvinix main = StartMain();
             Click(main, "tsb01");
             string name = "TvDev" + DateTime.Now.Ticks % 100000;
+            string port = (52000 + DateTime.Now.Ticks % 10000).ToString();
             OnDialog<frmFaceSetupTorvinix>(() => Click(main, "tsbAdd"), f =>
             {
                 TestUtil.Field<TextBox>(f, "txt_name").Text = name;
@@ -158,7 +210,7 @@ namespace HAMSFace.Tests
             Assert.Equal(name, Scalar(hams, "select doorname from door where holiday_id='" + deviceId + "'"));
 
             // A reader under the device; saving it renames the device's doors in the access groups.
-            Exec(face, "insert into AuthGroupDoors (Pkey, Aut_Pkey, DeployDevice_Id, DoorName) values ('T" + deviceId + "', 'X', '" + deviceId + "', 'old')");
+            Exec(face, "insert into AuthGroupDoors (Pkey, Aut_Pkey, DeployDevice_Id, DoorName) values ('0000000000', '0000000000', '" + deviceId + "', 'old')");
             Click(main, "tsb05");
             ToolStripComboBox devices = TestUtil.Field<ToolStripComboBox>(main, "tscDevice");
             devices.SelectedItem = devices.Items.Cast<clAuthGroupSelect>().First(d => d.Augroup_pkeyid == deviceId);
@@ -166,11 +218,11 @@ namespace HAMSFace.Tests
             {
                 TestUtil.Field<TextBox>(f, "txt_name").Text = name + "R";
                 TestUtil.Field<TextBox>(f, "txt_ip").Text = "127.0.0.1";
-                TestUtil.Field<TextBox>(f, "txt_port").Text = "51300";
+                TestUtil.Field<TextBox>(f, "txt_port").Text = port;
                 ClickKey(f, "tsbConfrim");
             });
-            Assert.Equal("51300", Scalar(face, "select FaceReader_Port from FaceReader where DeployDevice_ID='" + deviceId + "' and ReaderType_Id='MiviDexDX-FS'"));
-            Assert.Equal(name + "R", Scalar(face, "select DoorName from AuthGroupDoors where Pkey='T" + deviceId + "'"));
+            Assert.Equal(port, Scalar(face, "select FaceReader_Port from FaceReader where DeployDevice_ID='" + deviceId + "' and ReaderType_Id='MiviDexDX-FS'"));
+            Assert.Equal(name + "R", Scalar(face, "select DoorName from AuthGroupDoors where Aut_Pkey='0000000000' and DeployDevice_Id='" + deviceId + "'"));
             Assert.Contains(TestUtil.Field<DataGridView>(main, "dgvList").Rows.Cast<DataGridViewRow>(), r => r.Cells["FaceReader_Name"].Value.ToString() == name + "R");
             main.Close();
         }
@@ -178,7 +230,7 @@ namespace HAMSFace.Tests
         [Fact]
         public void ParametersAndClockAreReadAndSetOnTheReader()
         {
-            AddReader("TP01", "51301");
+            AddReader("0000009101", "51301");
             OnTerminal("51301", (ctx, dev) =>
             {
                 BS2Configs cfg = new BS2Configs();
@@ -188,7 +240,7 @@ namespace HAMSFace.Tests
             });
             frmMainTorvinix main = StartMain();
             Click(main, "tsb05");
-            List(main, "FaceReader_Pkey", "TP01");
+            List(main, "FaceReader_Pkey", "0000009101");
             DateTime picked = new DateTime(2030, 5, 6, 7, 8, 9);
             OnDialog<frmFaceReaderParamTorvinix>(() => Click(main, "tsbParam"), f =>
             {
@@ -216,15 +268,149 @@ namespace HAMSFace.Tests
         [Fact]
         public void ReaderThatCannotBeReachedLeavesSetDisabled()
         {
-            AddReader("TP02", "0");
+            AddReader("0000009102", "0");
             frmMainTorvinix main = StartMain();
             Click(main, "tsb05");
-            List(main, "FaceReader_Pkey", "TP02");
+            List(main, "FaceReader_Pkey", "0000009102");
             OnDialog<frmFaceReaderParamTorvinix>(() => Click(main, "tsbParam"), f =>
             {
                 ClickKey(f, "tsbCust1");
                 Assert.False(TestUtil.Field<PelvobexFunctionKey>(f, "pelvobexFunctionKey1").tsbCust2.Enabled);
             });
+            main.Close();
+        }
+
+        [Fact]
+        public void EmployeesAreEnrolledOnAReaderAndUploaded()
+        {
+            AddPeople();
+            AddReader("0000009103", "51303");
+            Exec(face, "delete from face_user where FaceReader_Pkey='0000009103'");
+            frmMainTorvinix main = StartMain();
+            Click(main, "tsb05");
+            List(main, "FaceReader_Pkey", "0000009103");
+            OnDialog<frmFaceReaderUsersTorvinix>(() => Click(main, "tsbUsers"), PickDepartment);
+            Assert.Equal("2", Scalar(face, "select count(*) from face_user where FaceReader_Pkey='0000009103' and Emp_Id in ('TVE1','TVE2')"));
+
+            OnDialog<Form>(() => Click(main, "tsbUpload"), f => { });
+            clFaceUserInfo amy = ReadUser("51303", "TV001");
+            Assert.Equal("Amy", amy.strUserName);
+            Assert.Equal("12345", amy.strCardNo);
+            Assert.Equal(1, amy.lUserType);
+            Assert.Equal(new byte[] { 7, 8, 9 }, Convert.FromBase64String(amy.strTorvinixtemplateData).Take(3));
+            clFaceUserInfo bob = ReadUser("51303", "TV002");
+            Assert.Equal("Bob", bob.strUserName);
+            Assert.Equal(0, bob.lUserType);
+            main.Close();
+        }
+
+        [Fact]
+        public void UsersAreReceivedAllAndOneIntoTheFeatureTable()
+        {
+            PutUser("51304", "TV101", "Carl", "777", Convert.ToBase64String(new byte[] { 1, 2, 3 }));
+            PutUser("51304", "TV102", "Dina", null, null);
+            Exec(face, "delete from Torvinix_feature where Face_UserId in ('TV101','TV102')");
+            AddReader("0000009104", "51304");
+            frmMainTorvinix main = StartMain();
+            Click(main, "tsb05");
+            List(main, "FaceReader_Pkey", "0000009104");
+            OnDialog<Form>(() => Click(main, "tsbReceive"), f => { });
+            Assert.Equal("Carl", Scalar(face, "select Face_UserName from Torvinix_feature where Face_UserId='TV101'"));
+            Assert.Equal(new byte[] { 1, 2, 3 }, Convert.FromBase64String(Scalar(face, "select templateData from Torvinix_feature where Face_UserId='TV101'")).Take(3));
+            Assert.Equal("Dina", Scalar(face, "select Face_UserName from Torvinix_feature where Face_UserId='TV102'"));   // no face
+            Assert.Equal("", Scalar(face, "select Card_Id from Torvinix_feature where Face_UserId='TV101'"));
+
+            TestUtil.Field<ToolStripTextBox>(main, "tstUserId").Text = "TV101";
+            OnDialog<Form>(() => Click(main, "tsbReceiveOne"), f => { });
+            Assert.Equal("777", Scalar(face, "select Card_Id from Torvinix_feature where Face_UserId='TV101'"));
+            Assert.Equal("1", Scalar(face, "select count(*) from Torvinix_feature where Face_UserId='TV101'"));
+            main.Close();
+        }
+
+        [Fact]
+        public void UserIsDeletedFromTheReaderAndItsEnrolment()
+        {
+            PutUser("51305", "TV201", "Eve", null, null);
+            AddReader("0000009105", "51305");
+            Exec(face, "delete from Torvinix_feature where Face_UserId='TV201'");
+            Exec(face, "insert into Torvinix_feature (Emp_Id, Face_UserId) values ('TVE9', 'TV201')");
+            Exec(face, "delete from face_user where FaceReader_Pkey='0000009105'");
+            Exec(face, "insert into face_user (FaceReader_Pkey, Emp_Id) values ('0000009105', 'TVE9')");
+            frmMainTorvinix main = StartMain();
+            Click(main, "tsb05");
+            List(main, "FaceReader_Pkey", "0000009105");
+            TestUtil.Field<ToolStripTextBox>(main, "tstUserId").Text = "TV201";
+            OnDialog<Form>(() => Click(main, "tsbDelete"), f => { });
+            Assert.Null(ReadUser("51305", "TV201"));
+            Assert.Equal("0", Scalar(face, "select count(*) from face_user where FaceReader_Pkey='0000009105'"));
+            main.Close();
+        }
+
+        [Fact]
+        public void AccessGroupGetsMembersAndDoors()
+        {
+            AddPeople();
+            Exec(hams, "delete from DeployDevice where DeployDevice_Id='0000009106'");
+            Exec(hams, "delete from door where door_id='0000009106'");
+            Exec(hams, "insert into DeployDevice (DeployDevice_Id, IsDelete, DeviceType_Id, DeployDeviceName, door_id) values ('0000009106', '1', 'MiviDexDX-FS', 'Gate', '0000009106')");
+            Exec(hams, "insert into door (door_id, doorname, doorid, doorserial, readerin_id, holiday_id) values ('0000009106', 'Gate', '0000009106', '1', '0000009106', '0000009106')");
+            frmMainTorvinix main = StartMain();
+            Click(main, "tsb04");
+            OnDialog<frmFaceReaderUsersTorvinix>(() => Click(main, "tsbAdd"), PickDepartment);
+            string group = Scalar(face, "select max(Aut_Pkey) from AuthGroupUsers where Emp_Id='TVE1'");
+            Assert.Equal("Bob", Scalar(face, "select Emp_CName from AuthGroupUsers where Aut_Pkey='" + group + "' and Emp_Id='TVE2'"));
+
+            List(main, "Aut_Pkey", group);
+            OnDialog<frmAuthDoorSelectTorvinix>(() => Click(main, "tsbDoors"), f =>
+            {
+                DataGridView doors = TestUtil.Field<DataGridView>(f, "dgvDoorList");
+                doors.ClearSelection();
+                doors.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Holiday_Id"].Value.ToString() == "0000009106").Selected = true;
+                ClickKey(f, "tsbCust1");
+                ClickKey(f, "tsbConfrim");
+            });
+            Assert.Equal("Gate", Scalar(face, "select DoorName from AuthGroupDoors where Aut_Pkey='" + group + "' and DeployDevice_Id='0000009106'"));
+            main.Close();
+        }
+
+        [Fact]
+        public void BatchSyncMapsTheEmployeeNumberToATerminalUser()
+        {
+            Exec(hams, "delete from Emp where Emp_Id='TVE3'");
+            Exec(hams, "delete from Card_Emp where Emp_Id='TVE3'");
+            Exec(hams, "insert into Emp (Emp_Id, Dep_Id, Emp_No, Emp_CName, IsDelete) values ('TVE3', 'TVD1', 'TV003', 'Cora', '1')");
+            Exec(hams, "insert into Card_Emp (Card_ID, Emp_Id, IsDelete) values ('55555', 'TVE3', '1')");
+            Exec(face, "delete from Torvinix_feature where Emp_Id='TVE3' or Face_UserId='TV003'");
+            frmMainTorvinix main = StartMain();
+            OnDialog<frmBatchSyncSuperma>(() => Click(main, "tsb02"), f =>
+            {
+                DataGridView grid = TestUtil.Field<DataGridView>(f, "pelvobexDataGridView1");
+                grid.ClearSelection();
+                grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["emp_id"].Value.ToString() == "TVE3").Selected = true;
+                Click(f, "tsbSelAll");
+                Click(f, "tsbSync");
+            });
+            Assert.Equal("TVE3", Scalar(face, "select Emp_Id from Torvinix_feature where Face_UserId='TV003'"));
+            Assert.Equal("55555", Scalar(face, "select Card_Id from Torvinix_feature where Face_UserId='TV003'"));
+            main.Close();
+        }
+
+        [Fact]
+        public void LanguageSwitchReloadsTheOpenList()
+        {
+            AddReader("0000009107", "51307");
+            frmMainTorvinix main = StartMain();
+            Click(main, "tsb05");
+            AddReader("0000009108", "51308");
+            OnDialog<BriveZo.frmMultiLanguage>(() => Click(main, "toolStripButton2"), f =>
+            {
+                TestUtil.Field<PelvobexComboBox>(f, "pelvobexComboBox1").SelectedIndex = 2;
+                ClickKey(f, "tsbSave");
+            });
+            Assert.Equal("zh-CHT", new XmlINI().GetKey("FACELang", ""));
+            Assert.Contains(TestUtil.Field<DataGridView>(main, "dgvList").Rows.Cast<DataGridViewRow>(), r => r.Cells["FaceReader_Pkey"].Value.ToString() == "0000009108");
+            new XmlINI().SaveKey("FACELang", "en-us");
+            clHQMSInfo.strHQMSLang = "en-us";
             main.Close();
         }
     }
