@@ -105,9 +105,10 @@ namespace RalnoTia
 			userBlob.setting.idAuthMode = (byte)0xFF;
 			userBlob.accessGroupId[0] = 0;
 
-            // This assigns a new array of exactly the encoded length instead of writing into a
-            // fixed buffer, so the marshalled field size depends on that array's length.
-            userBlob.user.userID = System.Text.Encoding.UTF8.GetBytes(userData.strTorvinixUserID);
+            // The ID is copied into the fixed 32-byte buffer, zero-padded; a longer ID makes
+            // Array.Copy throw.
+            byte[] bUserID = System.Text.Encoding.UTF8.GetBytes(userData.strTorvinixUserID);
+            Array.Copy(bUserID, userBlob.user.userID, bUserID.Length);
 
             // The name is zeroed first so that a shorter name leaves no bytes from earlier data. A
             // name that encodes to more bytes than the buffer holds makes Array.Copy throw.

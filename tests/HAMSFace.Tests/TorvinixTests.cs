@@ -228,6 +228,24 @@ namespace HAMSFace.Tests
         }
 
         [Fact]
+        public void ReaderWithTheAddressAndPortOfAnotherIsRefused()
+        {
+            AddReader("0000009109", "51309");
+            Exec(hams, "insert into DeployDevice (DeployDevice_Id, IsDelete, DeviceType_Id, DeployDeviceName, door_id) values ('0000009109', '1', 'MiviDexDX-FS', 'Hall', '0000009109')");
+            frmMainTorvinix main = StartMain();
+            Click(main, "tsb05");
+            OnDialog<frmFaceSetupTorvinix>(() => Click(main, "tsbAdd"), f =>
+            {
+                TestUtil.Field<TextBox>(f, "txt_name").Text = "Copy";
+                TestUtil.Field<TextBox>(f, "txt_ip").Text = "127.0.0.1";
+                TestUtil.Field<TextBox>(f, "txt_port").Text = "51309";
+                ClickKey(f, "tsbConfrim");
+            });
+            Assert.Equal("1", Scalar(face, "select count(*) from FaceReader where FaceReader_IP='127.0.0.1' and FaceReader_Port='51309'"));
+            main.Close();
+        }
+
+        [Fact]
         public void ParametersAndClockAreReadAndSetOnTheReader()
         {
             AddReader("0000009101", "51301");
