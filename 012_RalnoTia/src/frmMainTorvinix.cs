@@ -35,7 +35,7 @@ namespace RalnoTia
         #region 啟動
         private void frmMain_Load(object sender, EventArgs e)
         {
-            tsb07.Text = LanguageTransDic.doTryGet("frmMainBrilaLor_pelvobexToolStrip1_tsb07");
+            tsb07.Text = LanguageTransDic.doTryGet("frmMainBrilaLor_pelvobexToolStrip1_tsb07") ?? tsb07.Text;
             this.Text = this.Text + "  " + sVersion;
             doSetDBConnect();
 
@@ -417,7 +417,7 @@ namespace RalnoTia
             if (fm.ShowDialog() == DialogResult.OK)
             {
                 this.doTransForm(this);
-                tsb07.Text = LanguageTransDic.doTryGet("frmMainBrilaLor_pelvobexToolStrip1_tsb07");
+                tsb07.Text = LanguageTransDic.doTryGet("frmMainBrilaLor_pelvobexToolStrip1_tsb07") ?? tsb07.Text;
                 this.Text = this.Text + "  " + sVersion;
                 doSetDBConnect();
                 if (strRunFunc.Length > 0) openfunction(strRunFunc);
