@@ -13,18 +13,38 @@ using Xunit;
 
 namespace HAMSFace.Tests
 {
-    public class BrilaLorTests
+    /// <summary>
+    /// The BrilaLor route through frmMainBrilaLor and the FK stand-in. The main form works on the
+    /// HFACE.mdb beside the program, so each test puts back that file and Config.xml as they were;
+    /// HAMS.mdb is a copy. Each test uses its own terminal port.
+    /// </summary>
+    public class BrilaLorTests : IDisposable
     {
         private static readonly string appBase = AppDomain.CurrentDomain.BaseDirectory;
         private static readonly CDBHelper db = new CDBHelper();
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "brilalor-" + Guid.NewGuid().ToString("N"));
+
+        public BrilaLorTests()
+        {
+            Directory.CreateDirectory(dir);
+            foreach (string name in new[] { "HFACE.mdb", "HAMS.mdb", "Config.xml" })
+                File.Copy(Path.Combine(appBase, name), Path.Combine(dir, name));
+        }
+
+        public void Dispose()
+        {
+            foreach (string name in new[] { "HFACE.mdb", "Config.xml" })
+                File.Copy(Path.Combine(dir, name), Path.Combine(appBase, name), true);
+            Directory.Delete(dir, true);
+        }
 
         /// <summary>The main form as Program.cs makes it for brilalor.pelvobex, linked to the test HAMS.mdb.</summary>
-        private static frmMainBrilaLor newMain(string arg = "")
+        private frmMainBrilaLor newMain(string arg = "")
         {
             TestUtil.InitProgram();
             XmlINI ini = new XmlINI();
             ini.SaveKey("FACELINK", "HAMS");
-            ini.SaveKey("HAMSMDB", Path.Combine(appBase, "HAMS.mdb"));
+            ini.SaveKey("HAMSMDB", Path.Combine(dir, "HAMS.mdb"));
             var main = new frmMainBrilaLor(arg);
             main.Show();
             return main;
@@ -112,7 +132,7 @@ namespace HAMSFace.Tests
             XmlINI ini = new XmlINI();
             ini.SaveKey("FACELINK", "");
             ini.SaveKey("HAMSMDB", "");
-            string hams = Path.Combine(appBase, "HAMS.mdb");
+            string hams = Path.Combine(dir, "HAMS.mdb");
             var main = new frmMainBrilaLor("");
             modal(() => main.Show(), f =>
             {
