@@ -100,6 +100,15 @@ namespace HAMSFace.Tests
             return id;
         }
 
+        /// <summary>A controller of a type the reader panel lists (RAC-820PMFV), its id 10 digits of n.</summary>
+        private static string addHost(int n)
+        {
+            string id = n.ToString("0000000000");
+            exec(false, "delete from DeployDevice where DeployDevice_Id='" + id + "'");
+            exec(false, "insert into DeployDevice (DeployDevice_Id,Dep_DeployDevice_Id,IsDelete,SortNo,DeviceType_Id,DeployDeviceName) values ('" + id + "','','1',1,'RAC-820PMFV','Host" + n + "')");
+            return id;
+        }
+
         /// <summary>A BrilaLor reader row at 127.0.0.1:port under host hostId.</summary>
         private static string addReader(int port, string hostId)
         {
@@ -171,38 +180,48 @@ namespace HAMSFace.Tests
             main.Close();
         }
 
-        private static FaceProfile readerProfile(int port)
-        {
-            return new FaceProfile { Deploydevice_ip = "127.0.0.1", Ip_port = port.ToString(), Deploydevice_no = 1, Userpass = "0", DeploydeviceSN = "1261", Facelicense = "1261" };
-        }
-
         [Fact]
-        public void ReaderParametersAndClockAreReadAndSetOnTheTerminal()
+        public void ReaderParametersAndClockAreReadAndSetFromTheReaderPanel()
         {
-            TestUtil.InitProgram();
+            var main = newMain();
+            string host = addHost(5100);
+            addReader(5101, host);
             FKTerminal term = FKAttendDLL.Terminal("127.0.0.1", 5101);
             term.Info[1] = 4;
             term.Info[3] = 2;
-            var form = new frmFaceReaderParamBrilaLor(readerProfile(5101));
-            form.Show();
-            var keys = TestUtil.Field<PelvobexFunctionKey>(form, "pelvobexFunctionKey1");
-            TestUtil.AutoClose(() => TestUtil.ClickKey(keys, "tsbCust1"));
-            Assert.Equal(4m, TestUtil.Field<NumericUpDown>(form, "num_DI_MANAGERS").Value);
-            Assert.True(TestUtil.Field<RadioButton>(form, "rb_language_2").Checked);
+            var panel = openPanel(main, "tsb05");
+            var tree = TestUtil.Field<TreeView>(panel, "tvFPReader");
+            tree.SelectedNode = tree.Nodes["DoorType1"].Nodes[host];
+            decimal managersRead = 0;
+            bool chsRead = false;
+            string clock = "";
+            modal(() => TestUtil.ClickKey(TestUtil.Field<PelvobexFunctionKey>(panel, "pelvobexFunctionKey2"), "tsbCust2"), f =>
+            {
+                if (!(f is frmFaceReaderParamBrilaLor)) return false;
+                var keys = TestUtil.Field<PelvobexFunctionKey>(f, "pelvobexFunctionKey1");
+                TestUtil.ClickKey(keys, "tsbCust1");
+                managersRead = TestUtil.Field<NumericUpDown>(f, "num_DI_MANAGERS").Value;
+                chsRead = TestUtil.Field<RadioButton>(f, "rb_language_2").Checked;
 
-            TestUtil.Field<NumericUpDown>(form, "num_DI_MANAGERS").Value = 7;
-            TestUtil.Field<RadioButton>(form, "rb_language_0").Checked = true;
-            TestUtil.AutoClose(() => TestUtil.ClickKey(keys, "tsbCust2"));
+                TestUtil.Field<NumericUpDown>(f, "num_DI_MANAGERS").Value = 7;
+                TestUtil.Field<RadioButton>(f, "rb_language_0").Checked = true;
+                TestUtil.ClickKey(keys, "tsbCust2");
+
+                TestUtil.Field<DateTimePicker>(f, "dt_adjust_date").Value = new DateTime(2020, 5, 6);
+                TestUtil.Field<DateTimePicker>(f, "dt_adjust_time").Value = new DateTime(2020, 1, 1, 8, 30, 0);
+                TestUtil.Field<Button>(f, "pelvobexButton2").PerformClick();
+                TestUtil.Field<Button>(f, "pelvobexButton1").PerformClick();
+                clock = TestUtil.Field<Label>(f, "lbl_devicetime").Text;
+                f.Close();
+                return true;
+            });
+            Assert.Equal(4m, managersRead);
+            Assert.True(chsRead);
+            Assert.StartsWith("2020-05-06 08:30", clock);
             Assert.Equal(7, term.Info[1]);
             Assert.Equal(0, term.Info[3]);
-
-            TestUtil.Field<DateTimePicker>(form, "dt_adjust_date").Value = new DateTime(2020, 5, 6);
-            TestUtil.Field<DateTimePicker>(form, "dt_adjust_time").Value = new DateTime(2020, 1, 1, 8, 30, 0);
-            TestUtil.AutoClose(() => TestUtil.Field<Button>(form, "pelvobexButton2").PerformClick());
-            TestUtil.Field<Button>(form, "pelvobexButton1").PerformClick();
-            Assert.StartsWith("2020-05-06 08:30", TestUtil.Field<Label>(form, "lbl_devicetime").Text);
             Assert.True(term.Enabled);
-            form.Close();
+            main.Close();
         }
 
         [Fact]
@@ -352,9 +371,7 @@ namespace HAMSFace.Tests
         public void ReaderIsAddedUnderItsControllerAndGetsItsUsersFromTheDownloadForm()
         {
             var main = newMain();
-            string host = "0000005206";
-            exec(false, "delete from DeployDevice where DeployDevice_Id='" + host + "'");
-            exec(false, "insert into DeployDevice (DeployDevice_Id,Dep_DeployDevice_Id,IsDelete,SortNo,DeviceType_Id,DeployDeviceName) values ('" + host + "','','1',1,'RAC-820PMFV','Host5206')");
+            string host = addHost(5206);
             exec(true, "delete from FaceReader where FaceReader_Port='5207'");
             var panel = openPanel(main, "tsb05");
             var tree = TestUtil.Field<TreeView>(panel, "tvFPReader");
