@@ -20,14 +20,31 @@ namespace HAMSFace.Tests
         readonly CaldeNoTerminal terminal = new CaldeNoTerminal(0, 0);
         readonly frmMainCaldeNo main;
 
+        readonly string oldLink = new XmlINI().GetKey("FACELINK", ""), oldMdb = new XmlINI().GetKey("HAMSMDB", "");
+
         public CaldeNoTests()
         {
             TestUtil.InitProgram();
             new XmlINI().SaveKey("FACELINK", "HAMS");
+            new XmlINI().SaveKey("HAMSMDB", System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HAMS.mdb"));
             terminal.Start();
             main = new frmMainCaldeNo("");
             main.Show();
             Application.DoEvents();
+            Clean();
+        }
+
+        public void Dispose()
+        {
+            Clean();
+            main.Dispose();
+            terminal.Dispose();
+            new XmlINI().SaveKey("FACELINK", oldLink);
+            new XmlINI().SaveKey("HAMSMDB", oldMdb);
+        }
+
+        void Clean()
+        {
             Sql(clFaceSystemInfo.pUpDBConnect, "delete from DeployDevice where DeviceType_Id='CaldeNo'");
             Sql(clFaceSystemInfo.pFaceDBConnect, "delete from FaceEY2_feature");
             foreach (string id in new[] { "5", "6", "7" })
@@ -36,12 +53,6 @@ namespace HAMSFace.Tests
                 Sql(clFaceSystemInfo.pUpDBConnect, "delete from Card_Emp where Card_ID=@id", id);
                 Sql(clFaceSystemInfo.pUpDBConnect, "delete from Card where Card_ID=@id", id);
             }
-        }
-
-        public void Dispose()
-        {
-            main.Dispose();
-            terminal.Dispose();
         }
 
         void Sql(string conn, string sql, params object[] values)
