@@ -51,6 +51,7 @@ namespace RenmeLia
             this.ucShowMessage1.Size = new System.Drawing.Size(552, 103);
             this.ucShowMessage1.SMessage = null;
             this.ucShowMessage1.TabIndex = 1;
+            this.ucShowMessage1.Visible = false;
             // 
             // pelvobexStatusStrip1
             // 
