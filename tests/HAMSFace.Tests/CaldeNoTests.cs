@@ -292,16 +292,19 @@ namespace HAMSFace.Tests
         }
 
         [Fact]
-        public void StartClearsCardsThatHamsNoLongerGivesTheEmployee()
+        public void StartAsksForTheLinkAndClearsCardsThatHamsNoLongerGivesTheEmployee()
         {
             Sql(clFaceSystemInfo.pFaceDBConnect, "insert into FaceEY2_feature (Face_UserId,Emp_Id,Card_Id) values ('5','0000009005','5')");
             Sql(clFaceSystemInfo.pFaceDBConnect, "insert into FaceEY2_feature (Face_UserId,Emp_Id,Card_Id) values ('6','0000009006','6')");
             Sql(clFaceSystemInfo.pUpDBConnect, "insert into Card_Emp (Card_ID,EMP_Id,IsDelete) values ('5','0000009005','1')");
+            new XmlINI().SaveKey("FACELINK", "");
+            bool asked = false;
             using (var again = new frmMainCaldeNo(""))
             {
-                again.Show();
+                OnDialog<HAMSFace.frmSystem>(dlg => { asked = true; dlg.Close(); }, () => again.Show());
                 Application.DoEvents();
             }
+            Assert.True(asked);
             Assert.Equal("5", Query(clFaceSystemInfo.pFaceDBConnect, "select Card_Id from FaceEY2_feature where Face_UserId='5'").Rows[0][0]);
             Assert.Equal("", Query(clFaceSystemInfo.pFaceDBConnect, "select Card_Id from FaceEY2_feature where Face_UserId='6'").Rows[0][0]);
         }
