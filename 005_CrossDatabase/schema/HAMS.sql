@@ -91,3 +91,17 @@ CREATE TABLE UserPgm (
     UserPgm_Id           TEXT COLLATE NOCASE
 );
 INSERT INTO UserPgm (UserPgm_Id) VALUES ('0000000001');
+
+-- Access events received from the TelroTix terminals (ucFaceMonitorTelroTix, ucDeviceSetupTelroTix);
+-- ReaderNo is the terminal's DeployDevice_Id, Seq its event serial number.
+CREATE TABLE PubEvent (
+    MachineType          TEXT COLLATE NOCASE,
+    EventDate            TEXT COLLATE NOCASE,
+    EventTime            TEXT COLLATE NOCASE,
+    EventCode            TEXT COLLATE NOCASE,
+    EventCard            TEXT COLLATE NOCASE,
+    EventShift           TEXT COLLATE NOCASE,
+    ReaderNo             TEXT COLLATE NOCASE,
+    Seq                  TEXT COLLATE NOCASE,
+    Temperature          TEXT COLLATE NOCASE
+);

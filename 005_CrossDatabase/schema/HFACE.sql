@@ -101,3 +101,9 @@ CREATE TABLE AuthGroupDoors (
 CREATE TABLE AuthGroupDUMerge (
     DeployDevice_Id      TEXT COLLATE NOCASE
 );
+
+-- Access groups (ucAuthSetupTelroTix); their doors and members are AuthGroupDoors and AuthGroupUsers.
+CREATE TABLE AuthGroup (
+    Pkey                 TEXT COLLATE NOCASE,
+    AuthName             TEXT COLLATE NOCASE
+);
