@@ -123,6 +123,13 @@ namespace TelroTixStub
         {
             try
             {
+                // the body is read first, also when the login is refused, so the connection stays in step
+                byte[] body;
+                using (MemoryStream ms = new MemoryStream())
+                {
+                    ctx.Request.InputStream.CopyTo(ms);
+                    body = ms.ToArray();
+                }
                 HttpListenerBasicIdentity id = ctx.User == null ? null : ctx.User.Identity as HttpListenerBasicIdentity;
                 if (id == null || id.Name != "admin" || id.Password != Password)
                 {
@@ -130,12 +137,6 @@ namespace TelroTixStub
                     ctx.Response.AddHeader("WWW-Authenticate", "Basic realm=\"TelroTix\"");
                     ctx.Response.Close();
                     return;
-                }
-                byte[] body;
-                using (MemoryStream ms = new MemoryStream())
-                {
-                    ctx.Request.InputStream.CopyTo(ms);
-                    body = ms.ToArray();
                 }
                 string path = ctx.Request.Url.AbsolutePath;
                 string method = ctx.Request.HttpMethod;

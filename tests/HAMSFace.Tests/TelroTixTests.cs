@@ -29,6 +29,13 @@ namespace HAMSFace.Tests
             main = new frmMainTelroTix("");
             main.Show();
             Application.DoEvents();
+            Clean();
+            Sql(clFaceSystemInfo.pUpDBConnect, "insert into Dept (code,name,IsDelete) values ('TD','Dept','1')");
+        }
+
+        /// <summary>Removes the rows these tests make.</summary>
+        void Clean()
+        {
             Sql(clFaceSystemInfo.pUpDBConnect, "delete from door where holiday_id in (select DeployDevice_Id from DeployDevice where DeviceType_Id='TelroTix')");
             Sql(clFaceSystemInfo.pUpDBConnect, "delete from DeployDevice where DeviceType_Id in ('TelroTix','RAC-2000PS')");
             Sql(clFaceSystemInfo.pUpDBConnect, "delete from PubEvent");
@@ -36,7 +43,6 @@ namespace HAMSFace.Tests
             Sql(clFaceSystemInfo.pUpDBConnect, "delete from Card_Emp where Card_ID like '90%' or Emp_Id like 'T%'");
             Sql(clFaceSystemInfo.pUpDBConnect, "delete from Card where Card_ID like '90%'");
             Sql(clFaceSystemInfo.pUpDBConnect, "delete from Dept where code='TD'");
-            Sql(clFaceSystemInfo.pUpDBConnect, "insert into Dept (code,name,IsDelete) values ('TD','Dept','1')");
             foreach (string t in new[] { "FaceDXPK_feature", "Face_User", "AuthGroup", "AuthGroupDoors", "ScheduleAuto" })
                 Sql(clFaceSystemInfo.pFaceDBConnect, "delete from " + t);
             Sql(clFaceSystemInfo.pFaceDBConnect, "delete from FaceReader where ReaderType_Id='TelroTix'");
@@ -44,6 +50,7 @@ namespace HAMSFace.Tests
 
         public void Dispose()
         {
+            Clean();
             main.Dispose();
             terminal.Dispose();
         }
@@ -371,6 +378,23 @@ namespace HAMSFace.Tests
             Assert.Equal("9001", r["Face_UserId"].ToString());
             Assert.Equal("9001", r["Card_Id"].ToString());
             Assert.Equal("Name 9001", r["Face_UserName"].ToString());
+        }
+
+        [Fact]
+        public void LanguageSwitchRebuildsTheOpenPanel()
+        {
+            string lang = clHQMSInfo.strHQMSLang;
+            var panel = Open<ucFaceReaderTelroTix>("tsb05");
+            Modal<BriveZo.frmMultiLanguage>(() => TestUtil.Field<ToolStripButton>(main, "toolStripButton2").PerformClick(), f =>
+            {
+                f.DialogResult = DialogResult.OK;
+                f.Close();
+            });
+            clHQMSInfo.strHQMSLang = lang;
+            var now = TestUtil.Field<Control>(main, "ucControl");
+            Assert.IsType<ucFaceReaderTelroTix>(now);
+            Assert.NotSame(panel, now);
+            Assert.Same(TestUtil.Field<Panel>(main, "pnlControl"), now.Parent);
         }
 
         [Fact]
