@@ -398,16 +398,20 @@ namespace HAMSFace.Tests
         }
 
         [Fact]
-        public void StartUpClearsCardsNoLongerGivenToTheEmployee()
+        public void StartAsksForTheLinkAndClearsCardsNoLongerGivenToTheEmployee()
         {
             Sql(clFaceSystemInfo.pUpDBConnect, "insert into Card_Emp (Card_ID,Emp_Id,IsDelete) values ('9001','T1','1')");
             Sql(clFaceSystemInfo.pFaceDBConnect, "insert into FaceDXPK_feature (Emp_Id,Face_UserId,Card_Id) values ('T1','9001','9001')");
             Sql(clFaceSystemInfo.pFaceDBConnect, "insert into FaceDXPK_feature (Emp_Id,Face_UserId,Card_Id) values ('T2','9002','9002')");
+            new XmlINI().SaveKey("FACELINK", "");
+            bool asked = false;
             using (var again = new frmMainTelroTix(""))
             {
-                again.Show();
+                Modal<HAMSFace.frmSystem>(() => again.Show(), f => asked = true);
                 Application.DoEvents();
             }
+            new XmlINI().SaveKey("FACELINK", "HAMS");
+            Assert.True(asked);
             DataTable face = Query(clFaceSystemInfo.pFaceDBConnect, "select * from FaceDXPK_feature order by Emp_Id");
             Assert.Equal("9001", face.Rows[0]["Card_Id"].ToString());
             Assert.Equal("", face.Rows[1]["Card_Id"].ToString());
