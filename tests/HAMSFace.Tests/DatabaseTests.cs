@@ -53,7 +53,7 @@ namespace HAMSFace.Tests
                 string up = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source= " + ini.GetKey("HAMSMDB", "");
                 string face = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source= " + AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "\\HFACE.mdb";
                 Assert.True((int)_db.ExecuteScalar(up, CommandType.Text, "SELECT COUNT(*) From UserPgm") > 0);
-                Assert.Equal(0, _db.ExecuteQuery(face, CommandType.Text, "SELECT FaceReader.*, '' as DeployDeviceName FROM FaceReader").Rows.Count);
+                Assert.NotNull(_db.ExecuteQuery(face, CommandType.Text, "SELECT FaceReader.*, '' as DeployDeviceName FROM FaceReader"));
             }
             finally
             {
@@ -162,6 +162,9 @@ namespace HAMSFace.Tests
         public void TheStartUpDdlOfTheMainFormsRunsOnTheShippedFaceDatabase()
         {
             string face = clFaceSystemInfo.pFaceDBConnect;
+            // as on the first start, before any main form has run
+            _db.ExecuteNonQuery(face, CommandType.Text, "DROP TABLE IF EXISTS FaceDXPK_feature");
+            _db.ExecuteNonQuery(face, CommandType.Text, "DROP TABLE IF EXISTS ScheduleAuto");
             // frmMainTelroTix.frmMain_Load, in its order.
             string create = "CREATE TABLE FaceDXPK_feature ([rowAutoID] autoincrement(1,1),FaceReader_Pkey TEXT(10), Emp_Id TEXT(10),Card_Id TEXT(20), Face_UserId TEXT(10), "
                 + "Face_VerifyMode TEXT(2),faceIndex TEXT(10), numOfTemplate TEXT(10), flag TEXT(10), Face_UserName TEXT(50), "

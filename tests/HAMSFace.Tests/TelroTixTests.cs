@@ -20,11 +20,13 @@ namespace HAMSFace.Tests
         readonly CDBHelper db = new CDBHelper();
         readonly TelroTixTerminal terminal = new TelroTixTerminal("127.0.0.1", 0, "pw1");
         readonly frmMainTelroTix main;
+        readonly string hamsmdb = new XmlINI().GetKey("HAMSMDB", "");
 
         public TelroTixTests()
         {
             TestUtil.InitProgram();
             new XmlINI().SaveKey("FACELINK", "HAMS");
+            new XmlINI().SaveKey("HAMSMDB", AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "\\HAMS.mdb");
             terminal.Start();
             main = new frmMainTelroTix("");
             main.Show();
@@ -53,6 +55,7 @@ namespace HAMSFace.Tests
             Clean();
             main.Dispose();
             terminal.Dispose();
+            new XmlINI().SaveKey("HAMSMDB", hamsmdb);
         }
 
         void Sql(string conn, string sql, params object[] values)

@@ -408,7 +408,7 @@ namespace ObdaVex
             // would give -1 and Substring would throw.
             if (sHAMSMDB.Length > 0)
             {
-                string dbfilepath = sHAMSMDB.Substring(0, sHAMSMDB.LastIndexOf("\\"));
+                string dbfilepath = sHAMSMDB.Substring(0, sHAMSMDB.LastIndexOfAny(new[] { '\\', '/' }));
                 if (System.IO.Directory.Exists(dbfilepath))
                 {
                     string[] dbfiles = System.IO.Directory.GetFiles(dbfilepath, "hams_*.mdb");
