@@ -244,7 +244,7 @@ namespace HAMSFace.Tests
             Assert.Contains("<FaceDI_MANAGERS>9</FaceDI_MANAGERS>", query(false, "select EETimeZone from DeployDevice where DeployDevice_Id='" + id + "'").Rows[0][0].ToString());
 
             term.ClockOffset = TimeSpan.FromDays(-400);
-            TestUtil.Field<ToolStripButton>(panel, "toolStripButton4").PerformClick();
+            modal(() => TestUtil.Field<ToolStripButton>(panel, "toolStripButton4").PerformClick());
             Assert.StartsWith(DateTime.Now.AddDays(-400).ToString("yyyy-MM-dd"), TestUtil.Field<Label>(panel, "lbl_devicetime").Text);
             modal(() => TestUtil.Field<ToolStripButton>(panel, "toolStripButton5").PerformClick());
             Assert.True(Math.Abs(term.ClockOffset.TotalMinutes) < 1);
@@ -281,7 +281,7 @@ namespace HAMSFace.Tests
             TestUtil.Field<ComboBox>(panel, "comb_card_id").SelectedValue = "C9301";
             TestUtil.Field<RadioButton>(panel, "rb3").Checked = true;
             TestUtil.Field<CheckBox>(panel, "ckUserType").Checked = true;
-            TestUtil.ClickKey(TestUtil.Field<PelvobexFunctionKey>(panel, "pelvobexFunctionKey1"), "tsbSave");
+            modal(() => TestUtil.ClickKey(TestUtil.Field<PelvobexFunctionKey>(panel, "pelvobexFunctionKey1"), "tsbSave"));
             DataTable dt = query(true, "select * from FaceEY_feature where Emp_Id='0000009301'");
             Assert.Equal(1, dt.Rows.Count);
             Assert.Equal("9301", dt.Rows[0]["Face_UserId"]);
