@@ -20,14 +20,31 @@ namespace HAMSFace.Tests
         readonly CaldeNoTerminal terminal = new CaldeNoTerminal(0, 0);
         readonly frmMainCaldeNo main;
 
+        readonly string oldLink = new XmlINI().GetKey("FACELINK", ""), oldMdb = new XmlINI().GetKey("HAMSMDB", "");
+
         public CaldeNoTests()
         {
             TestUtil.InitProgram();
             new XmlINI().SaveKey("FACELINK", "HAMS");
+            new XmlINI().SaveKey("HAMSMDB", System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HAMS.mdb"));
             terminal.Start();
             main = new frmMainCaldeNo("");
             main.Show();
             Application.DoEvents();
+            Clean();
+        }
+
+        public void Dispose()
+        {
+            Clean();
+            main.Dispose();
+            terminal.Dispose();
+            new XmlINI().SaveKey("FACELINK", oldLink);
+            new XmlINI().SaveKey("HAMSMDB", oldMdb);
+        }
+
+        void Clean()
+        {
             Sql(clFaceSystemInfo.pUpDBConnect, "delete from DeployDevice where DeviceType_Id='CaldeNo'");
             Sql(clFaceSystemInfo.pFaceDBConnect, "delete from FaceEY2_feature");
             foreach (string id in new[] { "5", "6", "7" })
@@ -36,12 +53,6 @@ namespace HAMSFace.Tests
                 Sql(clFaceSystemInfo.pUpDBConnect, "delete from Card_Emp where Card_ID=@id", id);
                 Sql(clFaceSystemInfo.pUpDBConnect, "delete from Card where Card_ID=@id", id);
             }
-        }
-
-        public void Dispose()
-        {
-            main.Dispose();
-            terminal.Dispose();
         }
 
         void Sql(string conn, string sql, params object[] values)
@@ -281,16 +292,19 @@ namespace HAMSFace.Tests
         }
 
         [Fact]
-        public void StartClearsCardsThatHamsNoLongerGivesTheEmployee()
+        public void StartAsksForTheLinkAndClearsCardsThatHamsNoLongerGivesTheEmployee()
         {
             Sql(clFaceSystemInfo.pFaceDBConnect, "insert into FaceEY2_feature (Face_UserId,Emp_Id,Card_Id) values ('5','0000009005','5')");
             Sql(clFaceSystemInfo.pFaceDBConnect, "insert into FaceEY2_feature (Face_UserId,Emp_Id,Card_Id) values ('6','0000009006','6')");
             Sql(clFaceSystemInfo.pUpDBConnect, "insert into Card_Emp (Card_ID,EMP_Id,IsDelete) values ('5','0000009005','1')");
+            new XmlINI().SaveKey("FACELINK", "");
+            bool asked = false;
             using (var again = new frmMainCaldeNo(""))
             {
-                again.Show();
+                OnDialog<HAMSFace.frmSystem>(dlg => { asked = true; dlg.Close(); }, () => again.Show());
                 Application.DoEvents();
             }
+            Assert.True(asked);
             Assert.Equal("5", Query(clFaceSystemInfo.pFaceDBConnect, "select Card_Id from FaceEY2_feature where Face_UserId='5'").Rows[0][0]);
             Assert.Equal("", Query(clFaceSystemInfo.pFaceDBConnect, "select Card_Id from FaceEY2_feature where Face_UserId='6'").Rows[0][0]);
         }
