@@ -13,8 +13,9 @@ namespace CalreLin
 {
     /// <summary>
     /// 事件監控: while receiving, polls the new punch records of the checked BrilaLor terminals and
-    /// readers through the main form (clBrilaLor.GetdDeviceLog) and lists them, with the card of
-    /// the user from FaceEY_feature. Built with true (the AUTO start) it checks every device and
+    /// readers through the main form (clBrilaLor.GetdDeviceLog), lists them and writes them to
+    /// PubEvent of the HAMS database, with the card of the user from FaceEY_feature (the user id
+    /// when none is linked), as ucFaceMonitorTelroTix does. Built with true (the AUTO start) it checks every device and
     /// starts receiving at once. sReceiveJob is "Y" while receiving.
     /// </summary>
     public class ucFaceMonitorBrilaLor : TransferUC
@@ -173,6 +174,22 @@ namespace CalreLin
             dr["EventCard"] = cevent.EventCard;
             dr["EventCode"] = cevent.EventCode;
             dr["InOut"] = cevent.InOut;
+            try
+            {
+                List<KeyValuePair<string, object>> parms = new List<KeyValuePair<string, object>>();
+                parms.Add(new KeyValuePair<string, object>("@MachineType", "BrilaLor"));
+                parms.Add(new KeyValuePair<string, object>("@EventDate", cevent.EventDate.ToString("yyyy/MM/dd")));
+                parms.Add(new KeyValuePair<string, object>("@EventTime", cevent.EventTime));
+                parms.Add(new KeyValuePair<string, object>("@EventCode", cevent.EventCode));
+                parms.Add(new KeyValuePair<string, object>("@EventCard", cevent.EventCard.Length > 0 ? cevent.EventCard : cevent.Face_userid));
+                parms.Add(new KeyValuePair<string, object>("@ReaderNo", cevent.Deploydevice_id));
+                _dbHelper.ExecuteNonQuery(clFaceSystemInfo.pUpDBConnect, CommandType.Text,
+                    "insert into PubEvent (MachineType,EventDate,EventTime,EventCode,EventCard,ReaderNo) values (@MachineType,@EventDate,@EventTime,@EventCode,@EventCard,@ReaderNo)", "", parms);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("ucFaceMonitorBrilaLor-" + ex.Message);
+            }
             return "";
         }
 

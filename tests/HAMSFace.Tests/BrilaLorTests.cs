@@ -441,6 +441,9 @@ namespace HAMSFace.Tests
             Assert.Equal("C9801", ev["EventCard"]);
             Assert.Equal("08:01:02", ev["EventTime"]);
             Assert.True(term.Logs[0].Read);
+            DataRow saved = query(false, "select * from PubEvent where ReaderNo='" + id + "'").Rows.Cast<DataRow>().Single();
+            Assert.Equal("C9801", saved["EventCard"]);
+            Assert.Equal("2026/03/04", saved["EventDate"]);
             // receiving blocks the switch to another panel
             modal(() => TestUtil.Field<ToolStripButton>(main, "tsb01").PerformClick());
             Assert.IsType<ucFaceMonitorBrilaLor>(TestUtil.Field<Control>(main, "ucControl"));
