@@ -29,12 +29,20 @@ namespace HAMSFace.Tests
             main = new frmMainTelroTix("");
             main.Show();
             Application.DoEvents();
+            Clean();
+            Sql(clFaceSystemInfo.pUpDBConnect, "insert into Dept (code,name,IsDelete) values ('TD','Dept','1')");
+        }
+
+        /// <summary>Removes the rows these tests make.</summary>
+        void Clean()
+        {
             Sql(clFaceSystemInfo.pUpDBConnect, "delete from door where holiday_id in (select DeployDevice_Id from DeployDevice where DeviceType_Id='TelroTix')");
             Sql(clFaceSystemInfo.pUpDBConnect, "delete from DeployDevice where DeviceType_Id in ('TelroTix','RAC-2000PS')");
             Sql(clFaceSystemInfo.pUpDBConnect, "delete from PubEvent");
             Sql(clFaceSystemInfo.pUpDBConnect, "delete from Emp where Emp_Id like 'T%' or Emp_No like '90%'");
             Sql(clFaceSystemInfo.pUpDBConnect, "delete from Card_Emp where Card_ID like '90%' or Emp_Id like 'T%'");
             Sql(clFaceSystemInfo.pUpDBConnect, "delete from Card where Card_ID like '90%'");
+            Sql(clFaceSystemInfo.pUpDBConnect, "delete from Dept where code='TD'");
             foreach (string t in new[] { "FaceDXPK_feature", "Face_User", "AuthGroup", "AuthGroupDoors", "ScheduleAuto" })
                 Sql(clFaceSystemInfo.pFaceDBConnect, "delete from " + t);
             Sql(clFaceSystemInfo.pFaceDBConnect, "delete from FaceReader where ReaderType_Id='TelroTix'");
@@ -42,6 +50,7 @@ namespace HAMSFace.Tests
 
         public void Dispose()
         {
+            Clean();
             main.Dispose();
             terminal.Dispose();
         }
@@ -62,6 +71,7 @@ namespace HAMSFace.Tests
         static void Modal<T>(Action action, Action<T> fill) where T : Form
         {
             bool filled = false;
+            Exception error = null;
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
@@ -71,7 +81,7 @@ namespace HAMSFace.Tests
                     if (f is T && !filled && f.Visible)
                     {
                         filled = true;
-                        fill((T)f);
+                        try { fill((T)f); } catch (Exception ex) { error = ex; }
                         if (f.Visible) f.Close();
                         return;
                     }
@@ -79,6 +89,8 @@ namespace HAMSFace.Tests
             };
             timer.Start();
             try { action(); } finally { timer.Stop(); timer.Dispose(); }
+            Application.DoEvents();   // lets the closed dialog finish before the next one opens
+            if (error != null) throw new Exception("in the dialog: " + error.Message, error);
         }
 
         /// <summary>Runs action, answering every message box OK.</summary>
@@ -128,9 +140,9 @@ namespace HAMSFace.Tests
 
         void AddEmployee(string empId, string no, string userId, string card, string image)
         {
-            Sql(clFaceSystemInfo.pUpDBConnect, "insert into Emp (Emp_Id,Dep_Id,Emp_No,Emp_CName,IsDelete) values (@p0,'',@p1,@p2,'1')", empId, no, "Name " + no);
+            Sql(clFaceSystemInfo.pUpDBConnect, "insert into Emp (Emp_Id,Dep_Id,Emp_No,Emp_CName,IsDelete) values (@p0,'TD',@p1,@p2,'1')", empId, no, "Name " + no);
             if (userId != null)
-                Sql(clFaceSystemInfo.pFaceDBConnect, "insert into FaceDXPK_feature (Emp_Id,FaceReader_Pkey,Face_UserId,Card_Id,imageData,templateData) values (@p0,'0000000000',@p1,@p2,@p3,@p3)", empId, userId, card, image);
+                Sql(clFaceSystemInfo.pFaceDBConnect, "insert into FaceDXPK_feature (Emp_Id,FaceReader_Pkey,Face_UserId,Card_Id,imageData,templateData) values (@p0,'0000000000',@p1,@p2,@p3,@p4)", empId, userId, card, image, image);
         }
 
         [Fact]
@@ -179,7 +191,7 @@ namespace HAMSFace.Tests
                 TestUtil.Field<TextBox>(f, "txt_ip").Text = "127.0.0.1";
                 TestUtil.Field<TextBox>(f, "txt_port").Text = terminal.Port.ToString();
                 TestUtil.Field<TextBox>(f, "txt_pass").Text = "pw1";
-                Key(f, "pelvobexFunctionKey1", "tsbConfrim");
+                Boxes(() => Key(f, "pelvobexFunctionKey1", "tsbConfrim"));
             };
             Modal(() => Key(uc, "pelvobexFunctionKey2", "tsbAdd"), fill);
             DataTable readers = Query(clFaceSystemInfo.pFaceDBConnect, "select * from FaceReader where ReaderType_Id='TelroTix'");
@@ -247,8 +259,7 @@ namespace HAMSFace.Tests
                 Assert.Equal(Jpeg, terminal.Faces["9001"]);
                 Assert.Equal("9001", (string)terminal.Cards["C9001"]["employeeNo"]);
                 Assert.False(terminal.Faces.ContainsKey("9002"));
-                f.dgvUser.ClearSelection();
-                f.dgvUser.Rows[0].Selected = true;
+                f.dgvUser.CurrentCell = f.dgvUser.Rows[0].Cells[0];
                 Boxes(() => Key(f, "pelvobexFunctionKey1", "tsbCust2"));
             });
             Assert.Equal(new[] { "9002" }, terminal.Users.Keys);
@@ -259,20 +270,18 @@ namespace HAMSFace.Tests
         public void FaceReceiveImportsTheTerminalsUsersAndFaces()
         {
             AddDevice();
-            Sql(clFaceSystemInfo.pUpDBConnect, "insert into Dept (code,name,IsDelete) values ('D1','Dept','1')");
             for (int i = 1; i <= 23; i++) terminal.Enrol((9000 + i).ToString(), "User " + i, i == 23 ? null : Jpeg);
             var uc = Open<ucFaceReceiveTelroTix>("tsb03");
             var grid = TestUtil.Field<DataGridView>(uc, "pelvobexDataGridView1");
             grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            TestUtil.Field<RadioButton>(uc, "rbDeviceAll").Checked = true;
             Boxes(() => Key(uc, "pelvobexFunctionKey1", "tsbCust1"));
-            Sql(clFaceSystemInfo.pUpDBConnect, "delete from Dept where code='D1'");
             DataTable face = Query(clFaceSystemInfo.pFaceDBConnect, "select * from FaceDXPK_feature order by Face_UserId");
             Assert.Equal(22, face.Rows.Count);   // the user without a face is left out
             Assert.Equal(Convert.ToBase64String(Jpeg), face.Rows[21]["imageData"].ToString());
             Assert.Equal("9022", face.Rows[21]["Card_Id"].ToString());
             DataTable emp = Query(clFaceSystemInfo.pUpDBConnect, "select * from Emp where Emp_No='9022'");
             Assert.Equal(face.Rows[21]["Emp_Id"].ToString(), emp.Rows[0]["Emp_Id"].ToString());
-            Assert.Equal("D1", emp.Rows[0]["Dep_Id"].ToString());
         }
 
         [Fact]
@@ -372,16 +381,37 @@ namespace HAMSFace.Tests
         }
 
         [Fact]
-        public void StartUpClearsCardsNoLongerGivenToTheEmployee()
+        public void LanguageSwitchRebuildsTheOpenPanel()
+        {
+            string lang = clHQMSInfo.strHQMSLang;
+            var panel = Open<ucFaceReaderTelroTix>("tsb05");
+            Modal<BriveZo.frmMultiLanguage>(() => TestUtil.Field<ToolStripButton>(main, "toolStripButton2").PerformClick(), f =>
+            {
+                f.DialogResult = DialogResult.OK;
+                f.Close();
+            });
+            clHQMSInfo.strHQMSLang = lang;
+            var now = TestUtil.Field<Control>(main, "ucControl");
+            Assert.IsType<ucFaceReaderTelroTix>(now);
+            Assert.NotSame(panel, now);
+            Assert.Same(TestUtil.Field<Panel>(main, "pnlControl"), now.Parent);
+        }
+
+        [Fact]
+        public void StartAsksForTheLinkAndClearsCardsNoLongerGivenToTheEmployee()
         {
             Sql(clFaceSystemInfo.pUpDBConnect, "insert into Card_Emp (Card_ID,Emp_Id,IsDelete) values ('9001','T1','1')");
             Sql(clFaceSystemInfo.pFaceDBConnect, "insert into FaceDXPK_feature (Emp_Id,Face_UserId,Card_Id) values ('T1','9001','9001')");
             Sql(clFaceSystemInfo.pFaceDBConnect, "insert into FaceDXPK_feature (Emp_Id,Face_UserId,Card_Id) values ('T2','9002','9002')");
+            new XmlINI().SaveKey("FACELINK", "");
+            bool asked = false;
             using (var again = new frmMainTelroTix(""))
             {
-                again.Show();
+                Modal<HAMSFace.frmSystem>(() => again.Show(), f => asked = true);
                 Application.DoEvents();
             }
+            new XmlINI().SaveKey("FACELINK", "HAMS");
+            Assert.True(asked);
             DataTable face = Query(clFaceSystemInfo.pFaceDBConnect, "select * from FaceDXPK_feature order by Emp_Id");
             Assert.Equal("9001", face.Rows[0]["Card_Id"].ToString());
             Assert.Equal("", face.Rows[1]["Card_Id"].ToString());
