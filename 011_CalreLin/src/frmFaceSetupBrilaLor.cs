@@ -20,6 +20,8 @@ namespace CalreLin
         private CDBHelper _dbHelper = new CDBHelper();
         private FaceProfile _faceProfile = null;
         private bool bIsReader = false;
+        // the DeviceType_Id this form saves; a brand that shares the form sets its own
+        protected string sDeviceTypeId = "BrilaLor";
         //作為讀卡機設定參數
         public frmFaceSetupBrilaLor(FaceProfile aDeviceProfile)
         {
@@ -102,7 +104,7 @@ namespace CalreLin
             _faceProfile.Deploydevice_ip = txt_ip.Text;
             _faceProfile.Ip_port = txt_port.Text;
             _faceProfile.Userpass = txt_pass.Text;
-            _faceProfile.Devicetype_id = "BrilaLor";
+            _faceProfile.Devicetype_id = sDeviceTypeId;
             _faceProfile.Facelicense = txt_license.Text;
             _faceProfile.Userid = "";
             // Only IP, name and port are required. The password and the hidden fields may be
@@ -238,8 +240,8 @@ namespace CalreLin
                 string doorid = NewGen10("DeployDevice_Id", "DeployDevice", clFaceSystemInfo.pUpDBConnect);
                 string devicekey = NewGen10("door_id", "door", clFaceSystemInfo.pUpDBConnect);
                 oo[0] = doorid;
-                oo[1] = "BrilaLor";
-                oo[2] = "BrilaLor";
+                oo[1] = sDeviceTypeId;
+                oo[2] = sDeviceTypeId;
                 oo[3] = _faceProfile.Deploydevice_no;
                 oo[4] = _faceProfile.Deploydevicename;
                 oo[5] = _faceProfile.Deploydevice_ip;

@@ -21,8 +21,12 @@ namespace HAMSFace.Tests
 
         public static T Field<T>(object owner, string name)
         {
-            var f = owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            return (T)f.GetValue(owner);
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
         }
 
         /// <summary>Clicks a toolbar button of a PelvobexFunctionKey (tsbSave, tsbCust1, ...).</summary>
