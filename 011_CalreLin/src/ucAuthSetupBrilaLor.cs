@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
 using BriveZo;
@@ -167,7 +168,7 @@ namespace CalreLin
             DataTable dtFeature = _dbHelper.ExecuteQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text,
                 "select * from FaceEY_feature where Emp_Id<>'' order by Face_UserId");
             DataTable dtAuth = _dbHelper.ExecuteQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text,
-                "select * from Face_User where FaceReader_Pkey='" + sSelectKey.Replace("'", "''") + "'");
+                "select * from Face_User where FaceReader_Pkey=?", new[] { new OleDbParameter("@key", sSelectKey) });
             DataTable dtEmp = _dbHelper.ExecuteQuery(clFaceSystemInfo.pUpDBConnect, CommandType.Text,
                 "select Emp_Id,Emp_No,Emp_CName from Emp where IsDelete='1'");
             dtFeature.Columns.Add("Auth", typeof(bool));

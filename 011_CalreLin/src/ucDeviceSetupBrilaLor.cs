@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
 using BriveZo;
@@ -209,8 +210,9 @@ namespace CalreLin
         {
             selectNode = e.Node;
             lbl_devicetime.Text = "";
-            string sSql = "select * from deploydevice where devicetype_id='BrilaLor' and deploydevice_id='" + selectNode.Tag.ToString().Replace("'", "''") + "'";
-            DataTable dt = _dbHelper.ExecuteQuery(clFaceSystemInfo.pUpDBConnect, CommandType.Text, sSql);
+            string sSql = "select * from deploydevice where devicetype_id='BrilaLor' and deploydevice_id=?";
+            DataTable dt = _dbHelper.ExecuteQuery(clFaceSystemInfo.pUpDBConnect, CommandType.Text, sSql,
+                new[] { new OleDbParameter("@id", selectNode.Tag.ToString()) });
             if (dt.Rows.Count == 0) return;
             FaceDeviceInfo = doGetDeviceInfo(dt.Rows[0]);
             cParam = null;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
 using BriveZo;
@@ -274,9 +275,9 @@ namespace CalreLin
         private void doShowDetail(string semp_id)
         {
             DataTable dt = _dbHelper.ExecuteQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text,
-                "select * from FaceEY_feature where Emp_Id='" + semp_id.Replace("'", "''") + "'");
+                "select * from FaceEY_feature where Emp_Id=?", new[] { new OleDbParameter("@emp", semp_id) });
             DataTable dtcard = _dbHelper.ExecuteQuery(clFaceSystemInfo.pUpDBConnect, CommandType.Text,
-                "select * from card_emp where emp_id='" + semp_id.Replace("'", "''") + "' and isDelete='1'");
+                "select * from card_emp where emp_id=? and isDelete='1'", new[] { new OleDbParameter("@emp", semp_id) });
             comb_card_id.DataSource = dtcard;
             comb_card_id.DisplayMember = "Card_Id";
             comb_card_id.ValueMember = "Card_Id";
