@@ -113,6 +113,7 @@ namespace HAMSFace
         private void frmMain_Load(object sender, EventArgs e)
         {
             this.Text = this.Text + "  " + sVersion;
+            tsb07.Text = LanguageTransDic.doTryGet("frmMainBrilaLor_pelvobexToolStrip1_tsb07") ?? tsb07.Text;
             string sql = "";
 
             clFaceSystemInfo.pFaceLink = xini.GetKey("FACELINK", "");
@@ -440,6 +441,7 @@ namespace HAMSFace
             {
                 this.doTransForm(this);
                 this.Text = this.Text + "  " + sVersion;
+                tsb07.Text = LanguageTransDic.doTryGet("frmMainBrilaLor_pelvobexToolStrip1_tsb07") ?? tsb07.Text;
                 doReloadFaceDevice();
                 if (ucControl != null)
                 {
