@@ -245,6 +245,9 @@ namespace HAMSFace.Tests
             Assert.Equal("5", dt.Rows[0]["Face_VerifyMode"]);
 
             string export = Path.Combine(_dir, "export.txt");
+            // The file dialogs open in _dir: Mono's would open the last folder it used, which may be gone.
+            TestUtil.Field<SaveFileDialog>(uc, "saveEmps").InitialDirectory = _dir;
+            TestUtil.Field<OpenFileDialog>(uc, "importEmps").InitialDirectory = _dir;
             Modal(() => TestUtil.ClickKey(keys, "tsbCust3"), f => Yes(f, d => ChooseFile(TestUtil.Field<SaveFileDialog>(uc, "saveEmps"), export)));
             string[] lines = File.ReadAllLines(export);
             Assert.Contains("101,C1,101", lines);
