@@ -174,6 +174,9 @@ namespace CalreLin
             dr["EventCard"] = cevent.EventCard;
             dr["EventCode"] = cevent.EventCode;
             dr["InOut"] = cevent.InOut;
+            // The event goes to HAMS unless SaveHAMS is N or its card is in ExcludeCard.
+            string sCard = cevent.EventCard.Length > 0 ? cevent.EventCard : cevent.Face_userid;
+            if (!clHQMSInfo.pbSaveHAMS || (sCard.Length > 0 && ("," + clHQMSInfo.ExcludeCard + ",").Contains("," + sCard + ","))) return "";
             try
             {
                 List<KeyValuePair<string, object>> parms = new List<KeyValuePair<string, object>>();
@@ -181,7 +184,7 @@ namespace CalreLin
                 parms.Add(new KeyValuePair<string, object>("@EventDate", cevent.EventDate.ToString("yyyy/MM/dd")));
                 parms.Add(new KeyValuePair<string, object>("@EventTime", cevent.EventTime));
                 parms.Add(new KeyValuePair<string, object>("@EventCode", cevent.EventCode));
-                parms.Add(new KeyValuePair<string, object>("@EventCard", cevent.EventCard.Length > 0 ? cevent.EventCard : cevent.Face_userid));
+                parms.Add(new KeyValuePair<string, object>("@EventCard", sCard));
                 parms.Add(new KeyValuePair<string, object>("@ReaderNo", cevent.Deploydevice_id));
                 _dbHelper.ExecuteNonQuery(clFaceSystemInfo.pUpDBConnect, CommandType.Text,
                     "insert into PubEvent (MachineType,EventDate,EventTime,EventCode,EventCard,ReaderNo) values (@MachineType,@EventDate,@EventTime,@EventCode,@EventCard,@ReaderNo)", "", parms);

@@ -330,6 +330,26 @@ namespace HAMSFace.Tests
         }
 
         [Fact]
+        public void EventsGoToHamsOnlyWithSaveHamsAndNotForAnExcludedCard()
+        {
+            var events = new[] { "9001", "9002" }.Select(u => new clPubEventTelroTix { Face_userid = u, Face_logid = u, Deploydevice_id = "D1", EventDate = DateTime.Today }).ToList();
+            try
+            {
+                clHQMSInfo.pbSaveHAMS = false;
+                Assert.Equal(0, ucFaceMonitorTelroTix.doSavePubEvent(events));
+                clHQMSInfo.pbSaveHAMS = true;
+                clHQMSInfo.ExcludeCard = "1234,9001";
+                Assert.Equal(1, ucFaceMonitorTelroTix.doSavePubEvent(events));
+                Assert.Equal("9002", Query(clFaceSystemInfo.pUpDBConnect, "select EventCard from PubEvent").Rows.Cast<DataRow>().Single()[0]);
+            }
+            finally
+            {
+                clHQMSInfo.pbSaveHAMS = true;
+                clHQMSInfo.ExcludeCard = "";
+            }
+        }
+
+        [Fact]
         public void AutoArgumentStartsTheMonitor()
         {
             AddDevice();

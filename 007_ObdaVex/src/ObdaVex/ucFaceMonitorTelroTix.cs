@@ -145,12 +145,14 @@ namespace ObdaVex
         /// <summary>
         /// Writes events to PubEvent of the HAMS database, with the card linked to the terminal's
         /// user id in FaceDXPK_feature (the user id itself when none is linked). An event already
-        /// there (same terminal and serial number) is skipped. Returns how many were written.
+        /// there (same terminal and serial number) is skipped, and so is one whose card is in the
+        /// ExcludeCard setting; with SaveHAMS N nothing is written. Returns how many were written.
         /// </summary>
         public static int doSavePubEvent(List<clPubEventTelroTix> events)
         {
             CDBHelper dbHelper = new CDBHelper();
             int iSaved = 0;
+            if (!clHQMSInfo.pbSaveHAMS) return 0;
             foreach (clPubEventTelroTix ev in events)
             {
                 DataTable dtHave = dbHelper.ExecuteQuery(clFaceSystemInfo.pUpDBConnect, CommandType.Text, "select Seq from PubEvent where ReaderNo=? and Seq=?",
@@ -163,6 +165,7 @@ namespace ObdaVex
                 {
                     sCard = dtFace.Rows[0]["Card_Id"].ToString();
                 }
+                if (sCard.Length > 0 && ("," + clHQMSInfo.ExcludeCard + ",").Contains("," + sCard + ",")) continue;
                 List<KeyValuePair<string, object>> parms = new List<KeyValuePair<string, object>>();
                 parms.Add(new KeyValuePair<string, object>("@MachineType", "TelroTix"));
                 parms.Add(new KeyValuePair<string, object>("@EventDate", ev.EventDate.ToString("yyyy/MM/dd")));
