@@ -17,6 +17,12 @@ namespace CommLibrary
         public static bool bIsMulti = false;
         public static bool pbSaveHAMS = true;
         public static string ExcludeCard = "";
+
+        /// <summary>Whether the card is one of ExcludeCard (a card number, or several separated by commas).</summary>
+        public static bool IsExcludedCard(string sCard)
+        {
+            return sCard.Length > 0 && ("," + ExcludeCard + ",").Contains("," + sCard + ",");
+        }
     }
 
     public static class clHamsConfig

@@ -176,7 +176,7 @@ namespace CalreLin
             dr["InOut"] = cevent.InOut;
             // The event goes to HAMS unless SaveHAMS is N or its card is in ExcludeCard.
             string sCard = cevent.EventCard.Length > 0 ? cevent.EventCard : cevent.Face_userid;
-            if (!clHQMSInfo.pbSaveHAMS || (sCard.Length > 0 && ("," + clHQMSInfo.ExcludeCard + ",").Contains("," + sCard + ","))) return "";
+            if (!clHQMSInfo.pbSaveHAMS || clHQMSInfo.IsExcludedCard(sCard)) return "";
             try
             {
                 List<KeyValuePair<string, object>> parms = new List<KeyValuePair<string, object>>();

@@ -165,7 +165,7 @@ namespace ObdaVex
                 {
                     sCard = dtFace.Rows[0]["Card_Id"].ToString();
                 }
-                if (sCard.Length > 0 && ("," + clHQMSInfo.ExcludeCard + ",").Contains("," + sCard + ",")) continue;
+                if (clHQMSInfo.IsExcludedCard(sCard)) continue;
                 List<KeyValuePair<string, object>> parms = new List<KeyValuePair<string, object>>();
                 parms.Add(new KeyValuePair<string, object>("@MachineType", "TelroTix"));
                 parms.Add(new KeyValuePair<string, object>("@EventDate", ev.EventDate.ToString("yyyy/MM/dd")));
