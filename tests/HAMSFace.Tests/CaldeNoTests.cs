@@ -10,13 +10,13 @@ using Newtonsoft.Json.Linq;
 using RenmeLia;
 using TalriTix;
 using Xunit;
+using static HAMSFace.Tests.TestUtil;
 
 namespace HAMSFace.Tests
 {
     /// <summary>The CaldeNo route: frmMainCaldeNo, its panels and the terminal stand-in.</summary>
     public class CaldeNoTests : IDisposable
     {
-        readonly CDBHelper db = new CDBHelper();
         readonly CaldeNoTerminal terminal = new CaldeNoTerminal(0, 0);
         readonly frmMainCaldeNo main;
 
@@ -53,18 +53,6 @@ namespace HAMSFace.Tests
                 Sql(clFaceSystemInfo.pUpDBConnect, "delete from Card_Emp where Card_ID=@id", id);
                 Sql(clFaceSystemInfo.pUpDBConnect, "delete from Card where Card_ID=@id", id);
             }
-        }
-
-        void Sql(string conn, string sql, params object[] values)
-        {
-            var para = new List<KeyValuePair<string, object>>();
-            for (int i = 0; i < values.Length; i++) para.Add(new KeyValuePair<string, object>("p" + i, values[i]));
-            db.ExecuteNonQuery(conn, CommandType.Text, sql, "", para);
-        }
-
-        DataTable Query(string conn, string sql)
-        {
-            return db.ExecuteQuery(conn, CommandType.Text, sql);
         }
 
         DataRow Device()

@@ -10,6 +10,7 @@ using ObdaVex;
 using TalriTix;
 using TelroTixStub;
 using Xunit;
+using static HAMSFace.Tests.TestUtil;
 
 namespace HAMSFace.Tests
 {
@@ -17,7 +18,6 @@ namespace HAMSFace.Tests
     public class TelroTixTests : IDisposable
     {
         static readonly byte[] Jpeg = { 0xFF, 0xD8, 0xFF, 0xE0, 1, 2, 3, 4, 0xFF, 0xD9 };
-        readonly CDBHelper db = new CDBHelper();
         readonly TelroTixTerminal terminal = new TelroTixTerminal("127.0.0.1", 0, "pw1");
         readonly frmMainTelroTix main;
         readonly string hamsmdb = new XmlINI().GetKey("HAMSMDB", "");
@@ -56,18 +56,6 @@ namespace HAMSFace.Tests
             main.Dispose();
             terminal.Dispose();
             new XmlINI().SaveKey("HAMSMDB", hamsmdb);
-        }
-
-        void Sql(string conn, string sql, params object[] values)
-        {
-            var para = new List<KeyValuePair<string, object>>();
-            for (int i = 0; i < values.Length; i++) para.Add(new KeyValuePair<string, object>("p" + i, values[i]));
-            db.ExecuteNonQuery(conn, CommandType.Text, sql, "", para);
-        }
-
-        DataTable Query(string conn, string sql)
-        {
-            return db.ExecuteQuery(conn, CommandType.Text, sql);
         }
 
         /// <summary>Runs action; a T that opens modally gets fill, and every message box is answered OK.</summary>

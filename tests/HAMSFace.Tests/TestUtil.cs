@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Reflection;
 using System.Resources;
 using System.Windows.Forms;
 using CommLibrary;
+using CrossDatabase;
 
 // The tests share the program's static state (settings, language, database paths) and one
 // WinForms message loop: they run one at a time.
@@ -17,6 +20,19 @@ namespace HAMSFace.Tests
         {
             if (clHQMSInfo.rmGlobalString == null)
                 clHQMSInfo.rmGlobalString = new ResourceManager("HAMSFace.MultiLanguage.GlobalString", typeof(HAMSFace.clPubEvent).Assembly);
+        }
+
+        /// <summary>Runs a statement; its placeholders take the values in order.</summary>
+        public static void Sql(string conn, string sql, params object[] values)
+        {
+            var para = new List<KeyValuePair<string, object>>();
+            for (int i = 0; i < values.Length; i++) para.Add(new KeyValuePair<string, object>("p" + i, values[i]));
+            new CDBHelper().ExecuteNonQuery(conn, CommandType.Text, sql, "", para);
+        }
+
+        public static DataTable Query(string conn, string sql)
+        {
+            return new CDBHelper().ExecuteQuery(conn, CommandType.Text, sql);
         }
 
         public static T Field<T>(object owner, string name)
