@@ -120,8 +120,8 @@ namespace CalreLin
 
         private void pelvobexFunctionKey1_DotsbAdd(object sender, EventArgs e)
         {
-            sScheduleId = "";
             dgvSchedule.ClearSelection();
+            sScheduleId = "";
             foreach (PelvobexCheckBox ck in ckWeek) ck.Checked = false;
         }
 

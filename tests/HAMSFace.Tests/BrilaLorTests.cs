@@ -462,16 +462,29 @@ namespace HAMSFace.Tests
                 days[0].Checked = true;
                 days[6].Checked = true;
                 TestUtil.Field<DateTimePicker>(f, "dt_starttime").Value = new DateTime(2026, 1, 1, 6, 30, 0);
-                TestUtil.ClickKey(TestUtil.Field<PelvobexFunctionKey>(f, "pelvobexFunctionKey1"), "tsbSave");
+                var keys = TestUtil.Field<PelvobexFunctionKey>(f, "pelvobexFunctionKey1");
+                TestUtil.ClickKey(keys, "tsbSave");
+                // Add starts a second schedule; the first stays as saved
+                TestUtil.ClickKey(keys, "tsbAdd");
+                days[2].Checked = true;
+                TestUtil.Field<DateTimePicker>(f, "dt_starttime").Value = new DateTime(2026, 1, 1, 18, 0, 0);
+                TestUtil.ClickKey(keys, "tsbSave");
                 f.Close();
                 return true;
             });
-            DataRow row = query(true, "select * from ScheduleAuto").Rows[0];
+            DataTable rows = query(true, "select * from ScheduleAuto order by ScheduleAuto_Id");
+            Assert.Equal(2, rows.Rows.Count);
+            DataRow row = rows.Rows[0];
             Assert.Equal("0000000001", row["ScheduleAuto_Id"]);
             Assert.Equal("06:30", row["AutoStartTime"]);
             Assert.Equal("1", row["W1"]);
             Assert.Equal("0", row["W2"]);
             Assert.Equal("1", row["W7"]);
+            row = rows.Rows[1];
+            Assert.Equal("0000000002", row["ScheduleAuto_Id"]);
+            Assert.Equal("18:00", row["AutoStartTime"]);
+            Assert.Equal("0", row["W1"]);
+            Assert.Equal("1", row["W3"]);
             main.Close();
         }
 
