@@ -14,9 +14,10 @@ namespace CalreLin
 {
     /// <summary>
     /// 權限設定: which linked employees (FaceEY_feature rows with an Emp_Id) may use each BrilaLor
-    /// terminal or reader. The rights are kept in Face_User (FaceReader_Pkey = the DeployDevice_Id
-    /// or FaceReader_Pkey), and 下載 brings the terminal in line: the allowed users are uploaded,
-    /// the others deleted, through the main form.
+    /// terminal or reader. The rights are kept in Face_User: a reader's under its FaceReader_Pkey,
+    /// as the reader panel and the download form read them, a terminal's under "D" and its
+    /// DeployDevice_Id, since both are numbered from 0000000001. 下載 brings the terminal in line:
+    /// the allowed users are uploaded, the others deleted, through the main form.
     /// </summary>
     public class ucAuthSetupBrilaLor : TransferUC
     {
@@ -144,7 +145,7 @@ namespace CalreLin
             dtDevice.Columns.Add("Name");
             dtDevice.Columns.Add("Row", typeof(object));
             foreach (DataRow dr in dt.Rows)
-                dtDevice.Rows.Add(dr["DeployDevice_Id"].ToString(), dr["DeployDeviceName"].ToString(), dr);
+                dtDevice.Rows.Add("D" + dr["DeployDevice_Id"].ToString(), dr["DeployDeviceName"].ToString(), dr);
             foreach (DataRow dr in dtReader.Rows)
                 dtDevice.Rows.Add(dr["FaceReader_Pkey"].ToString(), dr["FaceReader_Name"].ToString(), dr);
             lsbDevice.Items.Clear();

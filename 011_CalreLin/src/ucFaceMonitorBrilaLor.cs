@@ -15,8 +15,10 @@ namespace CalreLin
     /// 事件監控: while receiving, polls the new punch records of the checked BrilaLor terminals and
     /// readers through the main form (clBrilaLor.GetdDeviceLog), lists them and writes them to
     /// PubEvent of the HAMS database, with the card of the user from FaceEY_feature (the user id
-    /// when none is linked), as ucFaceMonitorTelroTix does. Built with true (the AUTO start) it checks every device and
-    /// starts receiving at once. sReceiveJob is "Y" while receiving.
+    /// when none is linked), as ucFaceMonitorTelroTix does: ReaderNo is a terminal's DeployDevice_Id,
+    /// and "R" with its FaceReader_Pkey for a reader, as both are numbered from 0000000001. Built
+    /// with true (the AUTO start) it checks every device and starts receiving at once. sReceiveJob
+    /// is "Y" while receiving.
     /// </summary>
     public class ucFaceMonitorBrilaLor : TransferUC
     {
@@ -154,6 +156,7 @@ namespace CalreLin
             foreach (int i in clbDevice.CheckedIndices)
             {
                 clFaceDeviceInfo dev = ucDeviceSetupBrilaLor.doGetDeviceInfo(lstDevice[i]);
+                if (lstDevice[i].Table.Columns.Contains("FaceReader_Pkey")) dev.HamsDeploydevice_id = "R" + dev.HamsDeploydevice_id;
                 d_callbacktoparent("C_GetLog", dev.HamsDeploydevice_id, new object[] { dev, handler });
                 Application.DoEvents();
             }

@@ -338,7 +338,7 @@ namespace HAMSFace.Tests
             string id = addDevice(5205);
             addLinkedEmp("0000009501", "123456", "9501");
             addLinkedEmp("0000009502", "654321", "9502");
-            exec(true, "delete from Face_User where FaceReader_Pkey='" + id + "'");
+            exec(true, "delete from Face_User where FaceReader_Pkey='D" + id + "'");
             FKTerminal term = FKAttendDLL.Terminal("127.0.0.1", 5205);
             term.Users.Clear();
             int h = FKAttendDLL.FK_ConnectNet(1, "127.0.0.1", 5205, 0, 0, 0, 1261);
@@ -354,7 +354,7 @@ namespace HAMSFace.Tests
                 dr["Auth"] = dr["Face_UserId"].ToString() == "9501";
             var keys = TestUtil.Field<PelvobexFunctionKey>(panel, "pelvobexFunctionKey1");
             modal(() => TestUtil.ClickKey(keys, "tsbSave"));
-            DataTable rights = query(true, "select Emp_Id from Face_User where FaceReader_Pkey='" + id + "'");
+            DataTable rights = query(true, "select Emp_Id from Face_User where FaceReader_Pkey='D" + id + "'");
             Assert.Equal(new[] { "0000009501" }, rights.Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
 
             modal(() => TestUtil.ClickKey(keys, "tsbCust1"));
@@ -364,6 +364,36 @@ namespace HAMSFace.Tests
             Assert.Equal("User9501", u.Name);
             Assert.Equal(new byte[] { 1, 2 }, u.Photo);
             Assert.True(term.Enabled);
+            main.Close();
+        }
+
+        [Fact]
+        public void DeviceAndReaderWithTheSameNumberKeepSeparateRights()
+        {
+            var main = newMain();
+            string id = addDevice(5209);
+            Assert.Equal(id, addReader(5209, addHost(5210)));
+            addLinkedEmp("0000009701", "C9701", "9701");
+            addLinkedEmp("0000009702", "C9702", "9702");
+            var panel = openPanel(main, "tsb04");
+            var lsb = TestUtil.Field<ListBox>(panel, "lsbDevice");
+            var grid = TestUtil.Field<DataGridView>(panel, "dgvUsers");
+            Func<string, string[]> select = name =>
+            {
+                lsb.SelectedIndex = lsb.Items.IndexOf(name);
+                return ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Where(r => (bool)r["Auth"]).Select(r => r["Face_UserId"].ToString()).ToArray();
+            };
+            foreach (string[] grant in new[] { new[] { "Dev5209", "9701" }, new[] { "Rdr5209", "9702" } })
+            {
+                select(grant[0]);
+                foreach (DataRow dr in ((DataTable)grid.DataSource).Rows)
+                    dr["Auth"] = dr["Face_UserId"].ToString() == grant[1];
+                modal(() => TestUtil.ClickKey(TestUtil.Field<PelvobexFunctionKey>(panel, "pelvobexFunctionKey1"), "tsbSave"));
+            }
+            Assert.Equal(new[] { "9701" }, select("Dev5209"));
+            Assert.Equal(new[] { "9702" }, select("Rdr5209"));
+            // the reader panel and the download form read the reader's rights under its own key
+            Assert.Equal(new[] { "0000009702" }, query(true, "select Emp_Id from Face_User where FaceReader_Pkey='" + id + "'").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
             main.Close();
         }
 
@@ -426,6 +456,13 @@ namespace HAMSFace.Tests
             FKTerminal term = FKAttendDLL.Terminal("127.0.0.1", 5208);
             term.Logs.Clear();
             term.Logs.Add(new FKLog { UserId = "9801", Verify = 1, InOut = 0, Time = new DateTime(2026, 3, 4, 8, 1, 2) });
+            // a reader with the device's number, on its own terminal
+            exec(true, "delete from FaceReader where FaceReader_Pkey='" + id + "'");
+            exec(true, "insert into FaceReader (FaceReader_Pkey,FaceReader_IP,FaceReader_Name,FaceReader_No,FaceReader_Port,DeployDevice_ID,ReaderType_Id,FaceReader_UserPass,FaceReader_License) " +
+                "values ('" + id + "','127.0.0.1','Rdr5211',1,'5211','" + addHost(5212) + "','BrilaLor','0','1261')");
+            FKTerminal reader = FKAttendDLL.Terminal("127.0.0.1", 5211);
+            reader.Logs.Clear();
+            reader.Logs.Add(new FKLog { UserId = "9801", Verify = 1, InOut = 0, Time = new DateTime(2026, 3, 4, 9, 0, 0) });
 
             var main = newMain("AUTO");
             DataTable events = null;
@@ -444,6 +481,8 @@ namespace HAMSFace.Tests
             DataRow saved = query(false, "select * from PubEvent where ReaderNo='" + id + "'").Rows.Cast<DataRow>().Single();
             Assert.Equal("C9801", saved["EventCard"]);
             Assert.Equal("2026/03/04", saved["EventDate"]);
+            Assert.Equal("08:01:02", saved["EventTime"]);
+            Assert.Equal("09:00:00", query(false, "select * from PubEvent where ReaderNo='R" + id + "'").Rows.Cast<DataRow>().Single()["EventTime"]);
             // receiving blocks the switch to another panel
             modal(() => TestUtil.Field<ToolStripButton>(main, "tsb01").PerformClick());
             Assert.IsType<ucFaceMonitorBrilaLor>(TestUtil.Field<Control>(main, "ucControl"));
