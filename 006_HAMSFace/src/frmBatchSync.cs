@@ -62,10 +62,10 @@ namespace HAMSFace
                     dr["Param2"] = rows[0]["Face_UserId"].ToString();
                     dr["empcardno"] = rows[0]["Card_Id"].ToString();
 
-                    // A template longer than 20 characters counts as an enrolled face and shows
+                    // A feature longer than 20 characters counts as an enrolled face and shows
                     // "O" in the face-feature column. Shorter or empty data leaves Param1 as it
                     // came from Emp.
-                    if (rows[0]["templateData"].ToString().Length > 20) //人臉特徵數據
+                    if (rows[0]["Face_Feature"].ToString().Length > 20) //人臉特徵數據
                     {
                         dr["Param1"] = "O";
                     }
