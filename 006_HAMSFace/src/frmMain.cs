@@ -96,6 +96,7 @@ namespace HAMSFace
                     case "05":
                         ucControl = new ucFaceReader();
                         ((ucFaceReader)ucControl).d_callbacktoparent += new ucFaceReader.dg_callbacktoparent(frmMain_d_callbacktoparent);
+                        ((ucFaceReader)ucControl).onAppCall += new ucFaceReader.AppCallback(frmMain_onAppCall);
                         break;
                 }
                 pboxCompanyImage.Visible = false;
@@ -213,9 +214,26 @@ namespace HAMSFace
         }
 
         /// <summary>
+        /// Only "frmFaceReaderDL" is handled. Its dialog is modal and routes its commands through
+        /// the same callback as the panels.
+        /// </summary>
+        private void frmMain_onAppCall(string sappp)
+        {
+            switch (sappp)
+            {
+                case "frmFaceReaderDL":
+                    frmFaceReaderDL fmDL = new frmFaceReaderDL();
+                    fmDL.d_callbacktoparent += new frmFaceReaderDL.dg_callbacktoparent(frmMain_d_callbacktoparent);
+                    fmDL.ShowDialog();
+                    break;
+            }
+        }
+
+        /// <summary>
         /// oData is the device user id (a string or an int) for the user commands, a
-        /// clFaceDeviceInfo for C_Connect, a clFaceDeviceParameter for setparam and the new time
-        /// text for C_SetDeviceTime. A bad value or a control that is not ready gives false.
+        /// clFaceDeviceInfo for C_Connect, a clFaceDeviceParameter for setparam, the new time
+        /// text for C_SetDeviceTime and CHTAFACE's '@'-joined text for C_AddUserAndFeature and
+        /// C_DelSingleUser. A bad value or a control that is not ready gives false.
         /// </summary>
         private bool EXEC_OCX_Command(string scmd, string sdeviceSN, object oData)
         {
@@ -237,6 +255,15 @@ namespace HAMSFace
                         return axC_FaceServerSdk1.C_GetDeviceTime(sdeviceSN) == 0;
                     case "C_SetDeviceTime":
                         return axC_FaceServerSdk1.C_SetDeviceTime(sdeviceSN, (int)TimeZoneInfo.Local.BaseUtcOffset.TotalHours, (string)oData, 0, "") == 0;
+                    case "C_AddUserAndFeature":
+                        CHTAFACE cAdd = new CHTAFACE();
+                        cAdd.C_AddUserAndFeature((string)oData);
+                        return axC_FaceServerSdk1.C_AddUserAndFeature(sdeviceSN, cAdd.AddUserAndFeature_lUserType, cAdd.AddUserAndFeature_lUserId, cAdd.AddUserAndFeature_strCardNo, cAdd.AddUserAndFeature_strUserName,
+                            cAdd.AddUserAndFeature_lVerifyMode, cAdd.AddUserAndFeature_lRegStatus, cAdd.AddUserAndFeature_lPhotoLen, cAdd.AddUserAndFeature_strBase64PhotoData, cAdd.AddUserAndFeature_strBase64Feature) == 0;
+                    case "C_DelSingleUser":
+                        CHTAFACE cDel = new CHTAFACE();
+                        cDel.C_DelSingleUser((string)oData);
+                        return axC_FaceServerSdk1.C_DelSingleUser(sdeviceSN, cDel.DelSingleUser_lUserId, cDel.DelSingleUser_lUserType) == 0;
                     case "readparam":
                         return doReadParam(sdeviceSN);
                     case "setparam":

@@ -21,7 +21,6 @@ namespace CFaceServerSdkLib
         public int C_GetAllUsersAccess(string strDevSn, string startDate, string endDate, bool bPhoto) { throw new NotSupportedException("C_GetAllUsersAccess"); }
         public int C_GetAllUsersFailAccess(string strDevSn, string startDate, string endDate, bool bPhoto) { throw new NotSupportedException("C_GetAllUsersFailAccess"); }
         public int C_ModifyUser(string strDevSn, int lUserType, int lUserId, string strCardNo, string strUserName, int lVerifyMode, int lRegStatus, int lPhotoLen, string strBase64PhotoData) { throw new NotSupportedException("C_ModifyUser"); }
-        public int C_DelSingleUser(string strDevSn, int lUserId, int lUserType) { throw new NotSupportedException("C_DelSingleUser"); }
         public int C_DelAllUsers(string strDevSn) { throw new NotSupportedException("C_DelAllUsers"); }
         public int C_ModifyUserFeature(string strDevSn, int lUserId, int lUserType, string strBase64Feature) { throw new NotSupportedException("C_ModifyUserFeature"); }
         public int C_GeneratePhotoAndFeature(string strDevSn, int lUserType) { throw new NotSupportedException("C_GeneratePhotoAndFeature"); }
@@ -80,7 +79,6 @@ namespace CFaceServerSdkLib
         public int C_GetAutoSleepSwitch(string strDevSn) { throw new NotSupportedException("C_GetAutoSleepSwitch"); }
         public int C_GetUserPassword(string strDevSn, int lUserId) { throw new NotSupportedException("C_GetUserPassword"); }
         public int C_ModifyUserPassword(string strDevSn, int lUserId, string strPassword) { throw new NotSupportedException("C_ModifyUserPassword"); }
-        public int C_AddUserAndFeature(string strDevSn, int lUserType, int lUserId, string strCardNo, string strUserName, int lVerifyMode, int lRegStatus, int lPhotoLen, string strBase64PhotoData, string strBase64Feature) { throw new NotSupportedException("C_AddUserAndFeature"); }
         public int C_EnrollUserWithCard(string strDevSn, int lUserId, int lUserType, int lIsSave) { throw new NotSupportedException("C_EnrollUserWithCard"); }
         public int C_GetUpLoadSwitch(string strDevSn) { throw new NotSupportedException("C_GetUpLoadSwitch"); }
         public int C_SetUpLoadSwitch(string strDevSn, int lSwitch) { throw new NotSupportedException("C_SetUpLoadSwitch"); }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CFaceServerSdkLib;
@@ -297,6 +298,84 @@ namespace HAMSFace.Tests
 
             var texts = Modal(() => TestUtil.ClickKey(keys, "tsbCust1"), f => Yes(f));
             Assert.Equal(new[] { Msg("msg_querysuccess") }, texts);
+        }
+
+        [Fact]
+        public void FaceReaderDownloadSendsTheEnrolledEmployeesToTheTerminalAndDeletesThem()
+        {
+            SeedEmployees();
+            string feature = new string('F', 60);
+            Seed("F:insert into FaceReader (FaceReader_Pkey, FaceReader_IP, FaceReader_Name, FaceReader_No, FaceReader_Port, DeployDevice_ID, ReaderType_Id, FaceReader_SN) values ('0000000060', '127.0.0.1', 'Door 1', 1, '30002', '0000000050', 'HTA-HFCM', 'SN400')",
+                "F:insert into emp_facefeature (Emp_Id, Card_Id, Face_UserId, Face_UserType, Face_VerifyMode, Face_UserName, Face_PhotoData, Face_Feature) values ('0000000001', 'C1', '7', '0', '5', 'Amy', 'PHOTO7', '" + feature + "7')",
+                "F:insert into emp_facefeature (Emp_Id, Card_Id, Face_UserId, Face_UserType, Face_VerifyMode, Face_UserName, Face_PhotoData, Face_Feature) values ('0000000002', 'C2', '8', '1', '5', 'Bob', 'PHOTO8', '" + feature + "8')",
+                "F:insert into Face_User (FaceReader_Pkey, Emp_Id) values ('0000000060', '0000000001')",
+                "F:insert into Face_User (FaceReader_Pkey, Emp_Id) values ('0000000060', '0000000002')");
+            var t = Terminal("SN400");
+            AddTerminalRow("0000000001", "SN400");
+            var uc = Open<ucFaceReader>("tsb05");
+            // The panel's Download opens frmMain's download dialog; the message box it ends with is answered.
+            Func<bool, List<string>> download = delete => Modal(() => TestUtil.ClickKey(TestUtil.Field<PelvobexFunctionKey>(uc, "pelvobexFunctionKey2"), "tsbCust1"),
+                f => Yes(f, d => d.BeginInvoke(new Action(() =>
+                {
+                    TestUtil.Field<CheckedListBox>(d, "clbReader").SetItemChecked(0, true);
+                    TestUtil.Field<RadioButton>(d, "rbMode1").Checked = delete;
+                    TestUtil.ClickKey(TestUtil.Field<PelvobexFunctionKey>(d, "pelvobexFunctionKey1"), "tsbCust1");
+                    d.Close();
+                }))));
+
+            Assert.Equal(new[] { Msg("msg_dlOK") }, download(false));
+            Assert.Equal(new[] { 7, 8 }, t.Users.Keys);
+            Assert.Equal("C1", t.Users[7].CardNo);
+            Assert.Equal("Amy", t.Users[7].UserName);
+            Assert.Equal("PHOTO7", t.Users[7].Base64Photo);
+            Assert.Equal(feature + "7", t.Users[7].Base64Feature);
+            Assert.Equal(1, t.Users[8].UserType);
+
+            // The reader now holds Bob only: the delete mode takes him off the terminal.
+            Seed("F:delete from Face_User where Emp_Id='0000000001'");
+            Assert.Equal(new[] { Msg("msg_dlOK") }, download(true));
+
+            var receive = Open<ucFaceReceive>("tsb03");
+            TestUtil.Field<PelvobexRadioButton>(receive, "rbDeviceAll").Checked = true;
+            var log = TestUtil.Field<ListBox>(receive, "lsbDevice");
+            TestUtil.AutoClose(() =>
+            {
+                TestUtil.ClickKey(TestUtil.Field<PelvobexFunctionKey>(receive, "pelvobexFunctionKey1"), "tsbCust1");
+                PumpUntil(() => log.Items.Contains(string.Format(Msg("msg_GetFeature_Feature"), "7")));
+            });
+            Assert.Contains(string.Format(Msg("msg_GetFeature_Feature"), "7"), log.Items.Cast<string>());
+            Assert.DoesNotContain(string.Format(Msg("msg_GetFeature_Feature"), "8"), log.Items.Cast<string>());
+        }
+
+        [Fact]
+        public void BatchSyncLinksEmployeesToFaceIdsAndMarksThoseWithAFace()
+        {
+            SeedEmployees();
+            Seed("F:insert into emp_facefeature (Emp_Id, Face_UserId, Face_Feature) values ('0000000002', '102', '" + new string('F', 60) + "')");
+            var uc = Open<ucEmpSetup>("tsb02");
+            var marks = new Dictionary<string, string>();
+            var texts = Modal(() => TestUtil.ClickKey(TestUtil.Field<PelvobexFunctionKey>(uc, "pelvobexFunctionKey1"), "tsbCust5"),
+                f => Yes(f, d => d.BeginInvoke(new Action(() =>
+                {
+                    foreach (DataGridViewRow row in TestUtil.Field<DataGridView>(d, "pelvobexDataGridView1").Rows)
+                    {
+                        marks[row.Cells["emp_id"].Value.ToString()] = row.Cells["Column3"].Value.ToString();
+                        row.Cells["chksel"].Value = "1";
+                    }
+                    TestUtil.Field<CheckBox>(d, "chkSyncEmpName").Checked = true;
+                    TestUtil.Field<ToolStripButton>(d, "tsbSync").PerformClick();
+                    d.Close();
+                }))));
+            Assert.Equal(new[] { Msg("msg_saveok") }, texts);
+            Assert.Equal("O", marks["0000000002"]);
+            Assert.NotEqual("O", marks["0000000001"]);
+            DataTable dt = _db.ExecuteQuery(Face, CommandType.Text, "select * from emp_facefeature order by Face_UserId");
+            Assert.Equal(2, dt.Rows.Count);
+            Assert.Equal("0000000001", dt.Rows[0]["Emp_Id"]);
+            Assert.Equal("C1", dt.Rows[0]["Card_Id"]);
+            Assert.Equal("Amy", dt.Rows[0]["Face_UserName"]);
+            Assert.Equal("0000000002", dt.Rows[1]["Emp_Id"]);
+            Assert.Equal("C2", dt.Rows[1]["Card_Id"]);
         }
 
         [Fact]
