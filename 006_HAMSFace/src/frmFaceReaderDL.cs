@@ -15,14 +15,15 @@ namespace HAMSFace
     /// 資料傳輸 of the reader panel: for each checked HTA-HFCM reader, sends (dl_mode0) or deletes
     /// (dl_mode1) the emp_facefeature users of the employees the reader holds in Face_User on the
     /// reader's terminal (its serial), as CHTAFACE's '@'-joined text through the main form's
-    /// callback.
+    /// callback. frmFaceReaderDLBrilaLor is the same form on its own readers and feature table.
     /// </summary>
     public class frmFaceReaderDL : TransferForm
     {
         public delegate string dg_callbacktoparent(string socx_command, string sdeviceSN, object oData);
         public event dg_callbacktoparent d_callbacktoparent;
 
-        private CDBHelper _dbHelper = new CDBHelper();
+        protected CDBHelper _dbHelper = new CDBHelper();
+        protected string sReaderType = "HTA-HFCM";
         private DataTable dtReader = new DataTable();
         private PelvobexFunctionKey pelvobexFunctionKey1;
         private PelvobexCheckedListBox clbReader;
@@ -82,7 +83,8 @@ namespace HAMSFace
         {
             doTransForm(this);
             dtReader = _dbHelper.ExecuteQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text,
-                "select * from FaceReader where ReaderType_Id='HTA-HFCM' order by FaceReader_No");
+                "select * from FaceReader where ReaderType_Id=? order by FaceReader_No",
+                new OleDbParameter[] { new OleDbParameter("@ReaderType_Id", sReaderType) });
             clbReader.Items.Clear();
             foreach (DataRow dr in dtReader.Rows)
                 clbReader.Items.Add(dr["FaceReader_Name"].ToString() + " (" + dr["FaceReader_IP"] + ")");
@@ -100,26 +102,42 @@ namespace HAMSFace
             int iFail = 0;
             lsbMessage.Items.Clear();
             foreach (int i in clbReader.CheckedIndices)
-            {
-                DataRow drReader = dtReader.Rows[i];
-                DataTable dtFeature = _dbHelper.ExecuteQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text,
-                    "select emp_facefeature.* from emp_facefeature inner join Face_User on emp_facefeature.Emp_Id = Face_User.Emp_Id where Face_User.FaceReader_Pkey=? and emp_facefeature.Emp_Id<>''",
-                    new OleDbParameter[] { new OleDbParameter("@FaceReader_Pkey", drReader["FaceReader_Pkey"].ToString()) });
-                foreach (DataRow dr in dtFeature.Rows)
-                {
-                    string sPhoto = dr["Face_PhotoData"].ToString(), sFeature = dr["Face_Feature"].ToString();
-                    string sData = bAdd
-                        ? dr["Face_UserType"] + "@" + dr["Face_UserId"] + "@" + dr["Card_Id"] + "@" + dr["Face_UserName"] + "@" + dr["Face_VerifyMode"] + "@"
-                            + (sFeature.Length > 0 ? "1" : "0") + "@" + sPhoto.Length + "@" + sPhoto + "@" + sFeature
-                        : dr["Face_UserId"] + "@" + dr["Face_UserType"];
-                    bool bOK = d_callbacktoparent(bAdd ? "C_AddUserAndFeature" : "C_DelSingleUser", drReader["FaceReader_SN"].ToString(), sData) == "0";
-                    if (!bOK) iFail++;
-                    lsbMessage.Items.Insert(0, drReader["FaceReader_Name"] + " " + dr["Face_UserId"] + " "
-                        + clHQMSInfo.rmGlobalString.GetString(bOK ? "msg_jobOK" : "msg_jobFail", clHQMSInfo.CurrentUICulture));
-                    Application.DoEvents();
-                }
-            }
+                iFail += doDownload(dtReader.Rows[i], bAdd);
             MessageBox.Show(clHQMSInfo.rmGlobalString.GetString(iFail == 0 ? "msg_dlOK" : "msg_dlFail", clHQMSInfo.CurrentUICulture));
+        }
+
+        /// <summary>Sends or deletes the reader's users; gives the number that failed.</summary>
+        protected virtual int doDownload(DataRow drReader, bool bAdd)
+        {
+            int iFail = 0;
+            DataTable dtFeature = _dbHelper.ExecuteQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text,
+                "select emp_facefeature.* from emp_facefeature inner join Face_User on emp_facefeature.Emp_Id = Face_User.Emp_Id where Face_User.FaceReader_Pkey=? and emp_facefeature.Emp_Id<>''",
+                new OleDbParameter[] { new OleDbParameter("@FaceReader_Pkey", drReader["FaceReader_Pkey"].ToString()) });
+            foreach (DataRow dr in dtFeature.Rows)
+            {
+                string sPhoto = dr["Face_PhotoData"].ToString(), sFeature = dr["Face_Feature"].ToString();
+                string sData = bAdd
+                    ? dr["Face_UserType"] + "@" + dr["Face_UserId"] + "@" + dr["Card_Id"] + "@" + dr["Face_UserName"] + "@" + dr["Face_VerifyMode"] + "@"
+                        + (sFeature.Length > 0 ? "1" : "0") + "@" + sPhoto.Length + "@" + sPhoto + "@" + sFeature
+                    : dr["Face_UserId"] + "@" + dr["Face_UserType"];
+                if (!doReport(drReader["FaceReader_Name"].ToString(), dr["Face_UserId"],
+                    d_callbacktoparent(bAdd ? "C_AddUserAndFeature" : "C_DelSingleUser", drReader["FaceReader_SN"].ToString(), sData) == "0")) iFail++;
+            }
+            return iFail;
+        }
+
+        protected string doCallParent(string socx_command, string sdeviceSN, object oData)
+        {
+            return d_callbacktoparent(socx_command, sdeviceSN, oData);
+        }
+
+        /// <summary>Lists one user's result; gives it back.</summary>
+        protected bool doReport(string sReader, object oUserId, bool bOK)
+        {
+            lsbMessage.Items.Insert(0, sReader + " " + oUserId + " "
+                + clHQMSInfo.rmGlobalString.GetString(bOK ? "msg_jobOK" : "msg_jobFail", clHQMSInfo.CurrentUICulture));
+            Application.DoEvents();
+            return bOK;
         }
     }
 }

@@ -1,119 +1,35 @@
-using System;
 using System.Data;
-using System.Drawing;
-using System.Windows.Forms;
-using BriveZo;
-using CommLibrary;
-using CrossDatabase;
+using System.Data.OleDb;
 using FaceLibrary;
-using TalriTix;
+using HAMSFace;
 
 namespace CalreLin
 {
     /// <summary>
     /// 資料傳輸 of the reader panel: for each checked BrilaLor reader, uploads (dl_mode0) or deletes
     /// (dl_mode1) the FaceEY_feature users of the employees the reader holds in Face_User, through
-    /// the main form's callback.
+    /// the main form's callback. The form is the default brand's frmFaceReaderDL.
     /// </summary>
-    public class frmFaceReaderDLBrilaLor : TransferForm
+    public class frmFaceReaderDLBrilaLor : frmFaceReaderDL
     {
-        public delegate string dg_callbacktoparent(string socx_command, string sdeviceSN, object oData);
-        public event dg_callbacktoparent d_callbacktoparent;
-
-        private CDBHelper _dbHelper = new CDBHelper();
-        private DataTable dtReader = new DataTable();
-        private PelvobexFunctionKey pelvobexFunctionKey1;
-        private PelvobexCheckedListBox clbReader;
-        private PelvobexRadioButton rbMode0;
-        private PelvobexRadioButton rbMode1;
-        private PelvobexListBox lsbMessage;
-
         public frmFaceReaderDLBrilaLor()
         {
-            InitializeComponent();
-            bindPelvobexFunction();
-        }
-
-        private void InitializeComponent()
-        {
-            this.pelvobexFunctionKey1 = new PelvobexFunctionKey();
-            this.clbReader = new PelvobexCheckedListBox();
-            this.rbMode0 = new PelvobexRadioButton();
-            this.rbMode1 = new PelvobexRadioButton();
-            this.lsbMessage = new PelvobexListBox();
-            this.SuspendLayout();
-            this.pelvobexFunctionKey1.Dock = DockStyle.Top;
-            this.pelvobexFunctionKey1.Name = "pelvobexFunctionKey1";
-            this.clbReader.CheckOnClick = true;
-            this.clbReader.Name = "clbReader";
-            this.clbReader.SetBounds(10, 40, 260, 300);
-            this.rbMode0.Name = "rbMode0";
-            this.rbMode0.Checked = true;
-            this.rbMode0.SetBounds(280, 40, 200, 22);
-            this.rbMode1.Name = "rbMode1";
-            this.rbMode1.SetBounds(280, 65, 200, 22);
-            this.lsbMessage.Name = "lsbMessage";
-            this.lsbMessage.SetBounds(280, 95, 300, 245);
-            this.ClientSize = new Size(600, 360);
-            this.Controls.AddRange(new Control[] { this.clbReader, this.rbMode0, this.rbMode1, this.lsbMessage, this.pelvobexFunctionKey1 });
             this.Name = "frmFaceReaderDLBrilaLor";
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Text = "資料傳輸";
-            this.Load += new EventHandler(this.frmFaceReaderDL_Load);
-            this.ResumeLayout(false);
+            sReaderType = "BrilaLor";
         }
 
-        private void bindPelvobexFunction()
+        protected override int doDownload(DataRow drReader, bool bAdd)
         {
-            CommMsg.SetFormFont(this);
-            pelvobexFunctionKey1.ControlVisiable = "tsbCust1,tsbExit";
-            pelvobexFunctionKey1.ShowModeEx("");
-            pelvobexFunctionKey1.ActivaCustFunc("tsbCust1", clHQMSInfo.rmGlobalString.GetString("msg_download", clHQMSInfo.CurrentUICulture));
-            pelvobexFunctionKey1.DotsbCust1 += new EventHandler(pelvobexFunctionKey1_DotsbCust1);
-            pelvobexFunctionKey1.DotsbExit += new EventHandler(pelvobexFunctionKey1_DotsbExit);
-            pelvobexFunctionKey1.Font = this.Font;
-            rbMode0.Text = clHQMSInfo.rmGlobalString.GetString("dl_mode0", clHQMSInfo.CurrentUICulture);
-            rbMode1.Text = clHQMSInfo.rmGlobalString.GetString("dl_mode1", clHQMSInfo.CurrentUICulture);
-        }
-
-        private void frmFaceReaderDL_Load(object sender, EventArgs e)
-        {
-            doTransForm(this);
-            dtReader = _dbHelper.ExecuteQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text,
-                "select * from FaceReader where ReaderType_Id='BrilaLor' order by FaceReader_No");
-            clbReader.Items.Clear();
-            foreach (DataRow dr in dtReader.Rows)
-                clbReader.Items.Add(dr["FaceReader_Name"].ToString() + " (" + dr["FaceReader_IP"] + ")");
-        }
-
-        private void pelvobexFunctionKey1_DotsbExit(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        private void pelvobexFunctionKey1_DotsbCust1(object sender, EventArgs e)
-        {
-            if (clbReader.CheckedIndices.Count == 0 || d_callbacktoparent == null) return;
-            bool bAdd = rbMode0.Checked;
             int iFail = 0;
-            lsbMessage.Items.Clear();
-            foreach (int i in clbReader.CheckedIndices)
+            clFaceDeviceInfo dev = ucDeviceSetupBrilaLor.doGetDeviceInfo(drReader);
+            DataTable dtFeature = _dbHelper.ExecuteQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text,
+                "select FaceEY_feature.* from FaceEY_feature inner join Face_User on FaceEY_feature.Emp_Id = Face_User.Emp_Id where Face_User.FaceReader_Pkey=? and FaceEY_feature.Emp_Id<>''",
+                new OleDbParameter[] { new OleDbParameter("@FaceReader_Pkey", drReader["FaceReader_Pkey"].ToString()) });
+            foreach (DataRow dr in dtFeature.Rows)
             {
-                DataRow drReader = dtReader.Rows[i];
-                clFaceDeviceInfo dev = ucDeviceSetupBrilaLor.doGetDeviceInfo(drReader);
-                DataTable dtFeature = _dbHelper.ExecuteQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text,
-                    "select FaceEY_feature.* from FaceEY_feature inner join Face_User on FaceEY_feature.Emp_Id = Face_User.Emp_Id where Face_User.FaceReader_Pkey='"
-                    + drReader["FaceReader_Pkey"].ToString().Replace("'", "''") + "' and FaceEY_feature.Emp_Id<>''");
-                foreach (DataRow dr in dtFeature.Rows)
-                {
-                    bool bOK = ucAuthSetupBrilaLor.doSendUser((c, sn, o) => d_callbacktoparent(c, sn, o), dev, dr, bAdd);
-                    if (!bOK) iFail++;
-                    lsbMessage.Items.Insert(0, dev.StrfaceDeviceName + " " + dr["Face_UserId"] + " "
-                        + clHQMSInfo.rmGlobalString.GetString(bOK ? "msg_jobOK" : "msg_jobFail", clHQMSInfo.CurrentUICulture));
-                    Application.DoEvents();
-                }
+                if (!doReport(dev.StrfaceDeviceName, dr["Face_UserId"], ucAuthSetupBrilaLor.doSendUser(doCallParent, dev, dr, bAdd))) iFail++;
             }
-            MessageBox.Show(clHQMSInfo.rmGlobalString.GetString(iFail == 0 ? "msg_dlOK" : "msg_dlFail", clHQMSInfo.CurrentUICulture));
+            return iFail;
         }
     }
 }
