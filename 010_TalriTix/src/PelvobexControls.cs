@@ -73,6 +73,14 @@ namespace TalriTix
         public PelvobexDataGridView(IContainer container) { container.Add(this); }
         [DefaultValue(true)]
         public bool PelvobexTrans { get { return _pelvobexTrans; } set { _pelvobexTrans = value; } }
+
+        // The row painters draw with the row's style: Mono leaves its font null unless the row
+        // sets one, so it takes the grid's font, as on .NET.
+        protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
+        {
+            if (e.InheritedRowStyle.Font == null) e.InheritedRowStyle.Font = Font;
+            base.OnRowPostPaint(e);
+        }
     }
 
     public class PelvobexToolStrip : ToolStrip

@@ -30,6 +30,8 @@ namespace RalnoTia
         public frmMainTorvinix(string sauto)
         {
             InitializeComponent();
+            // Mono sizes a tool-strip text box to its text, none at first: the user-ID box keeps its width.
+            tstUserId.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
         }
 
         #region 啟動

@@ -77,12 +77,14 @@ namespace HAMSFace.Tests
 
         /// <summary>
         /// Runs action; every modal window it opens (MessageBox, dialog) is handed once to answer,
-        /// which fills and closes it. Gives the texts of the message boxes that were answered.
+        /// which fills and closes it. Gives the texts of the message boxes that were answered; an
+        /// error in answer closes the window and fails the test.
         /// </summary>
         private static List<string> Modal(Action action, Action<Form> answer)
         {
             var seen = new HashSet<Form>();
             var texts = new List<string>();
+            Exception error = null;
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
@@ -93,10 +95,11 @@ namespace HAMSFace.Tests
                 seen.Add(top);
                 var text = top.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                 if (text != null) texts.Add((string)text.GetValue(top));
-                answer(top);
+                try { answer(top); } catch (Exception ex) { error = new Exception("in " + top.GetType().Name, ex); top.Close(); }
             };
             timer.Start();
             try { action(); } finally { timer.Stop(); timer.Dispose(); }
+            if (error != null) throw error;
             return texts;
         }
 
@@ -286,9 +289,12 @@ namespace HAMSFace.Tests
             {
                 TestUtil.Field<TreeView>(d, "TreeViewDept").Nodes[0].Checked = true;
                 d.GetType().GetMethod("TreeViewDept_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(d, new object[] { d, EventArgs.Empty });
-                foreach (DataGridViewRow r in TestUtil.Field<DataGridView>(d, "dgvEmpCheck").Rows) r.Cells["empcheck"].Value = "1";
+                var grid = TestUtil.Field<DataGridView>(d, "dgvEmpCheck");
+                TestUtil.Draw(grid);
+                foreach (DataGridViewRow r in grid.Rows) TestUtil.ClickCell(r.Cells["empcheck"]);
                 Confirm(d);
             }));
+            TestUtil.Draw(TestUtil.Field<DataGridView>(uc, "dgvFPCard"));
             // Only the employee with a face row is enrolled.
             DataTable users = _db.ExecuteQuery(Face, CommandType.Text, "select * from Face_User");
             Assert.Equal(1, users.Rows.Count);

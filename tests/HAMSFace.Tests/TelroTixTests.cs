@@ -238,10 +238,14 @@ namespace HAMSFace.Tests
             var uc = OpenReaders();
             Modal<frmFaceReaderUsersTelroTix>(() => Key(uc, "pelvobexFunctionKey1", "tsbAdd"), f =>
             {
-                foreach (DataGridViewRow row in f.dgvEmpCheck.Rows) row.Cells["empcheck"].Value = "1";
+                foreach (DataGridViewRow row in f.dgvEmpCheck.Rows) TestUtil.ClickCell(row.Cells["empcheck"]);
                 Key(f, "pelvobexFunctionKey1", "tsbConfrim");
             });
             Assert.Equal(new[] { "T1", "T2" }, Query(clFaceSystemInfo.pFaceDBConnect, "select Emp_Id from Face_User where FaceReader_Pkey='0000009003' order by Emp_Id").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            // the panel lists the reader's users, drawn behind the dialog and again here
+            var users = TestUtil.Field<DataGridView>(uc, "dgvFPCard");
+            TestUtil.Draw(users);
+            Assert.Equal(new[] { "T1", "T2" }, users.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["emp_id"].Value.ToString()));
 
             Modal<frmFaceReaderDLTelroTix>(() => Key(uc, "pelvobexFunctionKey2", "tsbCust1"), f =>
             {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Reflection;
 using System.Resources;
 using System.Windows.Forms;
@@ -49,6 +50,24 @@ namespace HAMSFace.Tests
         public static void ClickKey(object functionKey, string item)
         {
             Field<ToolStripItem>(functionKey, item).PerformClick();
+        }
+
+        /// <summary>Paints the grid with its rows as the screen does (Mono's DrawToBitmap runs the row painters).</summary>
+        public static void Draw(DataGridView grid)
+        {
+            using (Bitmap bitmap = new Bitmap(grid.Width, grid.Height))
+                grid.DrawToBitmap(bitmap, new Rectangle(Point.Empty, grid.Size));
+        }
+
+        /// <summary>Clicks the middle of the cell with the left button, through the window messages a user's click sends.</summary>
+        public static void ClickCell(DataGridViewCell cell)
+        {
+            DataGridView grid = cell.DataGridView;
+            Rectangle r = grid.GetCellDisplayRectangle(cell.ColumnIndex, cell.RowIndex, false);
+            IntPtr at = (IntPtr)(((r.Y + r.Height / 2) << 16) | (r.X + r.Width / 2));
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, 0x201, (IntPtr)1, at) });   // WM_LBUTTONDOWN
+            wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, 0x202, IntPtr.Zero, at) });  // WM_LBUTTONUP
         }
 
         /// <summary>Closes every MessageBox or dialog that opens while action runs, pressing its default button.</summary>

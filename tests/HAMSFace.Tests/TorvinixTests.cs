@@ -105,6 +105,15 @@ namespace HAMSFace.Tests
             return grid;
         }
 
+        /// <summary>Types a user ID into the reader list's box, which needs room on the strip to show it.</summary>
+        private static void TypeUserId(frmMainTorvinix main, string userId)
+        {
+            ToolStripTextBox box = TestUtil.Field<ToolStripTextBox>(main, "tstUserId");
+            Application.DoEvents();   // the strip lays out its items
+            Assert.True(box.Visible && box.Width > TextRenderer.MeasureText(userId, box.Font).Width, "no room to type in the user-ID box");
+            box.Text = userId;
+        }
+
         private string Scalar(string conn, string sql)
         {
             object o = db.ExecuteScalar(conn, CommandType.Text, sql);
@@ -169,15 +178,15 @@ namespace HAMSFace.Tests
             Exec(face, "insert into Torvinix_feature (Emp_Id, FaceReader_Pkey, Face_UserId, Face_UserName, Card_Id, Face_UserType, faceIndex, templateData) values ('TVE2', '0000000000', 'TV002', 'Bob', '', '0', '0', '')");
         }
 
-        /// <summary>In frmFaceReaderUsersTorvinix: ticks department TVD1, loads its employees and checks them all.</summary>
+        /// <summary>In frmFaceReaderUsersTorvinix: ticks department TVD1, loads and draws its employees and clicks each one's check box.</summary>
         private static void PickDepartment(frmFaceReaderUsersTorvinix f)
         {
             TreeView tree = TestUtil.Field<TreeView>(f, "TreeViewDept");
             tree.Nodes.Cast<TreeNode>().First(n => n.Tag.ToString() == "TVD1").Checked = true;
             typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(tree, new object[] { EventArgs.Empty });
             DataGridView grid = TestUtil.Field<DataGridView>(f, "dgvEmpCheck");
-            grid.SelectAll();
-            TestUtil.Field<ToolStripItem>(f, "tsbSel").PerformClick();
+            TestUtil.Draw(grid);
+            foreach (DataGridViewRow row in grid.Rows) TestUtil.ClickCell(row.Cells["empcheck"]);
             ClickKey(f, "tsbConfrim");
         }
 
@@ -338,7 +347,7 @@ namespace HAMSFace.Tests
             Assert.Equal("Dina", Scalar(face, "select Face_UserName from Torvinix_feature where Face_UserId='TV102'"));   // no face
             Assert.Equal("", Scalar(face, "select Card_Id from Torvinix_feature where Face_UserId='TV101'"));
 
-            TestUtil.Field<ToolStripTextBox>(main, "tstUserId").Text = "TV101";
+            TypeUserId(main, "TV101");
             OnDialog<Form>(() => Click(main, "tsbReceiveOne"), f => { });
             Assert.Equal("777", Scalar(face, "select Card_Id from Torvinix_feature where Face_UserId='TV101'"));
             Assert.Equal("1", Scalar(face, "select count(*) from Torvinix_feature where Face_UserId='TV101'"));
@@ -357,7 +366,7 @@ namespace HAMSFace.Tests
             frmMainTorvinix main = StartMain();
             Click(main, "tsb05");
             List(main, "FaceReader_Pkey", "0000009105");
-            TestUtil.Field<ToolStripTextBox>(main, "tstUserId").Text = "TV201";
+            TypeUserId(main, "TV201");
             OnDialog<Form>(() => Click(main, "tsbDelete"), f => { });
             Assert.Null(ReadUser("51305", "TV201"));
             Assert.Equal("0", Scalar(face, "select count(*) from face_user where FaceReader_Pkey='0000009105'"));

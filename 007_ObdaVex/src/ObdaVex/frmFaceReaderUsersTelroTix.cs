@@ -45,6 +45,7 @@ namespace ObdaVex
             colCheck.DataPropertyName = "empcheck";
             colCheck.TrueValue = "1";
             colCheck.FalseValue = "0";
+            colCheck.ReadOnly = true;
             dgvEmpCheck.Columns.Add(colCheck);
             foreach (string sCol in new string[] { "emp_no", "emp_cname", "Card_Id", "emp_id" })
             {
@@ -59,6 +60,7 @@ namespace ObdaVex
             pelvobexFunctionKey1.Dock = DockStyle.Top;
             this.Controls.Add(dgvEmpCheck);
             this.Controls.Add(pelvobexFunctionKey1);
+            dgvEmpCheck.CellClick += new DataGridViewCellEventHandler(dgvEmpCheck_CellClick);
             this.Load += new EventHandler(frmFaceReaderUsers_Load);
             CommMsg.SetFormFont(this);
             pelvobexFunctionKey1.ControlVisiable = "tsbConfrim,tsbExit";
@@ -87,6 +89,15 @@ namespace ObdaVex
                 if (foundRows.Length > 0) row["Card_Id"] = foundRows[0]["Card_Id"].ToString();
             }
             dgvEmpCheck.DataSource = dt.DefaultView;
+        }
+
+        // The box is read-only and a click sets "1"/"0" itself: Mono would commit a ticked box as
+        // True, not as its TrueValue.
+        private void dgvEmpCheck_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || dgvEmpCheck.Columns[e.ColumnIndex].Name != "empcheck") return;
+            DataGridViewCell cell = dgvEmpCheck.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            cell.Value = cell.Value.ToString() == "1" ? "0" : "1";
         }
 
         private void pelvobexFunctionKey1_DotsbExit(object sender, EventArgs e)
