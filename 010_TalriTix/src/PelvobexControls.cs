@@ -81,6 +81,19 @@ namespace TalriTix
             if (e.InheritedRowStyle.Font == null) e.InheritedRowStyle.Font = Font;
             base.OnRowPostPaint(e);
         }
+
+        // Mono ticks a check-box cell only for a bool value: one bound to text ("1"/"0" with
+        // TrueValue "1") is drawn here, ticked when it holds the column's TrueValue.
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            DataGridViewCheckBoxColumn col = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : Columns[e.ColumnIndex] as DataGridViewCheckBoxColumn;
+            base.OnCellPainting(e);
+            if (e.Handled || col == null || col.TrueValue == null || !(e.Value is string)) return;
+            e.PaintBackground(e.CellBounds, true);
+            Rectangle r = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
+            ControlPaint.DrawCheckBox(e.Graphics, r, col.TrueValue.Equals(e.Value) ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
+            e.Handled = true;
+        }
     }
 
     public class PelvobexToolStrip : ToolStrip
