@@ -533,7 +533,7 @@ namespace RalnoTia
             this.ControlBox = false;
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.panel2);
-            this.Name = "frmBatchSync";
+            this.Name = "frmBatchSyncSuperma";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Load += new System.EventHandler(this.frmBatchSync_Load);
             this.panel1.ResumeLayout(false);
