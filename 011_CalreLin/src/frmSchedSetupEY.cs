@@ -61,7 +61,7 @@ namespace CalreLin
             this.dt_starttime.SetBounds(500, 70, 160, 22);
             this.comb_action.DropDownStyle = ComboBoxStyle.DropDownList;
             this.comb_action.Name = "comb_action";
-            this.comb_action.Items.Add("事件監控");
+            this.comb_action.Items.Add(LanguageTransDic.doTryGet("frmMainBrilaLor_pelvobexToolStrip1_tsb06") ?? "事件監控");
             this.comb_action.SelectedIndex = 0;
             this.comb_action.SetBounds(500, 100, 160, 22);
             string[] sDays = { "週一", "週二", "週三", "週四", "週五", "週六", "週日" };
@@ -153,7 +153,8 @@ namespace CalreLin
             bool bOK = _dbHelper.ExecuteNonQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text, sql, "", lstPara) > 0;
             string sKeep = sScheduleId;
             doLoadData();
-            sScheduleId = sKeep;
+            foreach (DataGridViewRow row in dgvSchedule.Rows)
+                if (row.Cells["ScheduleAuto_Id"].Value.ToString() == sKeep) dgvSchedule.CurrentCell = row.Cells["ScheduleAuto_Id"];
             MessageBox.Show(clHQMSInfo.rmGlobalString.GetString(bOK ? "msg_saveok" : "msg_savefail", clHQMSInfo.CurrentUICulture));
         }
 

@@ -508,6 +508,9 @@ namespace HAMSFace.Tests
                 days[2].Checked = true;
                 TestUtil.Field<DateTimePicker>(f, "dt_starttime").Value = new DateTime(2026, 1, 1, 18, 0, 0);
                 TestUtil.ClickKey(keys, "tsbSave");
+                // the saved schedule stays shown, and the next Save changes it alone
+                days[4].Checked = true;
+                TestUtil.ClickKey(keys, "tsbSave");
                 f.Close();
                 return true;
             });
@@ -524,6 +527,7 @@ namespace HAMSFace.Tests
             Assert.Equal("18:00", row["AutoStartTime"]);
             Assert.Equal("0", row["W1"]);
             Assert.Equal("1", row["W3"]);
+            Assert.Equal("1", row["W5"]);
             main.Close();
         }
 
