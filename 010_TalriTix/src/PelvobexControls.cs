@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -93,6 +94,28 @@ namespace TalriTix
             Rectangle r = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
             ControlPaint.DrawCheckBox(e.Graphics, r, col.TrueValue.Equals(e.Value) ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
             e.Handled = true;
+        }
+
+        // Mono's check-box cell toggles only bool values: a click on an editable one bound to text
+        // sets the column's TrueValue or FalseValue (the read-only ones are toggled by their forms).
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+        {
+            DataGridViewCheckBoxCell cell = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : this[e.ColumnIndex, e.RowIndex] as DataGridViewCheckBoxCell;
+            object v = cell == null || cell.ReadOnly || !(cell.TrueValue is string) ? null : cell.TrueValue.Equals(cell.Value) ? cell.FalseValue : cell.TrueValue;
+            base.OnCellContentClick(e);
+            if (v == null) return;
+            CancelEdit();
+            cell.Value = v;
+        }
+
+        // Mono sorts by the DataPropertyName as written: it is set to the bound column's name, whose
+        // case may differ.
+        protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
+        {
+            DataView view = DataSource is DataTable ? ((DataTable)DataSource).DefaultView : DataSource as DataView;
+            DataGridViewColumn col = e.ColumnIndex < 0 ? null : Columns[e.ColumnIndex];
+            if (view != null && col != null && view.Table.Columns.Contains(col.DataPropertyName)) col.DataPropertyName = view.Table.Columns[col.DataPropertyName].ColumnName;
+            base.OnColumnHeaderMouseClick(e);
         }
     }
 

@@ -266,6 +266,16 @@ namespace HAMSFace.Tests
         }
 
         [Fact]
+        public void EmployeeSetupSortsByTheNameHeaderBoundInAnotherCase()
+        {
+            SeedEmployees();
+            Seed("insert into Emp (Emp_Id, Dep_Id, Emp_No, Emp_CName, IsDelete) values ('0000000003', 'D1', '103', 'Al', '1')");
+            var grid = TestUtil.Field<DataGridView>(Open<ucEmpSetup>("tsb02"), "pelvobexDataGridView1");
+            TestUtil.ClickCell(grid.Columns["Column1"].HeaderCell);
+            Assert.Equal(new[] { "Al", "Amy", "Bob" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Column1"].Value.ToString()));
+        }
+
+        [Fact]
         public void FaceReaderUnderAHostEnrolsEmployeesWithAFaceAndFindsTheirFeature()
         {
             SeedEmployees();
@@ -357,7 +367,9 @@ namespace HAMSFace.Tests
         public void BatchSyncLinksEmployeesToFaceIdsAndMarksThoseWithAFace()
         {
             SeedEmployees();
-            Seed("F:insert into emp_facefeature (Emp_Id, Face_UserId, Face_Feature) values ('0000000002', '102', '" + new string('F', 60) + "')");
+            Seed("F:insert into emp_facefeature (Emp_Id, Face_UserId, Face_Feature) values ('0000000002', '102', '" + new string('F', 60) + "')",
+                "insert into Emp (Emp_Id, Dep_Id, Emp_No, Emp_CName, IsDelete) values ('0000000003', 'D1', '103', 'Cy', '1')",
+                "insert into Card_Emp (Card_ID, Emp_Id, IsDelete) values ('C3', '0000000003', '1')");
             var uc = Open<ucEmpSetup>("tsb02");
             var marks = new Dictionary<string, string>();
             var texts = Modal(() => TestUtil.ClickKey(TestUtil.Field<PelvobexFunctionKey>(uc, "pelvobexFunctionKey1"), "tsbCust5"),
@@ -366,7 +378,7 @@ namespace HAMSFace.Tests
                     foreach (DataGridViewRow row in TestUtil.Field<DataGridView>(d, "pelvobexDataGridView1").Rows)
                     {
                         marks[row.Cells["emp_id"].Value.ToString()] = row.Cells["Column3"].Value.ToString();
-                        row.Cells["chksel"].Value = "1";
+                        if (row.Cells["emp_id"].Value.ToString() != "0000000003") TestUtil.ClickCell(row.Cells["chksel"]);
                     }
                     TestUtil.Field<CheckBox>(d, "chkSyncEmpName").Checked = true;
                     TestUtil.Field<ToolStripButton>(d, "tsbSync").PerformClick();

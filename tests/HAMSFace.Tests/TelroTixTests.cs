@@ -377,14 +377,17 @@ namespace HAMSFace.Tests
         [Fact]
         public void BatchSyncLinksEmployeesToTerminalUsers()
         {
-            AddEmployee("T1", "9001", null, null, null);
-            Sql(clFaceSystemInfo.pUpDBConnect, "insert into Card_Emp (Card_ID,Emp_Id,IsDelete) values ('9001','T1','1')");
+            foreach (string n in new[] { "1", "2", "3" })
+            {
+                AddEmployee("T" + n, "900" + n, null, null, null);
+                Sql(clFaceSystemInfo.pUpDBConnect, "insert into Card_Emp (Card_ID,Emp_Id,IsDelete) values (@p0,@p1,'1')", "900" + n, "T" + n);
+            }
             var uc = Open<ucEmpSetupTelroTix>("tsb02");
             Modal<frmBatchSyncTelroTix>(() => Key(uc, "pelvobexFunctionKey1", "tsbCust5"), f =>
             {
                 var grid = TestUtil.Field<DataGridView>(f, "pelvobexDataGridView1");
                 foreach (DataGridViewRow row in grid.Rows)
-                    if (row.Cells["emp_id"].Value.ToString() == "T1") row.Cells["chksel"].Value = "1";
+                    if (row.Cells["emp_id"].Value.ToString() == "T1" || row.Cells["emp_id"].Value.ToString() == "T2") TestUtil.ClickCell(row.Cells["chksel"]);
                 TestUtil.Field<CheckBox>(f, "chkSyncEmpID").Checked = true;
                 TestUtil.Field<CheckBox>(f, "chkSyncEmpName").Checked = true;
                 Boxes(() => TestUtil.Field<ToolStripButton>(f, "tsbSync").PerformClick());
@@ -393,6 +396,7 @@ namespace HAMSFace.Tests
             Assert.Equal("9001", r["Face_UserId"].ToString());
             Assert.Equal("9001", r["Card_Id"].ToString());
             Assert.Equal("Name 9001", r["Face_UserName"].ToString());
+            Assert.Equal(new[] { "T1", "T2" }, Query(clFaceSystemInfo.pFaceDBConnect, "select Emp_Id from FaceDXPK_feature order by Emp_Id").Rows.Cast<DataRow>().Select(x => x["Emp_Id"].ToString()));
         }
 
         [Fact]

@@ -403,22 +403,23 @@ namespace HAMSFace.Tests
         [Fact]
         public void BatchSyncMapsTheEmployeeNumberToATerminalUser()
         {
-            Exec(hams, "delete from Emp where Emp_Id='TVE3'");
-            Exec(hams, "delete from Card_Emp where Emp_Id='TVE3'");
-            Exec(hams, "insert into Emp (Emp_Id, Dep_Id, Emp_No, Emp_CName, IsDelete) values ('TVE3', 'TVD1', 'TV003', 'Cora', '1')");
-            Exec(hams, "insert into Card_Emp (Card_ID, Emp_Id, IsDelete) values ('55555', 'TVE3', '1')");
-            Exec(face, "delete from Torvinix_feature where Emp_Id='TVE3' or Face_UserId='TV003'");
+            foreach (string n in new[] { "3", "4", "5" })
+            {
+                Exec(hams, "insert into Emp (Emp_Id, Dep_Id, Emp_No, Emp_CName, IsDelete) values ('TVE" + n + "', 'TVD1', 'TV00" + n + "', 'Cora', '1')");
+                Exec(hams, "insert into Card_Emp (Card_ID, Emp_Id, IsDelete) values ('5555" + n + "', 'TVE" + n + "', '1')");
+            }
+            Exec(face, "delete from Torvinix_feature where Face_UserId like 'TV00%'");
             frmMainTorvinix main = StartMain();
             OnDialog<frmBatchSyncSuperma>(() => Click(main, "tsb02"), f =>
             {
-                DataGridView grid = TestUtil.Field<DataGridView>(f, "pelvobexDataGridView1");
-                grid.ClearSelection();
-                grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["emp_id"].Value.ToString() == "TVE3").Selected = true;
-                Click(f, "tsbSelAll");
+                foreach (DataGridViewRow r in TestUtil.Field<DataGridView>(f, "pelvobexDataGridView1").Rows)
+                    if (r.Cells["emp_id"].Value.ToString() == "TVE3" || r.Cells["emp_id"].Value.ToString() == "TVE4") TestUtil.ClickCell(r.Cells["chksel"]);
                 Click(f, "tsbSync");
             });
             Assert.Equal("TVE3", Scalar(face, "select Emp_Id from Torvinix_feature where Face_UserId='TV003'"));
-            Assert.Equal("55555", Scalar(face, "select Card_Id from Torvinix_feature where Face_UserId='TV003'"));
+            Assert.Equal("55553", Scalar(face, "select Card_Id from Torvinix_feature where Face_UserId='TV003'"));
+            Assert.Equal("TVE4", Scalar(face, "select Emp_Id from Torvinix_feature where Face_UserId='TV004'"));
+            Assert.Null(Scalar(face, "select Emp_Id from Torvinix_feature where Face_UserId='TV005'"));
             main.Close();
         }
 
