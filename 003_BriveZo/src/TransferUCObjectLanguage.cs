@@ -448,12 +448,9 @@ namespace BriveZo
         {
             foreach (ToolStripItem tsi in tsicItem)
             {
-                // The || binds loosest, so a ToolStripMenuItem always takes this branch. Any other
-                // item takes it only when it is not a button, label or text box. Buttons, labels,
-                // text boxes, combo boxes and drop-down buttons fall to the else branch.
-                if (!(tsi is ToolStripButton)
-                    && !(tsi is ToolStripLabel)
-                    && !(tsi is ToolStripTextBox)
+                // Every item but a text box takes this branch, so the buttons and labels of a
+                // panel's own tool strip or function key are translated as on forms.
+                if (!(tsi is ToolStripTextBox)
                     || tsi is ToolStripMenuItem
                     )
                 {

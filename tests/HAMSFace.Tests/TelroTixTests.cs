@@ -413,6 +413,27 @@ namespace HAMSFace.Tests
         }
 
         [Fact]
+        public void EnglishFileTranslatesThePanelToolbarAndTheDownloadGrids()
+        {
+            var dic = BriveZo.LanguageTransDic.dicLang;
+            Assert.True(BriveZo.LanguageTransDic.doLoadFromLanguageXml(clHQMSInfo.pHQMSPath + "hqmslanguage_en-us.xml"));
+            try
+            {
+                var setup = Open<ucDeviceSetupTelroTix>("tsb01");
+                Assert.Equal("Sync time", TestUtil.Field<ToolStripItem>(setup.pelvobexFunctionKey1, "tsbCust2").Text);
+                AddReader();
+                var uc = OpenReaders();
+                Modal<frmFaceReaderDLTelroTix>(() => Key(uc, "pelvobexFunctionKey2", "tsbCust1"), f => Assert.Equal(
+                    new[] { "FaceReader_Pkey", "Reader name", "Reader IP", "Reader port", "Emp_Id", "Face ID", "Name", "Card No." },
+                    f.dgvReader.Columns.Cast<DataGridViewColumn>().Concat(f.dgvUser.Columns.Cast<DataGridViewColumn>()).Where(c => c.Visible).Select(c => c.HeaderText)));
+            }
+            finally
+            {
+                BriveZo.LanguageTransDic.dicLang = dic;
+            }
+        }
+
+        [Fact]
         public void StartAsksForTheLinkAndClearsCardsNoLongerGivenToTheEmployee()
         {
             Sql(clFaceSystemInfo.pUpDBConnect, "insert into Card_Emp (Card_ID,Emp_Id,IsDelete) values ('9001','T1','1')");

@@ -38,6 +38,7 @@ namespace ObdaVex
                 dgv.ReadOnly = true;
                 dgv.AllowUserToAddRows = false;
                 dgv.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+                dgv.ColumnAdded += (s, e) => e.Column.HeaderText = LanguageTransDic.doTryGet(Name + "_" + ((Control)s).Name + "_" + e.Column.Name) ?? e.Column.HeaderText;
             }
             dgvReader.Name = "dgvReader";
             dgvReader.Dock = DockStyle.Left;
