@@ -476,7 +476,7 @@ namespace BriveZo
                             }
                             else
                             {
-                                LanguageTransDic.dicLang.Add(strCtrlsGetControlNoTypeName, tsi.Text);
+                                LanguageTransDic.dicLang.Add(strCtrlsGetControlNoTypeName, tsi.Text ?? "");
                                 LanguageTransDic.blnHaveNewKey = true;
                             }
                         }

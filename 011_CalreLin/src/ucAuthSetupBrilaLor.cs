@@ -84,11 +84,11 @@ namespace CalreLin
         private void bindPelvobexFunction()
         {
             CommMsg.SetFormFont(this);
-            pelvobexFunctionKey1.ControlVisiable = "tsbSave,tsbCust1";
+            pelvobexFunctionKey1.ControlVisiable = "tsbSave,tsbCust3";
             pelvobexFunctionKey1.ShowModeEx("");
-            pelvobexFunctionKey1.ActivaCustFunc("tsbCust1", clHQMSInfo.rmGlobalString.GetString("msg_download", clHQMSInfo.CurrentUICulture));
+            pelvobexFunctionKey1.ActivaCustFunc("tsbCust3", clHQMSInfo.rmGlobalString.GetString("msg_download", clHQMSInfo.CurrentUICulture));
             pelvobexFunctionKey1.DotsbSave += new EventHandler(pelvobexFunctionKey1_DotsbSave);
-            pelvobexFunctionKey1.DotsbCust1 += new EventHandler(pelvobexFunctionKey1_DotsbCust1);
+            pelvobexFunctionKey1.DotsbCust3 += new EventHandler(pelvobexFunctionKey1_DotsbCust3);
             pelvobexFunctionKey1.Font = this.Font;
         }
 
@@ -211,7 +211,7 @@ namespace CalreLin
         }
 
         //下載: uploads the users with the right and deletes the others from the terminal.
-        private void pelvobexFunctionKey1_DotsbCust1(object sender, EventArgs e)
+        private void pelvobexFunctionKey1_DotsbCust3(object sender, EventArgs e)
         {
             if (sSelectKey.Length == 0 || d_callbacktoparent == null) return;
             clFaceDeviceInfo dev = ucDeviceSetupBrilaLor.doGetDeviceInfo((DataRow)dtDevice.Rows[lsbDevice.SelectedIndex]["Row"]);

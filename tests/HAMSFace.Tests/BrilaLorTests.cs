@@ -357,7 +357,7 @@ namespace HAMSFace.Tests
             DataTable rights = query(true, "select Emp_Id from Face_User where FaceReader_Pkey='D" + id + "'");
             Assert.Equal(new[] { "0000009501" }, rights.Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
 
-            modal(() => TestUtil.ClickKey(keys, "tsbCust1"));
+            modal(() => TestUtil.ClickKey(keys, "tsbCust3"));
             Assert.False(term.Users.ContainsKey("9502"));
             FKUser u = term.Users["9501"];
             Assert.Equal(new[] { 0, 10, 11, 12 }, u.Enrolls.Keys.ToArray());

@@ -428,7 +428,7 @@ namespace HAMSFace.Tests
                 AddReader();
                 var uc = OpenReaders();
                 Modal<frmFaceReaderDLTelroTix>(() => Key(uc, "pelvobexFunctionKey2", "tsbCust1"), f => Assert.Equal(
-                    new[] { "FaceReader_Pkey", "Reader name", "Reader IP", "Reader port", "Emp_Id", "Face ID", "Name", "Card No." },
+                    new[] { "Reader name", "Reader IP", "Reader port", "Face ID", "Name", "Card No." },
                     f.dgvReader.Columns.Cast<DataGridViewColumn>().Concat(f.dgvUser.Columns.Cast<DataGridViewColumn>()).Where(c => c.Visible).Select(c => c.HeaderText)));
             }
             finally

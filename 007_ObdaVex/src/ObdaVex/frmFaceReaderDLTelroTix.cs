@@ -74,6 +74,7 @@ namespace ObdaVex
             string sql = "select FaceReader_Pkey, FaceReader_Name, FaceReader_IP, FaceReader_Port, FaceReader_UserPass from FaceReader where ReaderType_Id='TelroTix' order by FaceReader_No";
             dgvReader.DataSource = _dbHelper.ExecuteQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text, sql).DefaultView;
             dgvReader.Columns["FaceReader_UserPass"].Visible = false;
+            dgvReader.Columns["FaceReader_Pkey"].Visible = false;
             doLoadUsers();
         }
 
@@ -107,6 +108,7 @@ namespace ObdaVex
             }
             dgvUser.DataSource = dt.DefaultView;
             dgvUser.Columns["imageData"].Visible = false;
+            dgvUser.Columns["Emp_Id"].Visible = false;
         }
 
         private void doMessage(string sMsg)
