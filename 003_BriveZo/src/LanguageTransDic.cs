@@ -101,6 +101,20 @@ namespace BriveZo
             return value;
         }
 
+        /// <summary>
+        /// The columns a grid makes from a query after its screen was translated: those named are
+        /// shown, captioned by the key screen_grid_column (screen being the window or panel type);
+        /// the others (keys, passwords, flags) are hidden and keep their values.
+        /// </summary>
+        public static void doTransColumns(Control screen, DataGridView dgv, params string[] sShown)
+        {
+            foreach (DataGridViewColumn c in dgv.Columns)
+            {
+                c.Visible = Array.IndexOf(sShown, c.Name) >= 0;
+                c.HeaderText = doTryGet(screen.GetType().Name + "_" + dgv.Name + "_" + c.Name) ?? c.HeaderText;
+            }
+        }
+
 
     }
 }

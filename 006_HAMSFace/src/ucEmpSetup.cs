@@ -69,6 +69,8 @@ namespace HAMSFace
         public ucEmpSetup()
         {
             this.InitializeComponent();
+            // Mono sizes a tool-strip text box to its text, none at first: the search box keeps its width.
+            this.txt_query.TextBox.MinimumSize = new System.Drawing.Size(132, 0);
             this.bindPelvobexFunction();
             //在頂層才能關閉該DataGridView綁定欄位
             this.pelvobexDataGridView1.AutoGenerateColumns = false;

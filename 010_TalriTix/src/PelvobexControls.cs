@@ -108,6 +108,17 @@ namespace TalriTix
             cell.Value = v;
         }
 
+        // Mono selects the row whose header is clicked but leaves the current row where it was:
+        // the panels act on CurrentRow, so that row's first shown cell becomes current, as on .NET.
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            if (hit.Type != DataGridViewHitTestType.RowHeader || CurrentCell != null && CurrentCell.RowIndex == hit.RowIndex) return;
+            foreach (DataGridViewColumn col in Columns)
+                if (col.Visible) { CurrentCell = this[col.Index, hit.RowIndex]; break; }
+        }
+
         // Mono sorts by the DataPropertyName as written: it is set to the bound column's name, whose
         // case may differ.
         protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)

@@ -96,6 +96,7 @@ namespace CalreLin
             foreach (string col in new[] { "Deploydevice_id", "EventDate", "EventTime", "Face_userid", "EventCard", "EventCode", "InOut" })
                 dtEvent.Columns.Add(col);
             dgvEvent.DataSource = dtEvent;
+            LanguageTransDic.doTransColumns(this, dgvEvent, "EventDate", "EventTime", "Face_userid", "EventCard", "EventCode", "InOut");
 
             DataTable dt = _dbHelper.ExecuteQuery(clFaceSystemInfo.pUpDBConnect, CommandType.Text,
                 "select * from DeployDevice where dep_deploydevice_id='' and devicetype_id='BrilaLor'");

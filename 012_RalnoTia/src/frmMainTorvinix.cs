@@ -162,6 +162,7 @@ namespace RalnoTia
                     break;
             }
             dgvList.DataSource = dt;
+            LanguageTransDic.doTransColumns(this, dgvList, "DeployDeviceName", "DeployDevice_IP", "IP_Port", "Aut_Pkey", "FaceReader_Name", "FaceReader_IP", "FaceReader_Port");
         }
 
         private DataTable doLoadDevices()

@@ -302,6 +302,7 @@ namespace HAMSFace.Tests
         public void UsersAreReceivedWithTheirEnrolDataIntoFaceEY_feature()
         {
             var main = newMain();
+            addDevice(5203);
             string id = addDevice(5204);
             exec(true, "delete from FaceEY_feature where Face_UserId in ('9401','9402')");
             exec(false, "delete from Card_Emp where Card_ID in ('778899','9402')");
@@ -316,7 +317,8 @@ namespace HAMSFace.Tests
 
             var panel = openPanel(main, "tsb03");
             var grid = TestUtil.Field<DataGridView>(panel, "pelvobexDataGridView1");
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["DeployDevice_Id"].Value.ToString() == id).Cells[0];
+            // the terminal is picked by a click on its row header
+            TestUtil.ClickCell(grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["DeployDevice_Id"].Value.ToString() == id).HeaderCell);
             modal(() => TestUtil.ClickKey(TestUtil.Field<PelvobexFunctionKey>(panel, "pelvobexFunctionKey1"), "tsbCust1"));
 
             DataRow u1 = query(true, "select * from FaceEY_feature where Face_UserId='9401'").Rows[0];

@@ -276,6 +276,27 @@ namespace HAMSFace.Tests
         }
 
         [Fact]
+        public void EmployeeSetupSearchesByNameAndByNumber()
+        {
+            SeedEmployees();
+            var uc = Open<ucEmpSetup>("tsb02");
+            var grid = TestUtil.Field<DataGridView>(uc, "pelvobexDataGridView1");
+            var box = TestUtil.Field<ToolStripTextBox>(uc, "txt_query");
+            Application.DoEvents();   // the strip lays out its items
+            Assert.True(box.Width > TextRenderer.MeasureText("Amy", box.Font).Width, "no room to type in the search box");
+            Func<string, int, string[]> search = (text, by) =>
+            {
+                TestUtil.Field<ToolStripComboBox>(uc, "tscombSelect").SelectedIndex = by;
+                box.Text = text;
+                TestUtil.Field<ToolStripButton>(uc, "toolStripButton1").PerformClick();
+                return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Column1"].Value.ToString()).ToArray();
+            };
+            Assert.Equal(new[] { "Bob" }, search("o", 0));
+            Assert.Equal(new[] { "Amy" }, search("101", 1));
+            Assert.Equal(new[] { "Amy", "Bob" }, search("", 0));
+        }
+
+        [Fact]
         public void FaceReaderUnderAHostEnrolsEmployeesWithAFaceAndFindsTheirFeature()
         {
             SeedEmployees();

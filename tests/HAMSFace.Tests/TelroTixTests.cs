@@ -417,7 +417,7 @@ namespace HAMSFace.Tests
         }
 
         [Fact]
-        public void EnglishFileTranslatesThePanelToolbarAndTheDownloadGrids()
+        public void EnglishFileTranslatesThePanelToolbarAndTheGridsMadeFromQueries()
         {
             var dic = BriveZo.LanguageTransDic.dicLang;
             Assert.True(BriveZo.LanguageTransDic.doLoadFromLanguageXml(clHQMSInfo.pHQMSPath + "hqmslanguage_en-us.xml"));
@@ -425,6 +425,8 @@ namespace HAMSFace.Tests
             {
                 var setup = Open<ucDeviceSetupTelroTix>("tsb01");
                 Assert.Equal("Sync time", TestUtil.Field<ToolStripItem>(setup.pelvobexFunctionKey1, "tsbCust2").Text);
+                Assert.Equal(new[] { "Device ID", "Device name", "IP address", "Port" },
+                    TestUtil.Field<DataGridView>(setup, "dgvDevice").Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText));
                 AddReader();
                 var uc = OpenReaders();
                 Modal<frmFaceReaderDLTelroTix>(() => Key(uc, "pelvobexFunctionKey2", "tsbCust1"), f => Assert.Equal(

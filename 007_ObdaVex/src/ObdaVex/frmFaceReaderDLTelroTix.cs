@@ -38,7 +38,6 @@ namespace ObdaVex
                 dgv.ReadOnly = true;
                 dgv.AllowUserToAddRows = false;
                 dgv.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-                dgv.ColumnAdded += (s, e) => e.Column.HeaderText = LanguageTransDic.doTryGet(Name + "_" + ((Control)s).Name + "_" + e.Column.Name) ?? e.Column.HeaderText;
             }
             dgvReader.Name = "dgvReader";
             dgvReader.Dock = DockStyle.Left;
@@ -73,8 +72,7 @@ namespace ObdaVex
             doTransForm(this);
             string sql = "select FaceReader_Pkey, FaceReader_Name, FaceReader_IP, FaceReader_Port, FaceReader_UserPass from FaceReader where ReaderType_Id='TelroTix' order by FaceReader_No";
             dgvReader.DataSource = _dbHelper.ExecuteQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text, sql).DefaultView;
-            dgvReader.Columns["FaceReader_UserPass"].Visible = false;
-            dgvReader.Columns["FaceReader_Pkey"].Visible = false;
+            LanguageTransDic.doTransColumns(this, dgvReader, "FaceReader_Name", "FaceReader_IP", "FaceReader_Port");
             doLoadUsers();
         }
 
@@ -107,8 +105,7 @@ namespace ObdaVex
                 if (r["Face_UserName"].ToString().Length == 0 && dr.Length > 0) r["Face_UserName"] = dr[0]["Emp_CName"].ToString();
             }
             dgvUser.DataSource = dt.DefaultView;
-            dgvUser.Columns["imageData"].Visible = false;
-            dgvUser.Columns["Emp_Id"].Visible = false;
+            LanguageTransDic.doTransColumns(this, dgvUser, "Face_UserId", "Face_UserName", "Card_Id");
         }
 
         private void doMessage(string sMsg)

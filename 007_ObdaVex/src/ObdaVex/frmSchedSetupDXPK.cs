@@ -85,6 +85,7 @@ namespace ObdaVex
         {
             dgvSchedule.DataSource = _dbHelper.ExecuteQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text,
                 "select ScheduleAuto_Id, AutoStartDate, AutoStartTime, W1, W2, W3, W4, W5, W6, W7, LastRunDate, LastRunResult from ScheduleAuto order by ScheduleAuto_Id").DefaultView;
+            LanguageTransDic.doTransColumns(this, dgvSchedule, "AutoStartDate", "AutoStartTime", "W1", "W2", "W3", "W4", "W5", "W6", "W7", "LastRunDate", "LastRunResult");
         }
 
         private string CurrentKey()

@@ -61,6 +61,7 @@ namespace ObdaVex
         private void loadData()
         {
             dgvAuth.DataSource = _dbHelper.ExecuteQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text, "select Pkey, AuthName from AuthGroup order by Pkey").DefaultView;
+            LanguageTransDic.doTransColumns(this, dgvAuth, "AuthName");
         }
 
         private string CurrentKey()

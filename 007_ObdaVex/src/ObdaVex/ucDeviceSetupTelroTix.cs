@@ -83,7 +83,7 @@ namespace ObdaVex
             string sSql = "select DeployDevice_Id, DeployDevice_No, DeployDeviceName, DeployDevice_IP, IP_Port, EEContinue from deploydevice where (dep_deploydevice_id='' or dep_deploydevice_id is null) and devicetype_id='TelroTix' order by DeployDevice_Id";
             DataTable dt = _dbHelper.ExecuteQuery(clFaceSystemInfo.pUpDBConnect, CommandType.Text, sSql);
             dgvDevice.DataSource = dt.DefaultView;
-            if (dgvDevice.Columns.Contains("EEContinue")) dgvDevice.Columns["EEContinue"].Visible = false;
+            LanguageTransDic.doTransColumns(this, dgvDevice, "DeployDevice_No", "DeployDeviceName", "DeployDevice_IP", "IP_Port");
         }
 
         private DataRowView CurrentDevice()
