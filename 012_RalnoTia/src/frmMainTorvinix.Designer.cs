@@ -18,7 +18,7 @@ namespace RalnoTia
         private void InitializeComponent()
         {
             this.pnlControl = new System.Windows.Forms.Panel();
-            this.dgvList = new System.Windows.Forms.DataGridView();
+            this.dgvList = new TalriTix.PelvobexDataGridView();
             this.tsFunc = new System.Windows.Forms.ToolStrip();
             this.tscDevice = new System.Windows.Forms.ToolStripComboBox();
             this.tstUserId = new System.Windows.Forms.ToolStripTextBox();
@@ -285,7 +285,7 @@ namespace RalnoTia
 
         #endregion
         private System.Windows.Forms.Panel pnlControl;
-        private System.Windows.Forms.DataGridView dgvList;
+        private TalriTix.PelvobexDataGridView dgvList;
         private System.Windows.Forms.ToolStrip tsFunc;
         private System.Windows.Forms.ToolStripComboBox tscDevice;
         private System.Windows.Forms.ToolStripTextBox tstUserId;
