@@ -102,19 +102,19 @@ namespace BriveZo
         }
 
         /// <summary>
-        /// The columns a grid makes from a query after its screen was translated: those named are
-        /// shown, captioned by the key screen_grid_column (screen being the window or panel type);
-        /// the others (keys, passwords, flags) are hidden and keep their values.
+        /// The columns a grid makes from a query, each time it makes them (a reload, or a grid on a
+        /// tab page that is shown later): those named are shown, captioned by the key
+        /// screen_grid_column (screen being the window or panel type); the others (keys, passwords,
+        /// flags) are hidden and keep their values. Called once, before the grid is bound.
         /// </summary>
         public static void doTransColumns(Control screen, DataGridView dgv, params string[] sShown)
         {
-            foreach (DataGridViewColumn c in dgv.Columns)
+            dgv.ColumnAdded += (s, e) =>
             {
-                c.Visible = Array.IndexOf(sShown, c.Name) >= 0;
-                c.HeaderText = doTryGet(screen.GetType().Name + "_" + dgv.Name + "_" + c.Name) ?? c.HeaderText;
-            }
+                e.Column.Visible = Array.IndexOf(sShown, e.Column.Name) >= 0;
+                e.Column.HeaderText = doTryGet(screen.GetType().Name + "_" + dgv.Name + "_" + e.Column.Name) ?? e.Column.HeaderText;
+            };
         }
-
 
     }
 }

@@ -109,14 +109,30 @@ namespace TalriTix
         }
 
         // Mono selects the row whose header is clicked but leaves the current row where it was:
-        // the panels act on CurrentRow, so that row's first shown cell becomes current, as on .NET.
+        // the panels act on CurrentRow, so that row's first shown cell becomes current, and, as on
+        // .NET, SelectionChanged is raised once, when both have moved.
+        private bool bRowHeaderDown;
+
         protected override void OnMouseDown(MouseEventArgs e)
         {
-            base.OnMouseDown(e);
             HitTestInfo hit = HitTest(e.X, e.Y);
-            if (hit.Type != DataGridViewHitTestType.RowHeader || CurrentCell != null && CurrentCell.RowIndex == hit.RowIndex) return;
-            foreach (DataGridViewColumn col in Columns)
-                if (col.Visible) { CurrentCell = this[col.Index, hit.RowIndex]; break; }
+            bRowHeaderDown = hit.Type == DataGridViewHitTestType.RowHeader && (CurrentCell == null || CurrentCell.RowIndex != hit.RowIndex);
+            try
+            {
+                if (bRowHeaderDown)
+                    foreach (DataGridViewColumn col in Columns)
+                        if (col.Visible) { CurrentCell = this[col.Index, hit.RowIndex]; break; }
+                base.OnMouseDown(e);
+            }
+            finally
+            {
+                if (bRowHeaderDown) { bRowHeaderDown = false; OnSelectionChanged(EventArgs.Empty); }
+            }
+        }
+
+        protected override void OnSelectionChanged(EventArgs e)
+        {
+            if (!bRowHeaderDown) base.OnSelectionChanged(e);
         }
 
         // Mono sorts by the DataPropertyName as written: it is set to the bound column's name, whose

@@ -97,6 +97,7 @@ namespace CalreLin
         private void frmSchedSetup_Load(object sender, EventArgs e)
         {
             doTransForm(this);
+            LanguageTransDic.doTransColumns(this, dgvSchedule, "AutoStartDate", "AutoStartTime", "W1", "W2", "W3", "W4", "W5", "W6", "W7", "LastRunDate", "LastRunResult");
             doLoadData();
         }
 
@@ -104,7 +105,6 @@ namespace CalreLin
         {
             dgvSchedule.DataSource = _dbHelper.ExecuteQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text,
                 "select ScheduleAuto_Id,AutoStartDate,AutoStartTime,ActionType,W1,W2,W3,W4,W5,W6,W7,LastRunDate,LastRunResult from ScheduleAuto order by ScheduleAuto_Id").DefaultView;
-            LanguageTransDic.doTransColumns(this, dgvSchedule, "AutoStartDate", "AutoStartTime", "W1", "W2", "W3", "W4", "W5", "W6", "W7", "LastRunDate", "LastRunResult");
         }
 
         private void dgvSchedule_SelectionChanged(object sender, EventArgs e)
@@ -155,7 +155,7 @@ namespace CalreLin
             string sKeep = sScheduleId;
             doLoadData();
             foreach (DataGridViewRow row in dgvSchedule.Rows)
-                if (row.Cells["ScheduleAuto_Id"].Value.ToString() == sKeep) dgvSchedule.CurrentCell = row.Cells["ScheduleAuto_Id"];
+                if (row.Cells["ScheduleAuto_Id"].Value.ToString() == sKeep) dgvSchedule.CurrentCell = row.Cells["AutoStartDate"];
             MessageBox.Show(clHQMSInfo.rmGlobalString.GetString(bOK ? "msg_saveok" : "msg_savefail", clHQMSInfo.CurrentUICulture));
         }
 

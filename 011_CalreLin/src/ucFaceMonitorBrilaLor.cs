@@ -92,11 +92,11 @@ namespace CalreLin
         private void ucFaceMonitor_Load(object sender, EventArgs e)
         {
             doTransUC(this);
+            LanguageTransDic.doTransColumns(this, dgvEvent, "EventDate", "EventTime", "Face_userid", "EventCard", "EventCode", "InOut");
             dtEvent = new DataTable();
             foreach (string col in new[] { "Deploydevice_id", "EventDate", "EventTime", "Face_userid", "EventCard", "EventCode", "InOut" })
                 dtEvent.Columns.Add(col);
             dgvEvent.DataSource = dtEvent;
-            LanguageTransDic.doTransColumns(this, dgvEvent, "EventDate", "EventTime", "Face_userid", "EventCard", "EventCode", "InOut");
 
             DataTable dt = _dbHelper.ExecuteQuery(clFaceSystemInfo.pUpDBConnect, CommandType.Text,
                 "select * from DeployDevice where dep_deploydevice_id='' and devicetype_id='BrilaLor'");

@@ -244,6 +244,8 @@ namespace CalreLin
         {
             bindPelvobexFunction();
             this.doTransUC(this);
+            LanguageTransDic.doTransColumns(this, dgvFPReader, "FaceReader_Name", "FaceReader_No", "FaceReader_IP", "FaceReader_Port");
+            LanguageTransDic.doTransColumns(this, dgvFPCard, "Emp_No", "Emp_CName", "Card_Id", "Face_UserId");
             BindDeviceTree();
         }
 
@@ -258,7 +260,6 @@ namespace CalreLin
         {
             string strSQL = "SELECT * FROM FaceReader where DeployDevice_ID='" + sSelectDeviceID.Replace("'", "''") + "' and ReaderType_Id='BrilaLor' order by FaceReader_No";
             dgvFPReader.DataSource = _dbHelper.ExecuteQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text, strSQL).DefaultView;
-            LanguageTransDic.doTransColumns(this, dgvFPReader, "FaceReader_Name", "FaceReader_No", "FaceReader_IP", "FaceReader_Port");
             doLoadFGCard();
         }
 
@@ -295,7 +296,6 @@ namespace CalreLin
                 }
             }
             dgvFPCard.DataSource = htb.DefaultView;
-            LanguageTransDic.doTransColumns(this, dgvFPCard, "Emp_No", "Emp_CName", "Card_Id", "Face_UserId");
         }
     }
 }

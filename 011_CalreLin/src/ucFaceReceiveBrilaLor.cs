@@ -303,12 +303,12 @@ namespace CalreLin
         private void ucFaceReceive_Load(object sender, EventArgs e)
         {
             doTransUC(this);
+            LanguageTransDic.doTransColumns(this, pelvobexDataGridView1, "DeployDeviceName");
+            LanguageTransDic.doTransColumns(this, pelvobexDataGridView2, "FaceReader_Name");
             pelvobexDataGridView1.DataSource = _dbHelper.ExecuteQuery(clFaceSystemInfo.pUpDBConnect, CommandType.Text,
                 "select DeployDeviceName,DeployDevice_IP,IP_Port,DeployDevice_No,EEContinue,EETimeTable,IsDefault,DeployDevice_Id from DeployDevice where dep_deploydevice_id='' and devicetype_id='BrilaLor'").DefaultView;
             pelvobexDataGridView2.DataSource = _dbHelper.ExecuteQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text,
                 "select FaceReader_Name,FaceReader_IP,FaceReader_Port,FaceReader_No,FaceReader_UserPass,FaceReader_License,CMD58,FaceReader_Pkey,DeployDevice_ID from FaceReader where ReaderType_Id='BrilaLor'").DefaultView;
-            LanguageTransDic.doTransColumns(this, pelvobexDataGridView1, "DeployDeviceName");
-            LanguageTransDic.doTransColumns(this, pelvobexDataGridView2, "FaceReader_Name");
         }
     }
 }

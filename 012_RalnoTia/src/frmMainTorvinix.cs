@@ -32,6 +32,7 @@ namespace RalnoTia
             InitializeComponent();
             // Mono sizes a tool-strip text box to its text, none at first: the user-ID box keeps its width.
             tstUserId.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
+            LanguageTransDic.doTransColumns(this, dgvList, "DeployDeviceName", "DeployDevice_IP", "IP_Port", "Aut_Pkey", "FaceReader_Name", "FaceReader_IP", "FaceReader_Port");
         }
 
         #region 啟動
@@ -162,7 +163,6 @@ namespace RalnoTia
                     break;
             }
             dgvList.DataSource = dt;
-            LanguageTransDic.doTransColumns(this, dgvList, "DeployDeviceName", "DeployDevice_IP", "IP_Port", "Aut_Pkey", "FaceReader_Name", "FaceReader_IP", "FaceReader_Port");
         }
 
         private DataTable doLoadDevices()

@@ -330,6 +330,10 @@ namespace HAMSFace.Tests
             DataRow u2 = query(true, "select * from FaceEY_feature where Face_UserId='9402'").Rows[0];
             Assert.StartsWith("55", u2["templateData"].ToString());
             Assert.Equal("9402", u2["Card_Id"]);
+            // the readers' grid, made when its tab is first shown, keeps only the name column
+            TestUtil.Field<TabControl>(panel, "pelvobexTabControl1").SelectedIndex = 1;
+            Application.DoEvents();
+            Assert.Equal(new[] { "FaceReader_Name" }, TestUtil.Field<DataGridView>(panel, "pelvobexDataGridView2").Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.Name));
             main.Close();
         }
 

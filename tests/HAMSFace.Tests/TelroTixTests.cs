@@ -228,6 +228,20 @@ namespace HAMSFace.Tests
         }
 
         [Fact]
+        public void ReaderPickedByItsRowHeaderListsItsOwnUsers()
+        {
+            AddReader();
+            Sql(clFaceSystemInfo.pFaceDBConnect, "insert into FaceReader (FaceReader_Pkey,FaceReader_IP,FaceReader_Name,FaceReader_No,FaceReader_Port,DeployDevice_ID,ReaderType_Id,FaceReader_UserPass,CMD58) values ('0000009004','127.0.0.1','Hall',2,'1','0000009002','TelroTix','pw1','')");
+            AddEmployee("T1", "9001", "9001", "C9001", "");
+            Sql(clFaceSystemInfo.pFaceDBConnect, "insert into Face_User (FaceReader_Pkey,Emp_Id) values ('0000009004','T1')");
+            var uc = OpenReaders();
+            var readers = TestUtil.Field<DataGridView>(uc, "dgvFPReader");
+            TestUtil.ClickCell(readers.Rows[1].HeaderCell);
+            Assert.Equal(1, readers.CurrentRow.Index);
+            Assert.Equal(new[] { "T1" }, TestUtil.Field<DataGridView>(uc, "dgvFPCard").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["emp_id"].Value.ToString()));
+        }
+
+        [Fact]
         public void EnrolledEmployeesAreSentToTheReaderAndOneDeleted()
         {
             AddReader();

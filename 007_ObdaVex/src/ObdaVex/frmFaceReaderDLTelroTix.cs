@@ -46,6 +46,8 @@ namespace ObdaVex
             dgvReader.SelectionChanged += new EventHandler(dgvReader_SelectionChanged);
             dgvUser.Name = "dgvUser";
             dgvUser.Dock = DockStyle.Fill;
+            LanguageTransDic.doTransColumns(this, dgvReader, "FaceReader_Name", "FaceReader_IP", "FaceReader_Port");
+            LanguageTransDic.doTransColumns(this, dgvUser, "Face_UserId", "Face_UserName", "Card_Id");
             lsbLog.Name = "lsbLog";
             lsbLog.Dock = DockStyle.Bottom;
             lsbLog.Height = 120;
@@ -72,7 +74,6 @@ namespace ObdaVex
             doTransForm(this);
             string sql = "select FaceReader_Pkey, FaceReader_Name, FaceReader_IP, FaceReader_Port, FaceReader_UserPass from FaceReader where ReaderType_Id='TelroTix' order by FaceReader_No";
             dgvReader.DataSource = _dbHelper.ExecuteQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text, sql).DefaultView;
-            LanguageTransDic.doTransColumns(this, dgvReader, "FaceReader_Name", "FaceReader_IP", "FaceReader_Port");
             doLoadUsers();
         }
 
@@ -105,7 +106,6 @@ namespace ObdaVex
                 if (r["Face_UserName"].ToString().Length == 0 && dr.Length > 0) r["Face_UserName"] = dr[0]["Emp_CName"].ToString();
             }
             dgvUser.DataSource = dt.DefaultView;
-            LanguageTransDic.doTransColumns(this, dgvUser, "Face_UserId", "Face_UserName", "Card_Id");
         }
 
         private void doMessage(string sMsg)

@@ -34,7 +34,7 @@ namespace ObdaVex
             dgvSchedule.AllowUserToAddRows = false;
             dgvSchedule.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             dgvSchedule.MultiSelect = false;
-            dgvSchedule.CellClick += new DataGridViewCellEventHandler(dgvSchedule_CellClick);
+            dgvSchedule.RowEnter += new DataGridViewCellEventHandler(dgvSchedule_RowEnter);
             FlowLayoutPanel pnlEdit = new FlowLayoutPanel();
             pnlEdit.Dock = DockStyle.Bottom;
             pnlEdit.Height = 36;
@@ -77,6 +77,7 @@ namespace ObdaVex
         private void frmSchedSetup_Load(object sender, EventArgs e)
         {
             doTransForm(this);
+            LanguageTransDic.doTransColumns(this, dgvSchedule, "AutoStartDate", "AutoStartTime", "W1", "W2", "W3", "W4", "W5", "W6", "W7", "LastRunDate", "LastRunResult");
             this.Text = clHQMSInfo.rmGlobalString.GetString("msg_schedule_set", clHQMSInfo.CurrentUICulture);
             loadData();
         }
@@ -85,7 +86,6 @@ namespace ObdaVex
         {
             dgvSchedule.DataSource = _dbHelper.ExecuteQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text,
                 "select ScheduleAuto_Id, AutoStartDate, AutoStartTime, W1, W2, W3, W4, W5, W6, W7, LastRunDate, LastRunResult from ScheduleAuto order by ScheduleAuto_Id").DefaultView;
-            LanguageTransDic.doTransColumns(this, dgvSchedule, "AutoStartDate", "AutoStartTime", "W1", "W2", "W3", "W4", "W5", "W6", "W7", "LastRunDate", "LastRunResult");
         }
 
         private string CurrentKey()
@@ -94,7 +94,7 @@ namespace ObdaVex
             return dgvSchedule.CurrentRow.Cells["ScheduleAuto_Id"].Value.ToString();
         }
 
-        private void dgvSchedule_CellClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvSchedule_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0) return;
             DataGridViewRow row = dgvSchedule.Rows[e.RowIndex];

@@ -55,13 +55,13 @@ namespace ObdaVex
         private void ucAuthSetup_Load(object sender, EventArgs e)
         {
             doTransUC(this);
+            LanguageTransDic.doTransColumns(this, dgvAuth, "AuthName");
             loadData();
         }
 
         private void loadData()
         {
             dgvAuth.DataSource = _dbHelper.ExecuteQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text, "select Pkey, AuthName from AuthGroup order by Pkey").DefaultView;
-            LanguageTransDic.doTransColumns(this, dgvAuth, "AuthName");
         }
 
         private string CurrentKey()

@@ -75,6 +75,7 @@ namespace ObdaVex
         private void ucDeviceSetup_Load(object sender, EventArgs e)
         {
             doTransUC(this);
+            LanguageTransDic.doTransColumns(this, dgvDevice, "DeployDevice_No", "DeployDeviceName", "DeployDevice_IP", "IP_Port");
             GetDeployDeviceList();
         }
 
@@ -83,7 +84,6 @@ namespace ObdaVex
             string sSql = "select DeployDevice_Id, DeployDevice_No, DeployDeviceName, DeployDevice_IP, IP_Port, EEContinue from deploydevice where (dep_deploydevice_id='' or dep_deploydevice_id is null) and devicetype_id='TelroTix' order by DeployDevice_Id";
             DataTable dt = _dbHelper.ExecuteQuery(clFaceSystemInfo.pUpDBConnect, CommandType.Text, sSql);
             dgvDevice.DataSource = dt.DefaultView;
-            LanguageTransDic.doTransColumns(this, dgvDevice, "DeployDevice_No", "DeployDeviceName", "DeployDevice_IP", "IP_Port");
         }
 
         private DataRowView CurrentDevice()

@@ -42,6 +42,7 @@ namespace ObdaVex
         private void ucEmpSetup_Load(object sender, EventArgs e)
         {
             doTransUC(this);
+            LanguageTransDic.doTransColumns(this, pelvobexDataGridView1, "Emp_No", "Emp_CName", "name", "Face_UserId", "empcardno", "Face_Data");
             loadData();
         }
 
@@ -61,7 +62,6 @@ namespace ObdaVex
                 }
             }
             pelvobexDataGridView1.DataSource = dt.DefaultView;
-            LanguageTransDic.doTransColumns(this, pelvobexDataGridView1, "Emp_No", "Emp_CName", "name", "Face_UserId", "empcardno", "Face_Data");
         }
 
         private void pelvobexFunctionKey1_DotsbCust5(object sender, EventArgs e)
