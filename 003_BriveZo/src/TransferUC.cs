@@ -330,6 +330,7 @@ namespace BriveZo
         {
             string strKey = ""; string Value = "";
             TransferUCObjectLanguage _tObjMenu = new TransferUCObjectLanguage();
+            bool blnOuterNewKey = LanguageTransDic.blnHaveNewKey;
             LanguageTransDic.blnHaveNewKey = false;
             bool blnHaveControl = false;
 
@@ -563,6 +564,10 @@ namespace BriveZo
             if (LanguageTransDic.blnHaveNewKey)
             {
                 LanguageTransDic.doSaveToLanguageXml();
+            }
+            else
+            {
+                LanguageTransDic.blnHaveNewKey = blnOuterNewKey;
             }
         }
 
