@@ -204,6 +204,7 @@ namespace CommLibrary
         /// <returns>成功時回傳true，否則發生錯誤</returns>
         public bool SaveToExcelEx(System.Data.DataSet source,string excelFileName,ref string ErrorMsg)
         {
+            OleDbConnection awb_cn = null;
             
             //必須為.xls檔
             if (!excelFileName.ToLower().EndsWith(".xls")) excelFileName += ".xls";
@@ -212,7 +213,7 @@ namespace CommLibrary
                 // Jet 4.0 with Excel 8.0 writes the legacy .xls format and needs the 32-bit Jet
                 // provider, so the process must run as 32-bit.
                 string strConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + excelFileName  +";Extended Properties=Excel 8.0;";  
-                OleDbConnection awb_cn = new OleDbConnection(strConn);  
+                awb_cn = new OleDbConnection(strConn);  
                 awb_cn.Open(); 
                 OleDbCommand awb_cmd = new OleDbCommand(); 
                 OleDbDataAdapter awb_da = new OleDbDataAdapter(); 
@@ -262,8 +263,8 @@ namespace CommLibrary
                     }
                 }
                 
-                // The connection is closed only on success; if an OleDbException is thrown the
-                // method returns without closing it.
+                // The connection is closed here on success; the finally block also closes it
+                // when an exception is thrown.
                 awb_cn.Close(); 
 
 				return true;
@@ -274,7 +275,9 @@ namespace CommLibrary
                 return false;
             }
             finally
-            { }
+            {
+                if (awb_cn != null) awb_cn.Close();
+            }
         }
 
         /// <summary>
@@ -286,13 +289,14 @@ namespace CommLibrary
         /// <returns>成功時回傳true，否則發生錯誤</returns>
         public bool SaveToExcelEx(System.Windows.Forms.DataGridView source, string excelFileName, ref string ErrorMsg)
         {
+            OleDbConnection awb_cn = null;
 
             //必須為.xls檔
             if (!excelFileName.ToLower().EndsWith(".xls")) excelFileName += ".xls";
             try
             {
                 string strConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + excelFileName + ";Extended Properties=Excel 8.0;";
-                OleDbConnection awb_cn = new OleDbConnection(strConn);
+                awb_cn = new OleDbConnection(strConn);
                 awb_cn.Open();
                 OleDbCommand awb_cmd = new OleDbCommand();
                 OleDbDataAdapter awb_da = new OleDbDataAdapter();
@@ -339,22 +343,22 @@ namespace CommLibrary
                 {
                     strVal = "";
                     awb_cmd.Parameters.Clear();
-                    // Indexing cells by column position assumes each cell's Visible follows its
-                    // column.
+                    // Visibility is taken from the column by position, so the cells match the
+                    // column list even in hidden rows.
                     for (int i = 0; i < cols_no; i++)
                     {
                         //只匯出可見的欄位
-                        if (rows.Cells[i].Visible)
+                        if (table1.Columns[i].Visible)
                         {
                             strVal = strVal + "?,";
                             //2013.9.9 加總表而且其實單位數量會太多造成錯誤, 要limited
-                            if (rows.Cells[i].Value.ToString().Length > 200)
+                            if (Convert.ToString(rows.Cells[i].Value).Length > 200)
                             {
-                                awb_cmd.Parameters.AddWithValue("@p" + i, rows.Cells[i].Value.ToString().Substring(0, 200));
+                                awb_cmd.Parameters.AddWithValue("@p" + i, Convert.ToString(rows.Cells[i].Value).Substring(0, 200));
                             }
                             else
                             {
-                                awb_cmd.Parameters.AddWithValue("@p" + i, rows.Cells[i].Value.ToString());
+                                awb_cmd.Parameters.AddWithValue("@p" + i, Convert.ToString(rows.Cells[i].Value));
                             }
                         }
                     }
@@ -372,7 +376,9 @@ namespace CommLibrary
                 return false;
             }
             finally
-            { }
+            {
+                if (awb_cn != null) awb_cn.Close();
+            }
         }
 
         /// <summary>
@@ -387,13 +393,13 @@ namespace CommLibrary
 
             try
             {
-                // Only OleDbException is caught, which WriteXml does not throw, so file errors
-                // propagate to the caller instead of filling ErrorMsg.
+                // Errors from WriteXml, such as file errors, are caught and reported through
+                // ErrorMsg.
                 source.WriteXml(txtFileName);
                 
                 return true;
             }
-            catch (OleDbException e)
+            catch (Exception e)
             {
                 ErrorMsg = e.Message;
                 return false;
