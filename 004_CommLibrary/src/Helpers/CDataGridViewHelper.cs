@@ -81,9 +81,10 @@ namespace CommLibrary.Helpers
 
 
             dgv.Columns.Clear();
+            dgv.ColumnCount = header_info.Length / 2;
             for (int i = 0; i < header_info.Length; i += 2)
             {
-                dgv.Columns[i].HeaderText = (string)header_info[i];
+                dgv.Columns[i / 2].HeaderText = (string)header_info[i];
 
             }
         }
