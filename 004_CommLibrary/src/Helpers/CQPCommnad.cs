@@ -125,9 +125,10 @@ namespace CommLibrary.Helpers
         {
             //連線到Queue Server
             int c = mCTcp9876.StartClient(_queueserverip, 9876);
+            if (0 != c) return null;
             //將空格移除
             string strdata = _commanddata.Replace(" ", "");            
-            // The result of StartClient is not checked here. The reply is decoded as ASCII, and no
+            // A failed connection returns null. The reply is decoded as ASCII, and no
             // ExecStatus is filled in.
             byte[] tmpdata = mCTcp9876.SendToServer(strdata);
             mCTcp9876.StopClient();
@@ -624,10 +625,10 @@ namespace CommLibrary.Helpers
             else
             {
                 // Only the range from startIndex through datalength is converted to hex. Main_len
-                // still reports the whole array's length, so the two can differ.
+                // reports datalength to match.
                 _CDeviceInfo.Main_data = CommMsg.Bytes2HexStr(inData, true, startIndex, datalength);
                 _CDeviceInfo.Main_data = _CDeviceInfo.Main_data.Replace(" ", "");
-                _CDeviceInfo.Main_len = inData.Length;
+                _CDeviceInfo.Main_len = datalength;
             }
 
             imCmdString = _CDeviceInfo.GenCmdXml();
@@ -689,8 +690,8 @@ namespace CommLibrary.Helpers
             {
                 _CDeviceInfo.Main_data = CommMsg.Bytes2HexStr(inData, true, startIndex, datalength);
                 _CDeviceInfo.Main_data = _CDeviceInfo.Main_data.Replace(" ", "");
-                // Here too Main_len is the full array length, not datalength.
-                _CDeviceInfo.Main_len = inData.Length;
+                // Here too Main_len is datalength.
+                _CDeviceInfo.Main_len = datalength;
             }
 
             imCmdString = _CDeviceInfo.GenCmdXml();
