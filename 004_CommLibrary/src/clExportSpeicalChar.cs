@@ -30,7 +30,7 @@ namespace CommLibrary
                 string[] arr = item.Value.Substring(1, item.Length - 2).Split(new char[] { ',' });
                 // Turns each code back into its character. Codes contain only letters and digits,
                 // so no later pass alters text an earlier pass produced.
-                sResult = sResult.Replace(arr[0], arr[1]);                
+                sResult = sResult.Replace(arr[0], arr[1] == "[!!]" ? "," : arr[1]);                
             }
             
             return sResult;
