@@ -68,12 +68,12 @@ namespace CrossDatabase
                     catch (Exception)
                     {
                         // One failing statement undoes every earlier statement in the batch. The
-                        // exception is swallowed, so the caller only sees the count from the last
-                        // statement that succeeded before the failure.
+                        // exception is rethrown after the rollback, so the caller sees the failure.
                         tx.Rollback();
                         val_result = val_result;
                         cmd.Dispose();
                         conn.Close();
+                        throw;
                     }
                 }
                 conn.Close();
@@ -356,6 +356,7 @@ namespace CrossDatabase
                         val_result = val_result;
                         cmd.Dispose();
                         conn.Close();
+                        throw;
                     }
                 }
                 conn.Close();

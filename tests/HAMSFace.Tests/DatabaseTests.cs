@@ -142,7 +142,7 @@ namespace HAMSFace.Tests
                 "insert into face_user (FaceReader_Pkey,Emp_id) values ('0000000002','0000000005')",
                 "insert into face_user (FaceReader_Pkey,NoSuchColumn) values ('0000000003','0000000005')",
             };
-            _db.ExecuteNonQueryTransaction(face, CommandType.Text, batch);
+            Assert.ThrowsAny<Exception>(() => _db.ExecuteNonQueryTransaction(face, CommandType.Text, batch));
             Assert.Equal("0000000001", _db.ExecuteScalar(face, CommandType.Text, "select FaceReader_Pkey from Face_User where Emp_Id='0000000005'"));
 
             batch.RemoveAt(2);
