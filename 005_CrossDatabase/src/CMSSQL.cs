@@ -130,7 +130,7 @@ namespace CrossDatabase
 
         /// <summary>
         /// All statements are committed together or rolled back together. On failure the error is
-        /// swallowed, and the last successful count is returned.
+        /// swallowed, and -1 is returned.
         /// </summary>
         public int ExecuteNonQueryTransaction(string connString, CommandType cmdType, List<string> inSQL_List)
         { 
@@ -162,7 +162,7 @@ namespace CrossDatabase
                         catch (Exception)
                         {
                             tx.Rollback();
-                            val_result = val_result;
+                            val_result = -1;
                             cmd.Dispose();
                             conn.Close();
                         }
