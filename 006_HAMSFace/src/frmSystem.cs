@@ -96,8 +96,10 @@ namespace HAMSFace
                             MessageBox.Show(strSetOK);
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
+                        return;
                     }
                 }
 
