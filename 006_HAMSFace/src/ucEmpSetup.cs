@@ -295,11 +295,13 @@ namespace HAMSFace
 
                 }
                 // Runs even when the file dialog was cancelled. The completion message below is
-                // shown even if the import threw.
+                // shown only when the import did not throw.
                 loadData();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(clHQMSInfo.rmGlobalString.GetString("msg_savefail", clHQMSInfo.CurrentUICulture) + "  (" + ex.Message + ")");
+                return;
             }
 
             MessageBox.Show(clHQMSInfo.rmGlobalString.GetString("msg_jobOK", clHQMSInfo.CurrentUICulture));
