@@ -223,6 +223,7 @@ namespace HAMSFace
             {
                 _dbHelper.ExecuteNonQueryTransaction(clFaceSystemInfo.pFaceDBConnect, CommandType.Text, alCmdTransaction);
                 doLoadFPReader();
+                doLoadFGCard();
             }
         }
 
@@ -250,6 +251,7 @@ namespace HAMSFace
                 frmFaceSetup frmAdd = new frmFaceSetup(sProfile);
                 frmAdd.ShowDialog();
                 doLoadFPReader();
+                doLoadFGCard();
             }
         }
         void pelvobexFunctionKey2_DotsbAdd(object sender, EventArgs e)

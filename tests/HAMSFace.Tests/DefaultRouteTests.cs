@@ -335,6 +335,15 @@ namespace HAMSFace.Tests
 
             var texts = Modal(() => TestUtil.ClickKey(keys, "tsbCust1"), f => Yes(f));
             Assert.Equal(new[] { Msg("msg_querysuccess") }, texts);
+
+            // Deleting the first reader puts the second in its row: its own (empty) list is shown.
+            Seed("F:insert into FaceReader (FaceReader_Pkey, FaceReader_Name, FaceReader_No, DeployDevice_ID, ReaderType_Id) values ('0000000099', 'Door 2', 2, '0000000050', 'HTA-HFCM')");
+            uc.GetType().GetMethod("doLoadFPReader", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(uc, null);
+            var cards = TestUtil.Field<DataGridView>(uc, "dgvFPCard");
+            Assert.Equal(1, cards.Rows.Count);
+            Modal(() => TestUtil.ClickKey(TestUtil.Field<PelvobexFunctionKey>(uc, "pelvobexFunctionKey2"), "tsbDelete"), f => Yes(f));
+            Assert.Equal("0000000099", TestUtil.Field<DataGridView>(uc, "dgvFPReader").CurrentRow.Cells["FPReader_Pkey"].Value);
+            Assert.Equal(0, cards.Rows.Count);
         }
 
         [Fact]

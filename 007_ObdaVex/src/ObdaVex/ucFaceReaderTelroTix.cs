@@ -255,6 +255,7 @@ namespace ObdaVex
             {
                 _dbHelper.ExecuteNonQueryTransaction(clFaceSystemInfo.pFaceDBConnect, CommandType.Text, xCmm);
                 doLoadFPReader();
+                doLoadFGCard();
             }
         }
 
@@ -282,6 +283,7 @@ namespace ObdaVex
                 frmFaceSetupTelroTix fmSetup = new frmFaceSetupTelroTix(fpprofile);
                 fmSetup.ShowDialog();
                 doLoadFPReader();
+                doLoadFGCard();
                 
                 
             }
