@@ -420,8 +420,8 @@ namespace ObdaVex
             goUrl += apiName;
             object json_CardReaderCfg = objMiviDexDXFS.CallWuDiWebApi<DXPKJSON_CardReaderCfg>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
 
-            // If this GET does not come back as DXPKJSON_CardReaderCfg, there is no early return.
-            // The sequence goes on to the next section without writing these fields.
+            // If this GET does not come back as DXPKJSON_CardReaderCfg, the method returns false
+            // and no later section runs.
             if (json_CardReaderCfg is DXPKJSON_CardReaderCfg)
             {
                 ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.LiveDetLevelSet = s_param.Live_Face_Detection_Security_Level;
@@ -462,6 +462,10 @@ namespace ObdaVex
 
 
             }
+            else
+            {
+                return bResult;
+            }
 
             apiName = "/ISAPI/AccessControl/FaceCompareCond";
             goUrl = objMiviDexDXFS.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
@@ -474,7 +478,7 @@ namespace ObdaVex
                 ((DXPK_XML_FaceCompareCond)json_CardReaderCfg).Yaw = Convert.ToInt32(s_param.Yaw_Angle);
                 ((DXPK_XML_FaceCompareCond)json_CardReaderCfg).FaceScore = Convert.ToInt32(s_param.Face_Grading);
                 // This XML PUT passes the object itself, not a serialized string. A reply that is
-                // not DXPK_XML_ResponseStatus falls through and the sequence continues.
+                // not DXPK_XML_ResponseStatus ends the sequence with false.
                 object json_CardReaderCfg_Result = objMiviDexDXFS.CallWuDiWebApi<DXPK_XML_FaceCompareCond>(HttpMethod.Put, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, json_CardReaderCfg);
                 if (json_CardReaderCfg_Result is DXPK_XML_ResponseStatus)
                 {
@@ -485,6 +489,10 @@ namespace ObdaVex
                     {
                         return bResult;
                     }
+                }
+                else
+                {
+                    return bResult;
                 }
             }
             else
@@ -538,6 +546,10 @@ namespace ObdaVex
                         return bResult;
                     }
                 }
+                else
+                {
+                    return bResult;
+                }
 
 
             }
@@ -570,6 +582,10 @@ namespace ObdaVex
                         return bResult;
                     }
                 }
+                else
+                {
+                    return bResult;
+                }
 
 
             }
@@ -593,6 +609,10 @@ namespace ObdaVex
                     {
                         return bResult;
                     }
+                }
+                else
+                {
+                    return bResult;
                 }
             }
             else
@@ -628,6 +648,10 @@ namespace ObdaVex
                     {
                         return bResult;
                     }
+                }
+                else
+                {
+                    return bResult;
                 }
             }
             else
