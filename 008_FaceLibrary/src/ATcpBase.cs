@@ -110,13 +110,14 @@ namespace FaceLibrary
 
                     while (ns.DataAvailable)
                     {
-                        ns.BeginRead(mReadBuffer, 0, mReadBuffer.Length, ReadTcpClientCallBack_CCH, tC);
+                        length = ns.Read(mReadBuffer, 0, mReadBuffer.Length);
+                        receivedData += Encoding.ASCII.GetString(mReadBuffer, 0, length);
                     }
                     string sParsed = receivedData;
                     if (sParsed.IndexOf('\0') > -1)
                     sParsed = sParsed.Substring(0, sParsed.IndexOf('\0'));
                     Array.Clear(mReadBuffer, 0, mReadBuffer.Length);
-                    if (!string.IsNullOrEmpty(sParsed) && !ns.DataAvailable)
+                    if (!string.IsNullOrEmpty(sParsed))
                     {
                         InvokeOnReaded(tC, sParsed);
 
