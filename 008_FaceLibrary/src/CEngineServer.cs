@@ -106,9 +106,14 @@ namespace FaceLibrary
                     CommMsg.MyConsolewrite(this.GetType().ToString(), "mIPAddressISNULL");
                     IPAddress localaddr = null;
                     IPAddress[] ips = Dns.GetHostEntry(Dns.GetHostName()).AddressList;
+                    if (string.IsNullOrEmpty(mServerIP))
+                    {
+                        isStart = StartServer(IPAddress.Any);
+                        return isStart;
+                    }
                     foreach (IPAddress obj in ips)
                     {
-                        if (obj.Address == IPAddress.Parse(mServerIP).Address)
+                        if (obj.Equals(IPAddress.Parse(mServerIP)))
                         {
                             localaddr = obj;
                             isStart = StartServer(localaddr);
@@ -275,6 +280,8 @@ namespace FaceLibrary
                         catch (Exception ex)
                         {
                             CommMsg.MyConsolewrite(this.GetType().ToString(), ex.ToString());
+                            mTCList[i].Close();
+                            mTCList.RemoveAt(i);
                             continue;
                         }
                     }
@@ -314,6 +321,14 @@ namespace FaceLibrary
             catch (Exception ex)
             {
                 CommMsg.MyConsolewrite(this.GetType().ToString(), ex.ToString());
+                try
+                {
+                    if (mIsAcceptTC) mTListenter.BeginAcceptTcpClient(AcceptTcpClientCallback, null);
+                }
+                catch (Exception ex2)
+                {
+                    CommMsg.MyConsolewrite(this.GetType().ToString(), ex2.ToString());
+                }
             }
         }
 
