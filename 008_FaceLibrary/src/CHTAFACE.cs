@@ -58,14 +58,14 @@ namespace FaceLibrary
 		public void C_AddUser(string sMainData)
 		{
 			string[] sparam = sMainData.Split('@');
-			this.AddUserAndFeature_lUserType =  int.Parse(sparam[0]);
-			this.AddUserAndFeature_lUserId =  int.Parse(sparam[1]);
-			this.AddUserAndFeature_strCardNo = sparam[2];
-			this.AddUserAndFeature_strUserName = sparam[3];
-			this.AddUserAndFeature_lVerifyMode =  int.Parse(sparam[4]);
-			this.AddUserAndFeature_lRegStatus =  int.Parse(sparam[5]);
-			this.AddUserAndFeature_lPhotoLen =  int.Parse(sparam[6]);
-			this.AddUserAndFeature_strBase64PhotoData = sparam[7];
+			this.AddUser_lUserType =  int.Parse(sparam[0]);
+			this.AddUser_lUserId =  int.Parse(sparam[1]);
+			this.AddUser_strCardNo = sparam[2];
+			this.AddUser_strUserName = sparam[3];
+			this.AddUser_lVerifyMode =  int.Parse(sparam[4]);
+			this.AddUser_lRegStatus =  int.Parse(sparam[5]);
+			this.AddUser_lPhotoLen =  int.Parse(sparam[6]);
+			this.AddUser_strBase64PhotoData = sparam[7];
 			}
 		public void C_GetSingleUserFeature(string sMainData)
 		{
@@ -76,9 +76,9 @@ namespace FaceLibrary
 		public void C_GetAllUsersFailAccess(string sMainData)
 		{
 			string[] sparam = sMainData.Split('@');
-			string StrParam1 = sparam[0];
-			string StrParam2 = sparam[1];
-			bool Bparam3 = (sparam[2] == "true");
+			this.GetAllUsersFailAccess_startDate = sparam[0];
+			this.GetAllUsersFailAccess_endDate = sparam[1];
+			this.GetAllUsersFailAccess_bPhoto = (sparam[2] == "true");
 		}
 		/// <summary>
 		/// Only the exact lowercase text "true" sets bPhoto; "True", "1" and an empty field all
