@@ -119,7 +119,7 @@ namespace FaceLibrary
             loopprocess();
             _isStop = true;
             _isWorkOnTime = true;
-            if (_thread == null)            
+            if (_thread != null)            
                 Complete(this);            
         }
 
