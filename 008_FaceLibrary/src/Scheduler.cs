@@ -78,8 +78,8 @@ namespace FaceLibrary
 
         public delegate void SchCallBack(object state);
         /// <summary>
-        /// Timer starts with due time 0 and period 0, so it fires once right away and then never
-        /// repeats by itself; each later firing comes only from Change in TimeChanged.
+        /// Timer starts with an infinite due time and period 0, so it does not fire until Change in
+        /// TimeChanged arms it; each firing comes only from that Change.
         /// </summary>
         public Scheduler(SchCallBack TCallBack)
         {
@@ -98,7 +98,7 @@ namespace FaceLibrary
 
             SchTimer = new System.Threading.Timer(new
                 System.Threading.TimerCallback(myCallBack),
-                state, 0, 0);
+                state, Timeout.Infinite, 0);
 
         }
 
