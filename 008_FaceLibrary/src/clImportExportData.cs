@@ -78,7 +78,7 @@ namespace FaceLibrary
                         for (int i = 0; i < tmpArr.Length; i++)
                         {
                             DataColumn dc = new DataColumn();
-                            if (tmpArr[i] == "" || (!ColumnLine))
+                            if (tmpArr[i] == "")
                                 dc.ColumnName = tmpArr[i];
                             else
                             {

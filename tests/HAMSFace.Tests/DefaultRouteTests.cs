@@ -263,6 +263,11 @@ namespace HAMSFace.Tests
             dt = _db.ExecuteQuery(Face, CommandType.Text, "select * from emp_facefeature where Face_UserId='202'");
             Assert.Equal("0000000002", dt.Rows[0]["Emp_Id"]);
             Assert.Equal("C2", dt.Rows[0]["Card_Id"]);
+
+            // A first line that repeats a value (number = face ID) is skipped like a header.
+            File.WriteAllText(import, "101,,101\r\n102,,203\r\n");
+            Assert.Equal(new[] { Msg("msg_jobOK") }, Modal(() => TestUtil.ClickKey(keys, "tsbCust4"), f => Yes(f, d => ChooseFile(TestUtil.Field<OpenFileDialog>(uc, "importEmps"), import))));
+            Assert.Equal("0000000002", _db.ExecuteScalar(Face, CommandType.Text, "select Emp_Id from emp_facefeature where Face_UserId='203'"));
         }
 
         [Fact]
