@@ -10,18 +10,18 @@ namespace RenmeLia
         public string doucFPReader(string sDevice)
         {
             string strResult = "";
-            // IndexOf matches any substring of the quoted list, so a partial name such as RAC-2400
-            // also matches, and an empty sDevice matches every list.
-            if (sFPtype2.IndexOf(sDevice) >= 0)
+            // The name is searched together with its quotes, so only a whole listed name
+            // matches, and an empty sDevice matches no list.
+            if (sFPtype2.IndexOf("'" + sDevice + "'") >= 0)
                 strResult = "2";
 
             string sFMDevice = "RAC-2000P,RAC-2000G,RAC-2000PN";
-            if (sFPtype3.IndexOf(sDevice) >= 0)
+            if (sFPtype3.IndexOf("'" + sDevice + "'") >= 0)
                 strResult = "3";
 
             // Checked last, so a type-1 match overrides a type 2 or 3 result. A model found in no
             // list returns an empty string, and the result can be "3" as well as "1" or "2".
-            if (sFPtype1.IndexOf(sDevice) >= 0)
+            if (sFPtype1.IndexOf("'" + sDevice + "'") >= 0)
                 strResult = "1";
 
             string allFM = "RAC-940PE,RAC-940PM,RAC-960PE,RAC-960PM,RAC-340PE,RAC-340PM,RAC-520PE,RAC-520PM,RAC-820PE,RAC-820PM,RAC-920PE,RAC-920PM,RAC-940ZM,RAC-920BM,RAC-970PE,RAC-970PM,RAC-930PE,RAC-930PM,HTA-870PEF,HTA-870PMF,RAC-510PE,RAC-510PM,RAC-852PEFV";
