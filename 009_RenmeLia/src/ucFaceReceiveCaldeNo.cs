@@ -29,6 +29,7 @@ namespace RenmeLia
         private FaceLibrary.clFaceDeviceInfo FaceDeviceInfo = new FaceLibrary.clFaceDeviceInfo();
 
         private string sface_userid = "";
+        private bool bSaveFail = false;
 
         public ucFaceReceiveCaldeNo()
         {
@@ -77,6 +78,7 @@ namespace RenmeLia
             lsbReader.Items.Clear();
             lsbDevice.Items.Clear();
             sface_userid = "";
+            bSaveFail = false;
 
             if (pelvobexTabControl1.SelectedIndex == 0)
             {
@@ -158,11 +160,13 @@ namespace RenmeLia
                     List<String> userIdList = new List<String>();
 
                     objMiviDexDXFS.GetUserIdList(FaceDeviceInfo.Devicehandle, userIdList);
+                    objMiviDexDXFS.DisConnectDevice(FaceDeviceInfo.Devicehandle);
                     bconn = connect();
                     progressBar1.Maximum = userIdList.Count;
                     progressBar2.Maximum = userIdList.Count;
                     foreach (string user in userIdList)
                     {
+                        objMiviDexDXFS.DisConnectDevice(FaceDeviceInfo.Devicehandle);
                         bconn = connect();
                         cUser = new FaceLibrary.clFaceUserInfo();
                         bool bOk = objMiviDexDXFS.GetUserInfo(FaceDeviceInfo.Devicehandle, user, cUser);
@@ -184,7 +188,14 @@ namespace RenmeLia
                     }
                 }
                 objMiviDexDXFS.DisConnectDevice(FaceDeviceInfo.Devicehandle);
-                MessageBox.Show(clHQMSInfo.rmGlobalString.GetString("msg_jobOK", clHQMSInfo.CurrentUICulture));
+                if (bSaveFail == true)
+                {
+                    MessageBox.Show(clHQMSInfo.rmGlobalString.GetString("msg_jobFail", clHQMSInfo.CurrentUICulture));
+                }
+                else
+                {
+                    MessageBox.Show(clHQMSInfo.rmGlobalString.GetString("msg_jobOK", clHQMSInfo.CurrentUICulture));
+                }
             }
             else
             {
@@ -322,6 +333,7 @@ namespace RenmeLia
             }
             catch (Exception ex)
             {
+                bSaveFail = true;
                 Console.WriteLine("doRefreshUser-" + ex.Message);
             }
             Application.DoEvents();
