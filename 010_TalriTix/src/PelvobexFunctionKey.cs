@@ -259,8 +259,9 @@ namespace TalriTix
         #region ----- Function : ShowModeEX-----
         /// <summary>
         /// Visibility comes from a list of item names instead of a mode. A button shows when its
-        /// Name occurs anywhere in the list as a substring. Items that are not ToolStripButton are
-        /// always hidden, including separators, labels and combo boxes added by doAddObject.
+        /// Name occurs anywhere in the list not followed by a digit, so tsbCust1 does not match
+        /// tsbCust10. Items that are not ToolStripButton are always hidden, including separators,
+        /// labels and combo boxes added by doAddObject.
         /// Passing null throws on Length.
         /// </summary>
         public void ShowModeEx(string sCustomControl)
@@ -272,11 +273,11 @@ namespace TalriTix
                     // An empty list falls back to _ControlVisible rather than hiding everything.
                     if (sCustomControl.Length > 0)
                     {
-                        obj.Visible = sCustomControl.IndexOf(obj.Name) >= 0;
+                        obj.Visible = ContainsButtonName(sCustomControl, obj.Name);
                     }
                     else
                     {
-                        obj.Visible = (_ControlVisible.IndexOf(obj.Name) >= 0);
+                        obj.Visible = ContainsButtonName(_ControlVisible, obj.Name);
                     }
                 }
                 else
@@ -286,6 +287,18 @@ namespace TalriTix
             }
             // From here on, Delete skips its confirmation dialog (see tsbDelete_Click).
             bCustomControl = true;
+        }
+
+        private static bool ContainsButtonName(string list, string name)
+        {
+            int i = list.IndexOf(name);
+            while (i >= 0)
+            {
+                int end = i + name.Length;
+                if (end >= list.Length || !char.IsDigit(list[end])) return true;
+                i = list.IndexOf(name, i + 1);
+            }
+            return false;
         }
         #endregion
 
