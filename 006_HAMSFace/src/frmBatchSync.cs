@@ -213,10 +213,12 @@ namespace HAMSFace
 
                 }
 
-                // Only the last processed row decides the message. If no row was processed, msg
+                // Once any row fails, msg keeps the failure text. If no row was processed, msg
                 // stays empty and no box appears.
                 if (_dbHelper.ExecuteNonQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text, sSql) > 0)
-                    msg = clHQMSInfo.rmGlobalString.GetString("msg_saveok", clHQMSInfo.CurrentUICulture);
+                {
+                    if (msg == string.Empty) msg = clHQMSInfo.rmGlobalString.GetString("msg_saveok", clHQMSInfo.CurrentUICulture);
+                }
                 else
                 {
                     msg = clHQMSInfo.rmGlobalString.GetString("msg_savefail", clHQMSInfo.CurrentUICulture);

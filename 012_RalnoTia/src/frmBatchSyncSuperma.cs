@@ -206,11 +206,12 @@ namespace RalnoTia
                     }
                 }
 
-                // msg is overwritten for every row, so the message box reports only the last
-                // processed employee. It stays hidden when no row was processed.
+                // Once any row fails, msg keeps the failure text, so the message box reports
+                // success only when every processed employee was saved. It stays hidden when no
+                // row was processed.
                 if (_dbHelper.ExecuteNonQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text, sql)>0)
                 {
-                    msg = clHQMSInfo.rmGlobalString.GetString("msg_saveok", clHQMSInfo.CurrentUICulture);
+                    if (msg == string.Empty) msg = clHQMSInfo.rmGlobalString.GetString("msg_saveok", clHQMSInfo.CurrentUICulture);
                 }
                 else
                 {
