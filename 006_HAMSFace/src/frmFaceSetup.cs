@@ -107,9 +107,11 @@ namespace HAMSFace
             // as parms[2] and in the AuthGroupDoors statements.
             txt_name.Text = txt_name.Text.Replace("'", "");
             _faceProfile.Deploydevicename = txt_name.Text;
-            // An empty or non-numeric device ID throws FormatException here, before the
-            // required-field check runs.
-            _faceProfile.Deploydevice_no = Convert.ToInt32(txt_id.Text);
+            // An empty or non-numeric device ID marks the input as invalid, so the required-field
+            // message below is shown.
+            int iDeviceNo;
+            bAccept = int.TryParse(txt_id.Text, out iDeviceNo);
+            _faceProfile.Deploydevice_no = iDeviceNo;
             _faceProfile.Deploydevice_ip = txt_ip.Text;
             _faceProfile.Ip_port = txt_port.Text;
             _faceProfile.Userid = txt_userid.Text;

@@ -99,9 +99,11 @@ namespace RalnoTia
             //--check is valid input
             this.txt_name.Text = this.txt_name.Text.Replace("'", "");
             _faceProfile.Deploydevicename = this.txt_name.Text;
-            // Convert.ToInt32 throws on an empty or non-numeric device number, and this happens
-            // before the empty-field check below.
-            _faceProfile.Deploydevice_no = Convert.ToInt32(this.txt_id.Text);
+            // An empty or non-numeric device number marks the input as invalid, so the empty-field
+            // message below is shown.
+            int iDeviceNo;
+            bParamValid = int.TryParse(this.txt_id.Text, out iDeviceNo);
+            _faceProfile.Deploydevice_no = iDeviceNo;
             _faceProfile.Deploydevice_ip = this.txt_ip.Text;
             _faceProfile.Ip_port = this.txt_port.Text;
 
