@@ -63,8 +63,8 @@ namespace RalnoTia
                             sConnStr = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source= " + txtHAMSmdb.Text.ToUpper() + (string.IsNullOrEmpty("") ? "" : ";Jet OLEDB:Database Password=" + "");
                             _dbHelper.Connstr = sConnStr;
                             // COUNT(*) comes back as Int32 from Jet, so the cast holds; any
-                            // failure here (missing table, bad file, cast) is swallowed by the
-                            // empty catch, the dialog still closes and nothing is saved.
+                            // failure here (missing table, bad file, cast) is shown to the
+                            // operator and the dialog stays open with nothing saved.
                             int count = (int)_dbHelper.ExecuteScalar(_dbHelper.Connstr, CommandType.Text, "SELECT COUNT(*) From UserPgm");
                             // An empty UserPgm table counts as a failed link: no keys are saved,
                             // no message is shown, and the form still closes.
@@ -85,8 +85,10 @@ namespace RalnoTia
                             }
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
+                        return;
                     }
                 }
 
