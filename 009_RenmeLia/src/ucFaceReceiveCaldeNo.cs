@@ -25,7 +25,7 @@ namespace RenmeLia
         private int iFaceFeatureCount = 0;
         private string sIsDefault = "";
         private string sDeployDevice_ID = "";
-        private clCaldeNo objMiviDexDXFS = new clCaldeNo();
+        private clCaldeNo objCaldeNo = new clCaldeNo();
         private FaceLibrary.clFaceDeviceInfo FaceDeviceInfo = new FaceLibrary.clFaceDeviceInfo();
 
         private string sface_userid = "";
@@ -141,7 +141,7 @@ namespace RenmeLia
                 if (bDevice == true)
                 {
 
-                    bool bOk = objMiviDexDXFS.GetUserInfo(FaceDeviceInfo.Devicehandle, strUserIdSingle, cUser);
+                    bool bOk = objCaldeNo.GetUserInfo(FaceDeviceInfo.Devicehandle, strUserIdSingle, cUser);
 
                     if (bOk == true)
                     {
@@ -159,17 +159,17 @@ namespace RenmeLia
                     progressBar2.Value = 0;
                     List<String> userIdList = new List<String>();
 
-                    objMiviDexDXFS.GetUserIdList(FaceDeviceInfo.Devicehandle, userIdList);
-                    objMiviDexDXFS.DisConnectDevice(FaceDeviceInfo.Devicehandle);
+                    objCaldeNo.GetUserIdList(FaceDeviceInfo.Devicehandle, userIdList);
+                    objCaldeNo.DisConnectDevice(FaceDeviceInfo.Devicehandle);
                     bconn = connect();
                     progressBar1.Maximum = userIdList.Count;
                     progressBar2.Maximum = userIdList.Count;
                     foreach (string user in userIdList)
                     {
-                        objMiviDexDXFS.DisConnectDevice(FaceDeviceInfo.Devicehandle);
+                        objCaldeNo.DisConnectDevice(FaceDeviceInfo.Devicehandle);
                         bconn = connect();
                         cUser = new FaceLibrary.clFaceUserInfo();
-                        bool bOk = objMiviDexDXFS.GetUserInfo(FaceDeviceInfo.Devicehandle, user, cUser);
+                        bool bOk = objCaldeNo.GetUserInfo(FaceDeviceInfo.Devicehandle, user, cUser);
 
                         if (bOk == true)
                         {
@@ -187,7 +187,7 @@ namespace RenmeLia
                         Application.DoEvents();
                     }
                 }
-                objMiviDexDXFS.DisConnectDevice(FaceDeviceInfo.Devicehandle);
+                objCaldeNo.DisConnectDevice(FaceDeviceInfo.Devicehandle);
                 if (bSaveFail == true)
                 {
                     MessageBox.Show(clHQMSInfo.rmGlobalString.GetString("msg_jobFail", clHQMSInfo.CurrentUICulture));
@@ -535,7 +535,7 @@ namespace RenmeLia
 
             bool bResult = false;
             int Devicehandle = 0;
-            bResult = objMiviDexDXFS.ConnectDevice(
+            bResult = objCaldeNo.ConnectDevice(
                 FaceDeviceInfo.StrfaceDeviceIP,
                 FaceDeviceInfo.StrfaceDevicePort,
                 Convert.ToInt32(FaceDeviceInfo.StrfaceDeviceNo),

@@ -14,7 +14,7 @@ namespace CalreLin
         private FaceProfile _faceProfile = null;
         public clFaceDeviceInfo FaceDeviceInfo = new clFaceDeviceInfo();
         public clFaceDeviceParameterTorvinix cParam;
-        private clBrilaLor objMiviDexDXFS = new clBrilaLor();
+        private clBrilaLor objBrilaLor = new clBrilaLor();
         public frmFaceReaderParamBrilaLor(FaceProfile aDeviceProfile)
         {
             InitializeComponent();
@@ -68,7 +68,7 @@ namespace CalreLin
             // Convert.ToInt32 throws FormatException when the profile holds non-numeric text for
             // the device number, password or license. That exception escapes to the button handler
             // instead of returning false.
-            ret = this.objMiviDexDXFS.ConnectDevice(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort, Convert.ToInt32(FaceDeviceInfo.StrfaceDeviceNo), Convert.ToInt32(FaceDeviceInfo.StrfaceLoginPassword), Convert.ToInt32(FaceDeviceInfo.DeviceLicense), 0, ref myDevHandle);
+            ret = this.objBrilaLor.ConnectDevice(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort, Convert.ToInt32(FaceDeviceInfo.StrfaceDeviceNo), Convert.ToInt32(FaceDeviceInfo.StrfaceLoginPassword), Convert.ToInt32(FaceDeviceInfo.DeviceLicense), 0, ref myDevHandle);
             if (ret)
             {
                 // The handle is stored only on success. On failure it keeps the value from the
@@ -83,7 +83,7 @@ namespace CalreLin
             if (ret)
             {
                 DateTime mytime = new DateTime();
-                if (this.objMiviDexDXFS.getTime(this.FaceDeviceInfo.Devicehandle, ref mytime))
+                if (this.objBrilaLor.getTime(this.FaceDeviceInfo.Devicehandle, ref mytime))
                 {
                     this.lbl_devicetime.Visible = true;
                     // The clock is shown as a 24-hour yyyy-MM-dd HH:mm:ss string, whatever format
@@ -94,7 +94,7 @@ namespace CalreLin
                 {
                     MessageBox.Show(clHQMSInfo.rmGlobalString.GetString("msg_jobFail", clHQMSInfo.CurrentUICulture));
                 }
-                this.objMiviDexDXFS.DisConnectDevice(this.FaceDeviceInfo.Devicehandle);
+                this.objBrilaLor.DisConnectDevice(this.FaceDeviceInfo.Devicehandle);
             }
             else
             {
@@ -109,7 +109,7 @@ namespace CalreLin
             bool ret = connect();
             if (ret)
             {
-                if (this.objMiviDexDXFS.setTime(this.FaceDeviceInfo.Devicehandle, myDate))
+                if (this.objBrilaLor.setTime(this.FaceDeviceInfo.Devicehandle, myDate))
                 {
                     MessageBox.Show(clHQMSInfo.rmGlobalString.GetString("msg_jobOK", clHQMSInfo.CurrentUICulture));
                 }
@@ -117,7 +117,7 @@ namespace CalreLin
                 {
                     MessageBox.Show(clHQMSInfo.rmGlobalString.GetString("msg_jobFail", clHQMSInfo.CurrentUICulture));
                 }
-                this.objMiviDexDXFS.DisConnectDevice(this.FaceDeviceInfo.Devicehandle);
+                this.objBrilaLor.DisConnectDevice(this.FaceDeviceInfo.Devicehandle);
             }
             else
             {
@@ -134,7 +134,7 @@ namespace CalreLin
             if (ret)
             {
                 clFaceDeviceParameterBrilaLor myParam = new clFaceDeviceParameterBrilaLor();
-                if (this.objMiviDexDXFS.GetConfig(this.FaceDeviceInfo.Devicehandle, ref myParam))
+                if (this.objBrilaLor.GetConfig(this.FaceDeviceInfo.Devicehandle, ref myParam))
                 {
                     doRefreshData(myParam);
                     MessageBox.Show(clHQMSInfo.rmGlobalString.GetString("msg_jobOK", clHQMSInfo.CurrentUICulture));
@@ -143,13 +143,13 @@ namespace CalreLin
                 {
                     MessageBox.Show(clHQMSInfo.rmGlobalString.GetString("msg_jobFail", clHQMSInfo.CurrentUICulture));
                 }
-                this.objMiviDexDXFS.DisConnectDevice(this.FaceDeviceInfo.Devicehandle);
+                this.objBrilaLor.DisConnectDevice(this.FaceDeviceInfo.Devicehandle);
             }
             else
             {
                 MessageBox.Show(clHQMSInfo.rmGlobalString.GetString("msg_jobFail", clHQMSInfo.CurrentUICulture));
             }
-            this.objMiviDexDXFS.DisConnectDevice(this.FaceDeviceInfo.Devicehandle);
+            this.objBrilaLor.DisConnectDevice(this.FaceDeviceInfo.Devicehandle);
         }
         /// <summary>
         /// Sends the given configuration in its own session and shows success or failure. The
@@ -160,7 +160,7 @@ namespace CalreLin
             bool ret = connect();
             if (ret)
             {
-                if (this.objMiviDexDXFS.SetConfig(this.FaceDeviceInfo.Devicehandle, cInParam))
+                if (this.objBrilaLor.SetConfig(this.FaceDeviceInfo.Devicehandle, cInParam))
                 {
                     MessageBox.Show(clHQMSInfo.rmGlobalString.GetString("msg_jobOK", clHQMSInfo.CurrentUICulture));
                 }
@@ -168,13 +168,13 @@ namespace CalreLin
                 {
                     MessageBox.Show(clHQMSInfo.rmGlobalString.GetString("msg_jobFail", clHQMSInfo.CurrentUICulture));
                 }
-                this.objMiviDexDXFS.DisConnectDevice(this.FaceDeviceInfo.Devicehandle);
+                this.objBrilaLor.DisConnectDevice(this.FaceDeviceInfo.Devicehandle);
             }
             else
             {
                 MessageBox.Show(clHQMSInfo.rmGlobalString.GetString("msg_jobFail", clHQMSInfo.CurrentUICulture));
             }
-            this.objMiviDexDXFS.DisConnectDevice(this.FaceDeviceInfo.Devicehandle);
+            this.objBrilaLor.DisConnectDevice(this.FaceDeviceInfo.Devicehandle);
         }
         private void doRefreshData(clFaceDeviceParameterBrilaLor myParam)
         {
@@ -234,7 +234,7 @@ namespace CalreLin
             bool ret = connect();
             if (ret)
             {
-                if (this.objMiviDexDXFS.setTime(this.FaceDeviceInfo.Devicehandle, mytime))
+                if (this.objBrilaLor.setTime(this.FaceDeviceInfo.Devicehandle, mytime))
                 {
                     MessageBox.Show(clHQMSInfo.rmGlobalString.GetString("msg_jobOK", clHQMSInfo.CurrentUICulture));
                 }
@@ -242,7 +242,7 @@ namespace CalreLin
                 {
                     MessageBox.Show(clHQMSInfo.rmGlobalString.GetString("msg_jobFail", clHQMSInfo.CurrentUICulture));
                 }
-                this.objMiviDexDXFS.DisConnectDevice(this.FaceDeviceInfo.Devicehandle);
+                this.objBrilaLor.DisConnectDevice(this.FaceDeviceInfo.Devicehandle);
             }
             else
             {

@@ -22,7 +22,7 @@ namespace ObdaVex
         public event dg_callbacktoparent d_callbacktoparent;
 
         CDBHelper _dbHelper = new CDBHelper();
-        clTelroTix objMiviDexDXFS = new clTelroTix();
+        clTelroTix objTelroTix = new clTelroTix();
         public PelvobexFunctionKey pelvobexFunctionKey1 = new PelvobexFunctionKey();
         public PelvobexDataGridView dgvReader = new PelvobexDataGridView();
         public PelvobexDataGridView dgvUser = new PelvobexDataGridView();
@@ -134,7 +134,7 @@ namespace ObdaVex
                 user.UserInfo.employeeNo = sUserId;
                 user.UserInfo.name = u["Face_UserName"].ToString();
                 user.UserInfo.userType = "normal";
-                bool bOK = objMiviDexDXFS.SetUserInfo(sID, sIP, sPort, sPass, user);
+                bool bOK = objTelroTix.SetUserInfo(sID, sIP, sPort, sPass, user);
                 if (bOK && u["Card_Id"].ToString().Length > 0)
                 {
                     DXPKJSON_CardInfo card = new DXPKJSON_CardInfo();
@@ -142,7 +142,7 @@ namespace ObdaVex
                     card.CardInfo.employeeNo = sUserId;
                     card.CardInfo.cardNo = u["Card_Id"].ToString();
                     card.CardInfo.cardType = "normalCard";
-                    bOK = objMiviDexDXFS.AddUserCard(sID, sIP, sPort, sPass, card);
+                    bOK = objTelroTix.AddUserCard(sID, sIP, sPort, sPass, card);
                 }
                 if (bOK && u["imageData"].ToString().Length > 0)
                 {
@@ -153,7 +153,7 @@ namespace ObdaVex
                     DXPK_PostPicture pic = new DXPK_PostPicture();
                     pic.Strpicdata = u["imageData"].ToString();
                     pic.Strpostdata = JsonConvert.SerializeObject(face);
-                    bOK = objMiviDexDXFS.AddUserPicture(sID, sIP, sPort, sPass, pic);
+                    bOK = objTelroTix.AddUserPicture(sID, sIP, sPort, sPass, pic);
                 }
                 if (bOK) iOK++; else iFail++;
                 lsbLog.Items.Insert(0, clHQMSInfo.rmGlobalString.GetString("msg_GetFeature_Uerid", clHQMSInfo.CurrentUICulture) + sUserId + " " +
@@ -184,7 +184,7 @@ namespace ObdaVex
                 no.employeeNo = ((DataRowView)row.DataBoundItem)["Face_UserId"].ToString();
                 users.UserInfoDetail.EmployeeNoList.Add(no);
             }
-            bool bOK = objMiviDexDXFS.DelUserInfo(reader["FaceReader_Pkey"].ToString(), reader["FaceReader_IP"].ToString(), reader["FaceReader_Port"].ToString(), reader["FaceReader_UserPass"].ToString(), users);
+            bool bOK = objTelroTix.DelUserInfo(reader["FaceReader_Pkey"].ToString(), reader["FaceReader_IP"].ToString(), reader["FaceReader_Port"].ToString(), reader["FaceReader_UserPass"].ToString(), users);
             doMessage(clHQMSInfo.rmGlobalString.GetString(bOK ? "msg_dlDelOK" : "msg_dlDelFail", clHQMSInfo.CurrentUICulture));
         }
 

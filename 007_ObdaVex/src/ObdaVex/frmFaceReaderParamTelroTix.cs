@@ -24,7 +24,7 @@ namespace ObdaVex
 
         public clFaceDeviceInfo FaceDeviceInfo = new clFaceDeviceInfo();
 
-        private clTelroTix objMiviDexDXFS = new clTelroTix();
+        private clTelroTix objTelroTix = new clTelroTix();
 
         CDBHelper _dbHelper = new CDBHelper();
 
@@ -181,7 +181,7 @@ namespace ObdaVex
             int count = 0;
             int sdk_port = 0;
 
-            bConnect = objMiviDexDXFS.ConnectDevice(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort, Convert.ToInt32(FaceDeviceInfo.StrfaceDeviceNo), Convert.ToInt32(FaceDeviceInfo.StrfaceLoginPassword), Convert.ToInt32(FaceDeviceInfo.DeviceLicense), sdk_port, ref devicehandle);
+            bConnect = objTelroTix.ConnectDevice(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort, Convert.ToInt32(FaceDeviceInfo.StrfaceDeviceNo), Convert.ToInt32(FaceDeviceInfo.StrfaceLoginPassword), Convert.ToInt32(FaceDeviceInfo.DeviceLicense), sdk_port, ref devicehandle);
             if (bConnect)
             {
                 FaceDeviceInfo.Devicehandle = devicehandle;
@@ -204,7 +204,7 @@ namespace ObdaVex
 
             DateTime dtTime = new DateTime();
 
-            if (objMiviDexDXFS.getTime(FaceDeviceInfo.HamsDeploydevice_id, FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort, FaceDeviceInfo.StrfaceLoginPassword, ref dtTime))
+            if (objTelroTix.getTime(FaceDeviceInfo.HamsDeploydevice_id, FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort, FaceDeviceInfo.StrfaceLoginPassword, ref dtTime))
             {
                 lbl_devicetime.Visible = true;
                 lbl_devicetime.Text = dtTime.ToString("yyyy-MM-dd HH:mm:ss");
@@ -222,7 +222,7 @@ namespace ObdaVex
         /// </summary>
         private void pelvobexButton31_Click(object sender, EventArgs e)
         {
-            string goUrl = objMiviDexDXFS.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
+            string goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             //HTTP/1.1
             //PUT /ISAPI/System/time
             string apiName = "/ISAPI/System/time";
@@ -231,7 +231,7 @@ namespace ObdaVex
             sendtimezone.localTime = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss");
             sendtimezone.timeMode = "manual";
             sendtimezone.timeZone = "CST-8:00:00";
-            object obj_DXPK_RESPONSE_TIME = objMiviDexDXFS.CallWuDiWebApi<DXPK_XML_Time>(HttpMethod.Put, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, sendtimezone);
+            object obj_DXPK_RESPONSE_TIME = objTelroTix.CallWuDiWebApi<DXPK_XML_Time>(HttpMethod.Put, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, sendtimezone);
 
             if (obj_DXPK_RESPONSE_TIME is DXPK_XML_ResponseStatus)
             {
@@ -260,7 +260,7 @@ namespace ObdaVex
         public void doReadParameter()
         {
             DXPK_Parameters r_param = new DXPK_Parameters();
-            string goUrl = objMiviDexDXFS.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
+            string goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             //HTTP/1.1
             //GET /ISAPI/AccessControl/CardReaderCfg/<ID>?format=json
             string apiName = "/ISAPI/AccessControl/CardReaderCfg/<ID>?format=json";
@@ -268,7 +268,7 @@ namespace ObdaVex
             // 1.
             apiName = apiName.Replace("<ID>", "1");
             goUrl += apiName;
-            object json_CardReaderCfg = objMiviDexDXFS.CallWuDiWebApi<DXPKJSON_CardReaderCfg>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            object json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPKJSON_CardReaderCfg>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
 
             // Each section needs the reply to be the expected type. Any other object, such as a
             // status or error reply, shows the failure message and stops, so doShowToForm never
@@ -298,9 +298,9 @@ namespace ObdaVex
                 return;
             }
             apiName = "/ISAPI/AccessControl/FaceCompareCond";
-            goUrl = objMiviDexDXFS.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
+            goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objMiviDexDXFS.CallWuDiWebApi<DXPK_XML_FaceCompareCond>(HttpMethod.Get, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPK_XML_FaceCompareCond>(HttpMethod.Get, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
             if (json_CardReaderCfg is DXPK_XML_FaceCompareCond)
             {
                 r_param.Recognition_Distance = ((DXPK_XML_FaceCompareCond)json_CardReaderCfg).MaxDistance.ToString();
@@ -314,9 +314,9 @@ namespace ObdaVex
                 return;
             }
             apiName = "/ISAPI/AccessControl/FaceRecognizeMode?format=json";
-            goUrl = objMiviDexDXFS.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
+            goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objMiviDexDXFS.CallWuDiWebApi<DXPKJSON_FaceRecognizeMode>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPKJSON_FaceRecognizeMode>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
             if (json_CardReaderCfg is DXPKJSON_FaceRecognizeMode)
             {
                 r_param.Face_Recognition_Mode = ((DXPKJSON_FaceRecognizeMode)json_CardReaderCfg).FaceRecognizeMode.mode.ToString();
@@ -328,9 +328,9 @@ namespace ObdaVex
             }
 
             apiName = "/ISAPI/AccessControl/IdentityTerminal?format=json";
-            goUrl = objMiviDexDXFS.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
+            goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objMiviDexDXFS.CallWuDiWebApi<DXPK_XML_IdentityTerminal>(HttpMethod.Get, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPK_XML_IdentityTerminal>(HttpMethod.Get, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
             if (json_CardReaderCfg is DXPK_XML_IdentityTerminal)
             {
                 r_param.ECO_Mode = ((DXPK_XML_IdentityTerminal)json_CardReaderCfg).EcoMode.Eco.ToString();
@@ -347,9 +347,9 @@ namespace ObdaVex
 
 
             apiName = "/ISAPI/AccessControl/Configuration/safetyHelmetDetection?format=json";
-            goUrl = objMiviDexDXFS.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
+            goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objMiviDexDXFS.CallWuDiWebApi<DXPKJSON_SafetyHelmetDetection>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPKJSON_SafetyHelmetDetection>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
             if (json_CardReaderCfg is DXPKJSON_SafetyHelmetDetection)
             {
                 // There is no else branch: if the helmet GET fails, the two helmet fields stay
@@ -359,9 +359,9 @@ namespace ObdaVex
                 r_param.Hard_Hat_Reminder_Strategy = ((DXPKJSON_SafetyHelmetDetection)json_CardReaderCfg).SafetyHelmetDetection.NoHelmetStrategy.ToString();
             }
             apiName = "/ISAPI/AccessControl/maskDetection?format=json";
-            goUrl = objMiviDexDXFS.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
+            goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objMiviDexDXFS.CallWuDiWebApi<DXPKJSON_MaskDetection>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPKJSON_MaskDetection>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
             if (json_CardReaderCfg is DXPKJSON_MaskDetection)
             {
                 r_param.Face_with_Mask_Detection = ((DXPKJSON_MaskDetection)json_CardReaderCfg).MaskDetection.Enable.ToString();
@@ -376,9 +376,9 @@ namespace ObdaVex
 
             apiName = "/ISAPI/AccessControl/VerifyWeekPlanCfg/<ID>?format=json";
             apiName = apiName.Replace("<ID>", "1");
-            goUrl = objMiviDexDXFS.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
+            goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objMiviDexDXFS.CallWuDiWebApi<DXPKJSON_VerifyWeekPlanCfg>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPKJSON_VerifyWeekPlanCfg>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
             if (json_CardReaderCfg is DXPKJSON_VerifyWeekPlanCfg)
             {
                 // Only the first entry with Enable == true decides the shown method. If no entry
@@ -412,13 +412,13 @@ namespace ObdaVex
             DXPK_Parameters s_param = doGenData();
 
 
-            string goUrl = objMiviDexDXFS.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
+            string goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             //HTTP/1.1
             //GET /ISAPI/AccessControl/CardReaderCfg/<ID>?format=json
             string apiName = "/ISAPI/AccessControl/CardReaderCfg/<ID>?format=json";
             apiName = apiName.Replace("<ID>", "1");
             goUrl += apiName;
-            object json_CardReaderCfg = objMiviDexDXFS.CallWuDiWebApi<DXPKJSON_CardReaderCfg>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            object json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPKJSON_CardReaderCfg>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
 
             // If this GET does not come back as DXPKJSON_CardReaderCfg, the method returns false
             // and no later section runs.
@@ -441,7 +441,7 @@ namespace ObdaVex
                 string jsonString = JsonConvert.SerializeObject(json_CardReaderCfg);
                 // The same URL is used for the PUT, including the ?format=json suffix and ID 1.
                 // The body is the JSON string rather than the object.
-                object obj_CardReaderCfg_Result = objMiviDexDXFS.CallWuDiWebApi<DXPKJSON_CardReaderCfg>(HttpMethod.Put, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, jsonString);
+                object obj_CardReaderCfg_Result = objTelroTix.CallWuDiWebApi<DXPKJSON_CardReaderCfg>(HttpMethod.Put, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, jsonString);
                 // Success needs both a DXPKJSON_ResponseStatus reply and a StatusString of exactly
                 // "OK". Any other reply type, or any other status, stops the whole set sequence
                 // here.
@@ -468,9 +468,9 @@ namespace ObdaVex
             }
 
             apiName = "/ISAPI/AccessControl/FaceCompareCond";
-            goUrl = objMiviDexDXFS.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
+            goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objMiviDexDXFS.CallWuDiWebApi<DXPK_XML_FaceCompareCond>(HttpMethod.Get, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPK_XML_FaceCompareCond>(HttpMethod.Get, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
             if (json_CardReaderCfg is DXPK_XML_FaceCompareCond)
             {
                 ((DXPK_XML_FaceCompareCond)json_CardReaderCfg).MaxDistance = s_param.Recognition_Distance;
@@ -479,7 +479,7 @@ namespace ObdaVex
                 ((DXPK_XML_FaceCompareCond)json_CardReaderCfg).FaceScore = Convert.ToInt32(s_param.Face_Grading);
                 // This XML PUT passes the object itself, not a serialized string. A reply that is
                 // not DXPK_XML_ResponseStatus ends the sequence with false.
-                object json_CardReaderCfg_Result = objMiviDexDXFS.CallWuDiWebApi<DXPK_XML_FaceCompareCond>(HttpMethod.Put, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, json_CardReaderCfg);
+                object json_CardReaderCfg_Result = objTelroTix.CallWuDiWebApi<DXPK_XML_FaceCompareCond>(HttpMethod.Put, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, json_CardReaderCfg);
                 if (json_CardReaderCfg_Result is DXPK_XML_ResponseStatus)
                 {
                     if (((DXPK_XML_ResponseStatus)json_CardReaderCfg_Result).StatusString == "OK")
@@ -500,9 +500,9 @@ namespace ObdaVex
                 return bResult;
             }
             apiName = "/ISAPI/AccessControl/FaceRecognizeMode?format=json";
-            goUrl = objMiviDexDXFS.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
+            goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objMiviDexDXFS.CallWuDiWebApi<DXPKJSON_FaceRecognizeMode>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPKJSON_FaceRecognizeMode>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
             if (json_CardReaderCfg is DXPKJSON_FaceRecognizeMode)
             {
                 // This section only reads the mode from the terminal into s_param; nothing is PUT.
@@ -519,9 +519,9 @@ namespace ObdaVex
 
 
             apiName = "/ISAPI/AccessControl/IdentityTerminal?format=json";
-            goUrl = objMiviDexDXFS.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
+            goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objMiviDexDXFS.CallWuDiWebApi<DXPK_XML_IdentityTerminal>(HttpMethod.Get, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPK_XML_IdentityTerminal>(HttpMethod.Get, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
             if (json_CardReaderCfg is DXPK_XML_IdentityTerminal)
             {
                 ((DXPK_XML_IdentityTerminal)json_CardReaderCfg).EcoMode.Eco = s_param.ECO_Mode;
@@ -533,9 +533,9 @@ namespace ObdaVex
                 // The PUT goes to IdentityTerminal without ?format=json, because the body is XML.
                 // The GET above used the JSON-suffixed URL.
                 apiName = "/ISAPI/AccessControl/IdentityTerminal";
-                goUrl = objMiviDexDXFS.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
+                goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
                 goUrl += apiName;
-                object json_CardReaderCfg_Result = objMiviDexDXFS.CallWuDiWebApi<DXPK_XML_IdentityTerminal>(HttpMethod.Put, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, json_CardReaderCfg);
+                object json_CardReaderCfg_Result = objTelroTix.CallWuDiWebApi<DXPK_XML_IdentityTerminal>(HttpMethod.Put, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, json_CardReaderCfg);
                 if (json_CardReaderCfg_Result is DXPK_XML_ResponseStatus)
                 {
                     if (((DXPK_XML_ResponseStatus)json_CardReaderCfg_Result).StatusString == "OK")
@@ -558,9 +558,9 @@ namespace ObdaVex
                 return bResult;
             }
             apiName = "/ISAPI/AccessControl/Configuration/safetyHelmetDetection?format=json";
-            goUrl = objMiviDexDXFS.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
+            goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objMiviDexDXFS.CallWuDiWebApi<DXPKJSON_SafetyHelmetDetection>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPKJSON_SafetyHelmetDetection>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
             // There is no else branch here. A failed helmet GET skips the helmet PUT and the
             // sequence continues, unlike the other sections, which return false.
             if (json_CardReaderCfg is DXPKJSON_SafetyHelmetDetection)
@@ -571,7 +571,7 @@ namespace ObdaVex
                 string jsonString = JsonConvert.SerializeObject(json_CardReaderCfg);
                 // goUrl still holds the safetyHelmetDetection URL from the GET, so the PUT goes to
                 // the same resource.
-                object json_CardReaderCfg_Result = objMiviDexDXFS.CallWuDiWebApi<DXPKJSON_SafetyHelmetDetection>(HttpMethod.Put, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, jsonString);
+                object json_CardReaderCfg_Result = objTelroTix.CallWuDiWebApi<DXPKJSON_SafetyHelmetDetection>(HttpMethod.Put, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, jsonString);
                 if (json_CardReaderCfg_Result is DXPKJSON_ResponseStatus)
                 {
                     if (((DXPKJSON_ResponseStatus)json_CardReaderCfg_Result).StatusString == "OK")
@@ -590,16 +590,16 @@ namespace ObdaVex
 
             }
             apiName = "/ISAPI/AccessControl/maskDetection?format=json";
-            goUrl = objMiviDexDXFS.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
+            goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objMiviDexDXFS.CallWuDiWebApi<DXPKJSON_MaskDetection>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPKJSON_MaskDetection>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
             if (json_CardReaderCfg is DXPKJSON_MaskDetection)
             {
                 ((DXPKJSON_MaskDetection)json_CardReaderCfg).MaskDetection.Enable = (s_param.Face_with_Mask_Detection == "True");
                 ((DXPKJSON_MaskDetection)json_CardReaderCfg).MaskDetection.NoMaskStrategy = s_param.Face_without_Mask_Strategy;
 
                 string jsonString = JsonConvert.SerializeObject(json_CardReaderCfg);
-                object json_CardReaderCfg_Result = objMiviDexDXFS.CallWuDiWebApi<DXPKJSON_MaskDetection>(HttpMethod.Put, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, jsonString);
+                object json_CardReaderCfg_Result = objTelroTix.CallWuDiWebApi<DXPKJSON_MaskDetection>(HttpMethod.Put, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, jsonString);
                 if (json_CardReaderCfg_Result is DXPKJSON_ResponseStatus)
                 {
                     if (((DXPKJSON_ResponseStatus)json_CardReaderCfg_Result).StatusString == "OK")
@@ -622,9 +622,9 @@ namespace ObdaVex
 
             apiName = "/ISAPI/AccessControl/VerifyWeekPlanCfg/<ID>?format=json";
             apiName = apiName.Replace("<ID>", "1");
-            goUrl = objMiviDexDXFS.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
+            goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objMiviDexDXFS.CallWuDiWebApi<DXPKJSON_VerifyWeekPlanCfg>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPKJSON_VerifyWeekPlanCfg>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
             if (json_CardReaderCfg is DXPKJSON_VerifyWeekPlanCfg)
             {
                 // Every week-plan entry gets the same VerifyMode, whether it is enabled or not.
@@ -635,7 +635,7 @@ namespace ObdaVex
 
                 }
                 string jsonString = JsonConvert.SerializeObject(json_CardReaderCfg);
-                object json_CardReaderCfg_Result = objMiviDexDXFS.CallWuDiWebApi<DXPKJSON_VerifyWeekPlanCfg>(HttpMethod.Put, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, jsonString);
+                object json_CardReaderCfg_Result = objTelroTix.CallWuDiWebApi<DXPKJSON_VerifyWeekPlanCfg>(HttpMethod.Put, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, jsonString);
                 if (json_CardReaderCfg_Result is DXPKJSON_ResponseStatus)
                 {
                     if (((DXPKJSON_ResponseStatus)json_CardReaderCfg_Result).StatusString == "OK")
@@ -864,7 +864,7 @@ namespace ObdaVex
             // and 08:15:00 from dt_adjust_time give 2024-03-05 08:15:00.
             atime = Convert.ToDateTime(dt_adjust_date.Value.ToString("yyyy-MM-dd") + " " + dt_adjust_time.Value.ToString("HH:mm:ss"));
 
-            string goUrl = objMiviDexDXFS.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
+            string goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
 
             string apiName = "/ISAPI/System/time";
             goUrl += apiName;
@@ -874,7 +874,7 @@ namespace ObdaVex
             sendtimezone.localTime = atime.ToString("yyyy-MM-ddTHH:mm:ss");
             sendtimezone.timeMode = "manual";
             sendtimezone.timeZone = "CST-8:00:00";
-            object obj_DXPK_RESPONSE_TIME = objMiviDexDXFS.CallWuDiWebApi<DXPK_XML_Time>(HttpMethod.Put, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, sendtimezone);
+            object obj_DXPK_RESPONSE_TIME = objTelroTix.CallWuDiWebApi<DXPK_XML_Time>(HttpMethod.Put, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, sendtimezone);
             // Any DXPK_XML_ResponseStatus reply counts as success here, whatever its StatusCode.
             // pelvobexButton31_Click also checks the code.
             if (obj_DXPK_RESPONSE_TIME is DXPK_XML_ResponseStatus)

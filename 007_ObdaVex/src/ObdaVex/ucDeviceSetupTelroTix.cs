@@ -32,7 +32,7 @@ namespace ObdaVex
         private bool _isReceiveLog = false;
 
         CDBHelper _dbHelper = new CDBHelper();
-        clTelroTix objMiviDexDXFS = new clTelroTix();
+        clTelroTix objTelroTix = new clTelroTix();
         public PelvobexFunctionKey pelvobexFunctionKey1 = new PelvobexFunctionKey();
         public PelvobexDataGridView dgvDevice = new PelvobexDataGridView();
         public PelvobexListBox lsbLog = new PelvobexListBox();
@@ -139,20 +139,20 @@ namespace ObdaVex
             bool bOK = true;
             try
             {
-                objMiviDexDXFS.Deploydevice_id = row["DeployDevice_Id"].ToString();
+                objTelroTix.Deploydevice_id = row["DeployDevice_Id"].ToString();
                 int vnLicense = 0;
                 int iCount = 0;
                 do
                 {
                     iCount = 0;
                     int iLast = vnLicense;
-                    if (!objMiviDexDXFS.GetLogData(row["DeployDevice_Id"].ToString(), row["DeployDevice_IP"].ToString(), row["IP_Port"].ToString(),
+                    if (!objTelroTix.GetLogData(row["DeployDevice_Id"].ToString(), row["DeployDevice_IP"].ToString(), row["IP_Port"].ToString(),
                         Convert.ToInt32(row["DeployDevice_No"]), row["EEContinue"].ToString(), ref vnLicense, 5, 1, "", "", ref iCount))
                     {
                         bOK = false;
                         break;
                     }
-                    iSaved += ucFaceMonitorTelroTix.doSavePubEvent(objMiviDexDXFS.RecordInfoList);
+                    iSaved += ucFaceMonitorTelroTix.doSavePubEvent(objTelroTix.RecordInfoList);
                     if (vnLicense <= iLast) break;
                     Application.DoEvents();
                 } while (iCount > 0);
@@ -173,7 +173,7 @@ namespace ObdaVex
         {
             DataRowView row = CurrentDevice();
             if (row == null) return;
-            bool bOK = objMiviDexDXFS.setTime(row["DeployDevice_Id"].ToString(), row["DeployDevice_IP"].ToString(), row["IP_Port"].ToString(), row["EEContinue"].ToString(), DateTime.Now);
+            bool bOK = objTelroTix.setTime(row["DeployDevice_Id"].ToString(), row["DeployDevice_IP"].ToString(), row["IP_Port"].ToString(), row["EEContinue"].ToString(), DateTime.Now);
             string sMsg = clHQMSInfo.rmGlobalString.GetString(bOK ? "msg_setOK" : "msg_setFail", clHQMSInfo.CurrentUICulture);
             lsbLog.Items.Insert(0, row["DeployDeviceName"].ToString() + " " + sMsg);
             if (d_callbacktoparent != null) d_callbacktoparent(sMsg, "3", null);

@@ -26,7 +26,7 @@ namespace ObdaVex
         public string sReceiveJob = "N";
 
         CDBHelper _dbHelper = new CDBHelper();
-        clTelroTix objMiviDexDXFS = new clTelroTix();
+        clTelroTix objTelroTix = new clTelroTix();
         Dictionary<string, int> dicNextSerial = new Dictionary<string, int>();
         bool bAuto = false;
         bool bPolling = false;
@@ -76,7 +76,7 @@ namespace ObdaVex
         private void pelvobexFunctionKey1_DotsbCust2(object sender, EventArgs e)
         {
             timerPoll.Enabled = false;
-            objMiviDexDXFS.StopGetLog();
+            objTelroTix.StopGetLog();
             sReceiveJob = "N";
         }
 
@@ -108,20 +108,20 @@ namespace ObdaVex
                 {
                     string sID = row["DeployDevice_Id"].ToString();
                     int iNext = dicNextSerial.ContainsKey(sID) ? dicNextSerial[sID] : 0;
-                    objMiviDexDXFS.Deploydevice_id = sID;
+                    objTelroTix.Deploydevice_id = sID;
                     int iCount = 0;
                     do
                     {
                         int vnLicense = iNext;
                         iCount = 0;
-                        if (!objMiviDexDXFS.GetLogDataByAuto(row["DeployDeviceName"].ToString(), sID, row["DeployDevice_IP"].ToString(), row["IP_Port"].ToString(),
+                        if (!objTelroTix.GetLogDataByAuto(row["DeployDeviceName"].ToString(), sID, row["DeployDevice_IP"].ToString(), row["IP_Port"].ToString(),
                             Convert.ToInt32(row["DeployDevice_No"]), row["EEContinue"].ToString(), ref vnLicense, 5, 1, "", "", ref iCount))
                         {
                             lsbEvent.Items.Insert(0, DateTime.Now.ToString("HH:mm:ss") + " " + row["DeployDeviceName"].ToString() + " " + clHQMSInfo.rmGlobalString.GetString("msg_Connect_Fail", clHQMSInfo.CurrentUICulture));
                             break;
                         }
-                        doSavePubEvent(objMiviDexDXFS.RecordInfoList);
-                        foreach (clPubEventTelroTix ev in objMiviDexDXFS.RecordInfoList)
+                        doSavePubEvent(objTelroTix.RecordInfoList);
+                        foreach (clPubEventTelroTix ev in objTelroTix.RecordInfoList)
                         {
                             lsbEvent.Items.Insert(0, ev.EventDate.ToString("yyyy/MM/dd") + " " + ev.EventTime + " " + row["DeployDeviceName"].ToString() + " " + ev.Face_userid + " " + ev.Temperature);
                         }

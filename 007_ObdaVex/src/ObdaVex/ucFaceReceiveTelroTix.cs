@@ -33,7 +33,7 @@ namespace ObdaVex
 
         #region 設定類
 
-        clTelroTix objMiviDexDXFS = new clTelroTix();
+        clTelroTix objTelroTix = new clTelroTix();
         clFaceDeviceInfo FaceDeviceInfo = new clFaceDeviceInfo();
         string sface_userid = "";
         #endregion | 設定类   |
@@ -164,11 +164,11 @@ namespace ObdaVex
 
             string url = "";
             // Users are counted first, and that total sets how many search pages are requested.
-            url = objMiviDexDXFS.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
+            url = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             string end = "/ISAPI/AccessControl/UserInfo/Count?format=json";
             url += end;
 
-            object result = objMiviDexDXFS.CallWuDiWebApi<DXPKJSON_UserInfoCount>(
+            object result = objTelroTix.CallWuDiWebApi<DXPKJSON_UserInfoCount>(
            HttpMethod.Get, DataMode.Json, url, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
             if (result is DXPKJSON_UserInfoCount)
             {
@@ -181,7 +181,7 @@ namespace ObdaVex
                     {
                         maxcount = iIdxuser;
                     }
-                    url = objMiviDexDXFS.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
+                    url = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
                     end = "/ISAPI/AccessControl/UserInfo/Search?format=json";
                     url += end;
                     DXPKJSON_UserInfoSearchCond cond = new DXPKJSON_UserInfoSearchCond();
@@ -191,7 +191,7 @@ namespace ObdaVex
                     cond.UserInfoSearchCond.searchResultPosition = posid;
                     string scond = Newtonsoft.Json.JsonConvert.SerializeObject(cond);
 
-                    object result1 = objMiviDexDXFS.CallWuDiWebApi<DXPKJSON_UserInfoSearch>(
+                    object result1 = objTelroTix.CallWuDiWebApi<DXPKJSON_UserInfoSearch>(
                    HttpMethod.Post, DataMode.Json, url, "admin", FaceDeviceInfo.StrfaceLoginPassword, scond);
                     if (result1 is DXPKJSON_UserInfoSearch)
                     {
@@ -235,7 +235,7 @@ namespace ObdaVex
                         }
                     }
 
-                    url = objMiviDexDXFS.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
+                    url = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
                     end = "/ISAPI/Intelligent/FDLib/FDSearch?format=json";
                     url += end;
                     DXPKJSON_SearchFaceRecordCond scond_p = new DXPKJSON_SearchFaceRecordCond();
@@ -255,14 +255,14 @@ namespace ObdaVex
                    scond_p.isDisplayCaptureNum=true;
                    scond_p.transfer=true;
                     string scond = Newtonsoft.Json.JsonConvert.SerializeObject(scond_p);
-                    result = objMiviDexDXFS.CallWuDiWebApi<DXPKJSON_SearchFaceRecordResult>(
+                    result = objTelroTix.CallWuDiWebApi<DXPKJSON_SearchFaceRecordResult>(
                    HttpMethod.Post, DataMode.Json, url, "admin", FaceDeviceInfo.StrfaceLoginPassword, scond);
                     if (result is DXPKJSON_SearchFaceRecordResult && (result as DXPKJSON_SearchFaceRecordResult).MatchList != null && (result as DXPKJSON_SearchFaceRecordResult).MatchList.Count > 0)
                     {
                         // Only the first match's faceURL is fetched. That URL is requested as
                         // given, with the same login.
                         string trueURL = (result as DXPKJSON_SearchFaceRecordResult).MatchList[0].faceURL;
-                        object objret = objMiviDexDXFS.CallWuDiWebApi<DXPKJSON_ResponseStatus>(
+                        object objret = objTelroTix.CallWuDiWebApi<DXPKJSON_ResponseStatus>(
                        HttpMethod.Get, DataMode.Json, trueURL, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
 
                         clFaceUserInfo cUser = new clFaceUserInfo();
@@ -704,7 +704,7 @@ namespace ObdaVex
             int search_way = 0;
             // Device number, password and license go through Convert.ToInt32, so non-numeric text
             // throws FormatException. The handle is stored only when the connection succeeds.
-            bret = objMiviDexDXFS.ConnectDevice(FaceDeviceInfo.StrfaceDeviceIP,
+            bret = objTelroTix.ConnectDevice(FaceDeviceInfo.StrfaceDeviceIP,
             FaceDeviceInfo.StrfaceDevicePort, Convert.ToInt32(FaceDeviceInfo.StrfaceDeviceNo),
                Convert.ToInt32(FaceDeviceInfo.StrfaceLoginPassword), Convert.ToInt32(FaceDeviceInfo.DeviceLicense)
                , search_way, ref device_handle);
