@@ -70,7 +70,6 @@ namespace CrossDatabase
                         // One failing statement undoes every earlier statement in the batch. The
                         // exception is rethrown after the rollback, so the caller sees the failure.
                         tx.Rollback();
-                        val_result = val_result;
                         cmd.Dispose();
                         conn.Close();
                         throw;
@@ -353,7 +352,6 @@ namespace CrossDatabase
                     catch (Exception)
                     {
                         tx.Rollback();
-                        val_result = val_result;
                         cmd.Dispose();
                         conn.Close();
                         throw;
