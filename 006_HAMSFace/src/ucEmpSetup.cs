@@ -187,10 +187,10 @@ namespace HAMSFace
                     {
                         try
                         {
-                            string empno = dsimport.Tables[0].Rows[i][0].ToString().ToString();
+                            string empno = dsimport.Tables[0].Rows[i][0].ToString();
 
-                            string cardid = dsimport.Tables[0].Rows[i][1].ToString().ToString();
-                            string faceno = dsimport.Tables[0].Rows[i][2].ToString().ToString();
+                            string cardid = dsimport.Tables[0].Rows[i][1].ToString();
+                            string faceno = dsimport.Tables[0].Rows[i][2].ToString();
 
 
                             string strManage = "";
