@@ -318,7 +318,7 @@ namespace BriveZo
             {
                 FindControl(inControl.Parent, ref name);
             }
-            return ((Control)null);
+            return null;
         }
 
         /// <summary>
