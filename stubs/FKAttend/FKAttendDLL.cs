@@ -1,6 +1,6 @@
 // Stand-in for the vendor SDK wrapper FKAttendDLL (namespace FKAttend) of the BrilaLor
 // face/fingerprint terminals, which is not in the tree. It holds only the members that
-// 011_CalreLin calls and simulates the terminals in memory: each IP address and port that
+// CalreLin calls and simulates the terminals in memory: each IP address and port that
 // FK_ConnectNet is given (taken from the program's own DeployDevice / FaceReader rows) is one
 // terminal with its users, enrol data by backup number, photos, names, settings by command
 // number, clock and general log. Only loopback addresses answer; any other address fails as an

@@ -1,5 +1,5 @@
 // Stand-in for a TelroTix (MiviDexDX-PK) face terminal: the HTTP/ISAPI device that
-// 007_ObdaVex/src/ObdaVex/clTelroTix.cs, frmFaceReaderParamTelroTix and ucFaceReceiveTelroTix talk to.
+// ObdaVex/clTelroTix.cs, frmFaceReaderParamTelroTix and ucFaceReceiveTelroTix talk to.
 // A small HTTP server (HttpListener, Basic authentication as user "admin") that keeps the
 // terminal's users, cards, faces, settings, clock and access events in memory.
 // Start by hand: mono TelroTixTerminal.exe <ip> <port> [password]; the reader's or device's
