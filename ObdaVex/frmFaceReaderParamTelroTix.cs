@@ -268,29 +268,29 @@ namespace ObdaVex
             // 1.
             apiName = apiName.Replace("<ID>", "1");
             goUrl += apiName;
-            object json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPKJSON_CardReaderCfg>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            object objSetting = objTelroTix.CallWuDiWebApi<DXPKJSON_CardReaderCfg>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
 
             // Each section needs the reply to be the expected type. Any other object, such as a
             // status or error reply, shows the failure message and stops, so doShowToForm never
             // gets a half-filled r_param.
-            if (json_CardReaderCfg is DXPKJSON_CardReaderCfg)
+            if (objSetting is DXPKJSON_CardReaderCfg)
             {
-                r_param.Live_Face_Detection_Security_Level = ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.LiveDetLevelSet.ToString();
-                r_param.Application_Mode = ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.EnvirMode.ToString();
+                r_param.Live_Face_Detection_Security_Level = ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.LiveDetLevelSet.ToString();
+                r_param.Application_Mode = ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.EnvirMode.ToString();
                 // Continuous_Face_Recognition_Interval and Recognition_Interval both come from
                 // FaceRecogizeInterval, so the two number boxes always show the same device value
                 // after a read.
-                r_param.Continuous_Face_Recognition_Interval = ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.FaceRecogizeInterval.ToString();
-                r_param.Matching_Threshold11 = ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.FaceMatchThreshold1.ToString();
-                r_param.Matching_Threshold1N = ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.FaceMatchThresholdN.ToString();
-                r_param.Face_Recognition_Timeout_Value = ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.FaceRecogizeTimeOut.ToString();
-                r_param.Face_with_Mask_1N_Matching_Threshold = ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.MaskFaceMatchThresholdN.ToString();
-                r_param.Recognition_Interval = ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.FaceRecogizeInterval.ToString();
-                r_param.Authentication_Interval = ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.IndependSwipeIntervals.ToString();
-                r_param.Tampering_Detection = ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.EnableTamperCheck.ToString();
-                r_param.Enable_Card_No_Reversing = ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.EnableReverseCardNo.ToString();
-                r_param.Max_Authentication_Failed_Attemptss = ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.MaxReadCardFailNum.ToString();
-                r_param.Alarm_of_Max_Failed_Attempts = ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.EnableFailAlarm.ToString();
+                r_param.Continuous_Face_Recognition_Interval = ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.FaceRecogizeInterval.ToString();
+                r_param.Matching_Threshold11 = ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.FaceMatchThreshold1.ToString();
+                r_param.Matching_Threshold1N = ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.FaceMatchThresholdN.ToString();
+                r_param.Face_Recognition_Timeout_Value = ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.FaceRecogizeTimeOut.ToString();
+                r_param.Face_with_Mask_1N_Matching_Threshold = ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.MaskFaceMatchThresholdN.ToString();
+                r_param.Recognition_Interval = ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.FaceRecogizeInterval.ToString();
+                r_param.Authentication_Interval = ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.IndependSwipeIntervals.ToString();
+                r_param.Tampering_Detection = ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.EnableTamperCheck.ToString();
+                r_param.Enable_Card_No_Reversing = ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.EnableReverseCardNo.ToString();
+                r_param.Max_Authentication_Failed_Attemptss = ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.MaxReadCardFailNum.ToString();
+                r_param.Alarm_of_Max_Failed_Attempts = ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.EnableFailAlarm.ToString();
             }
             else
             {
@@ -300,13 +300,13 @@ namespace ObdaVex
             apiName = "/ISAPI/AccessControl/FaceCompareCond";
             goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPK_XML_FaceCompareCond>(HttpMethod.Get, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
-            if (json_CardReaderCfg is DXPK_XML_FaceCompareCond)
+            objSetting = objTelroTix.CallWuDiWebApi<DXPK_XML_FaceCompareCond>(HttpMethod.Get, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            if (objSetting is DXPK_XML_FaceCompareCond)
             {
-                r_param.Recognition_Distance = ((DXPK_XML_FaceCompareCond)json_CardReaderCfg).MaxDistance.ToString();
-                r_param.Pitch_Angle = ((DXPK_XML_FaceCompareCond)json_CardReaderCfg).Pitch.ToString();
-                r_param.Yaw_Angle = ((DXPK_XML_FaceCompareCond)json_CardReaderCfg).Yaw.ToString();
-                r_param.Face_Grading = ((DXPK_XML_FaceCompareCond)json_CardReaderCfg).FaceScore.ToString();
+                r_param.Recognition_Distance = ((DXPK_XML_FaceCompareCond)objSetting).MaxDistance.ToString();
+                r_param.Pitch_Angle = ((DXPK_XML_FaceCompareCond)objSetting).Pitch.ToString();
+                r_param.Yaw_Angle = ((DXPK_XML_FaceCompareCond)objSetting).Yaw.ToString();
+                r_param.Face_Grading = ((DXPK_XML_FaceCompareCond)objSetting).FaceScore.ToString();
             }
             else
             {
@@ -316,10 +316,10 @@ namespace ObdaVex
             apiName = "/ISAPI/AccessControl/FaceRecognizeMode?format=json";
             goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPKJSON_FaceRecognizeMode>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
-            if (json_CardReaderCfg is DXPKJSON_FaceRecognizeMode)
+            objSetting = objTelroTix.CallWuDiWebApi<DXPKJSON_FaceRecognizeMode>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            if (objSetting is DXPKJSON_FaceRecognizeMode)
             {
-                r_param.Face_Recognition_Mode = ((DXPKJSON_FaceRecognizeMode)json_CardReaderCfg).FaceRecognizeMode.mode.ToString();
+                r_param.Face_Recognition_Mode = ((DXPKJSON_FaceRecognizeMode)objSetting).FaceRecognizeMode.mode.ToString();
             }
             else
             {
@@ -330,14 +330,14 @@ namespace ObdaVex
             apiName = "/ISAPI/AccessControl/IdentityTerminal?format=json";
             goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPK_XML_IdentityTerminal>(HttpMethod.Get, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
-            if (json_CardReaderCfg is DXPK_XML_IdentityTerminal)
+            objSetting = objTelroTix.CallWuDiWebApi<DXPK_XML_IdentityTerminal>(HttpMethod.Get, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            if (objSetting is DXPK_XML_IdentityTerminal)
             {
-                r_param.ECO_Mode = ((DXPK_XML_IdentityTerminal)json_CardReaderCfg).EcoMode.Eco.ToString();
-                r_param.ECO_Mode_Threshold = ((DXPK_XML_IdentityTerminal)json_CardReaderCfg).EcoMode.ChangeThreshold.ToString();
-                r_param.ECO_Mode11 = ((DXPK_XML_IdentityTerminal)json_CardReaderCfg).EcoMode.FaceMatchThreshold1.ToString();
-                r_param.ECO_Mode1N = ((DXPK_XML_IdentityTerminal)json_CardReaderCfg).EcoMode.FaceMatchThresholdN.ToString();
-                r_param.Face_with_Mask_1N_Matching_Threshold_ECO_Mode = ((DXPK_XML_IdentityTerminal)json_CardReaderCfg).EcoMode.MaskFaceMatchThresholdN.ToString();
+                r_param.ECO_Mode = ((DXPK_XML_IdentityTerminal)objSetting).EcoMode.Eco.ToString();
+                r_param.ECO_Mode_Threshold = ((DXPK_XML_IdentityTerminal)objSetting).EcoMode.ChangeThreshold.ToString();
+                r_param.ECO_Mode11 = ((DXPK_XML_IdentityTerminal)objSetting).EcoMode.FaceMatchThreshold1.ToString();
+                r_param.ECO_Mode1N = ((DXPK_XML_IdentityTerminal)objSetting).EcoMode.FaceMatchThresholdN.ToString();
+                r_param.Face_with_Mask_1N_Matching_Threshold_ECO_Mode = ((DXPK_XML_IdentityTerminal)objSetting).EcoMode.MaskFaceMatchThresholdN.ToString();
             }
             else
             {
@@ -349,23 +349,23 @@ namespace ObdaVex
             apiName = "/ISAPI/AccessControl/Configuration/safetyHelmetDetection?format=json";
             goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPKJSON_SafetyHelmetDetection>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
-            if (json_CardReaderCfg is DXPKJSON_SafetyHelmetDetection)
+            objSetting = objTelroTix.CallWuDiWebApi<DXPKJSON_SafetyHelmetDetection>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            if (objSetting is DXPKJSON_SafetyHelmetDetection)
             {
                 // There is no else branch: if the helmet GET fails, the two helmet fields stay
                 // unset and reading goes on. Every other section shows a failure message and
                 // stops.
-                r_param.Enable_Hard_Hat_Detection = ((DXPKJSON_SafetyHelmetDetection)json_CardReaderCfg).SafetyHelmetDetection.Enable.ToString();
-                r_param.Hard_Hat_Reminder_Strategy = ((DXPKJSON_SafetyHelmetDetection)json_CardReaderCfg).SafetyHelmetDetection.NoHelmetStrategy.ToString();
+                r_param.Enable_Hard_Hat_Detection = ((DXPKJSON_SafetyHelmetDetection)objSetting).SafetyHelmetDetection.Enable.ToString();
+                r_param.Hard_Hat_Reminder_Strategy = ((DXPKJSON_SafetyHelmetDetection)objSetting).SafetyHelmetDetection.NoHelmetStrategy.ToString();
             }
             apiName = "/ISAPI/AccessControl/maskDetection?format=json";
             goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPKJSON_MaskDetection>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
-            if (json_CardReaderCfg is DXPKJSON_MaskDetection)
+            objSetting = objTelroTix.CallWuDiWebApi<DXPKJSON_MaskDetection>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            if (objSetting is DXPKJSON_MaskDetection)
             {
-                r_param.Face_with_Mask_Detection = ((DXPKJSON_MaskDetection)json_CardReaderCfg).MaskDetection.Enable.ToString();
-                r_param.Face_without_Mask_Strategy = ((DXPKJSON_MaskDetection)json_CardReaderCfg).MaskDetection.NoMaskStrategy.ToString();
+                r_param.Face_with_Mask_Detection = ((DXPKJSON_MaskDetection)objSetting).MaskDetection.Enable.ToString();
+                r_param.Face_without_Mask_Strategy = ((DXPKJSON_MaskDetection)objSetting).MaskDetection.NoMaskStrategy.ToString();
 
             }
             else
@@ -378,16 +378,16 @@ namespace ObdaVex
             apiName = apiName.Replace("<ID>", "1");
             goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPKJSON_VerifyWeekPlanCfg>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
-            if (json_CardReaderCfg is DXPKJSON_VerifyWeekPlanCfg)
+            objSetting = objTelroTix.CallWuDiWebApi<DXPKJSON_VerifyWeekPlanCfg>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            if (objSetting is DXPKJSON_VerifyWeekPlanCfg)
             {
                 // Only the first entry with Enable == true decides the shown method. If no entry
                 // is enabled, Authentication stays unset and doShowToForm clears the combo.
-                for (int i = 0; i < ((DXPKJSON_VerifyWeekPlanCfg)json_CardReaderCfg).VerifyWeekPlanCfg.WeekPlanCfg.Count; i++)
+                for (int i = 0; i < ((DXPKJSON_VerifyWeekPlanCfg)objSetting).VerifyWeekPlanCfg.WeekPlanCfg.Count; i++)
                 {
-                    if (((DXPKJSON_VerifyWeekPlanCfg)json_CardReaderCfg).VerifyWeekPlanCfg.WeekPlanCfg[i].Enable == true)
+                    if (((DXPKJSON_VerifyWeekPlanCfg)objSetting).VerifyWeekPlanCfg.WeekPlanCfg[i].Enable == true)
                     {
-                        r_param.Authentication = ((DXPKJSON_VerifyWeekPlanCfg)json_CardReaderCfg).VerifyWeekPlanCfg.WeekPlanCfg[i].VerifyMode.ToString();
+                        r_param.Authentication = ((DXPKJSON_VerifyWeekPlanCfg)objSetting).VerifyWeekPlanCfg.WeekPlanCfg[i].VerifyMode.ToString();
                         break;
                     }
                 }
@@ -418,27 +418,27 @@ namespace ObdaVex
             string apiName = "/ISAPI/AccessControl/CardReaderCfg/<ID>?format=json";
             apiName = apiName.Replace("<ID>", "1");
             goUrl += apiName;
-            object json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPKJSON_CardReaderCfg>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            object objSetting = objTelroTix.CallWuDiWebApi<DXPKJSON_CardReaderCfg>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
 
             // If this GET does not come back as DXPKJSON_CardReaderCfg, the method returns false
             // and no later section runs.
-            if (json_CardReaderCfg is DXPKJSON_CardReaderCfg)
+            if (objSetting is DXPKJSON_CardReaderCfg)
             {
-                ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.LiveDetLevelSet = s_param.Live_Face_Detection_Security_Level;
-                ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.EnvirMode = s_param.Application_Mode;
-                ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.FaceRecogizeInterval = Convert.ToInt32(s_param.Continuous_Face_Recognition_Interval);
-                ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.FaceMatchThreshold1 = Convert.ToInt32(s_param.Matching_Threshold11);
-                ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.FaceMatchThresholdN = Convert.ToInt32(s_param.Matching_Threshold1N);
-                ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.FaceRecogizeTimeOut = Convert.ToInt32(s_param.Face_Recognition_Timeout_Value);
-                ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.MaskFaceMatchThresholdN = Convert.ToInt32(s_param.Face_with_Mask_1N_Matching_Threshold);
+                ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.LiveDetLevelSet = s_param.Live_Face_Detection_Security_Level;
+                ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.EnvirMode = s_param.Application_Mode;
+                ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.FaceRecogizeInterval = Convert.ToInt32(s_param.Continuous_Face_Recognition_Interval);
+                ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.FaceMatchThreshold1 = Convert.ToInt32(s_param.Matching_Threshold11);
+                ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.FaceMatchThresholdN = Convert.ToInt32(s_param.Matching_Threshold1N);
+                ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.FaceRecogizeTimeOut = Convert.ToInt32(s_param.Face_Recognition_Timeout_Value);
+                ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.MaskFaceMatchThresholdN = Convert.ToInt32(s_param.Face_with_Mask_1N_Matching_Threshold);
 
-                ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.IndependSwipeIntervals = Convert.ToInt32(s_param.Authentication_Interval);
-                ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.EnableTamperCheck = (s_param.Tampering_Detection == "True");
-                ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.EnableReverseCardNo = (s_param.Enable_Card_No_Reversing == "True");
-                ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.MaxReadCardFailNum = Convert.ToInt32(s_param.Max_Authentication_Failed_Attemptss);
-                ((DXPKJSON_CardReaderCfg)json_CardReaderCfg).CardReaderCfg.EnableFailAlarm = (s_param.Alarm_of_Max_Failed_Attempts == "True");
+                ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.IndependSwipeIntervals = Convert.ToInt32(s_param.Authentication_Interval);
+                ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.EnableTamperCheck = (s_param.Tampering_Detection == "True");
+                ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.EnableReverseCardNo = (s_param.Enable_Card_No_Reversing == "True");
+                ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.MaxReadCardFailNum = Convert.ToInt32(s_param.Max_Authentication_Failed_Attemptss);
+                ((DXPKJSON_CardReaderCfg)objSetting).CardReaderCfg.EnableFailAlarm = (s_param.Alarm_of_Max_Failed_Attempts == "True");
 
-                string jsonString = JsonConvert.SerializeObject(json_CardReaderCfg);
+                string jsonString = JsonConvert.SerializeObject(objSetting);
                 // The same URL is used for the PUT, including the ?format=json suffix and ID 1.
                 // The body is the JSON string rather than the object.
                 object obj_CardReaderCfg_Result = objTelroTix.CallWuDiWebApi<DXPKJSON_CardReaderCfg>(HttpMethod.Put, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, jsonString);
@@ -470,19 +470,19 @@ namespace ObdaVex
             apiName = "/ISAPI/AccessControl/FaceCompareCond";
             goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPK_XML_FaceCompareCond>(HttpMethod.Get, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
-            if (json_CardReaderCfg is DXPK_XML_FaceCompareCond)
+            objSetting = objTelroTix.CallWuDiWebApi<DXPK_XML_FaceCompareCond>(HttpMethod.Get, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            if (objSetting is DXPK_XML_FaceCompareCond)
             {
-                ((DXPK_XML_FaceCompareCond)json_CardReaderCfg).MaxDistance = s_param.Recognition_Distance;
-                ((DXPK_XML_FaceCompareCond)json_CardReaderCfg).Pitch = Convert.ToInt32(s_param.Pitch_Angle);
-                ((DXPK_XML_FaceCompareCond)json_CardReaderCfg).Yaw = Convert.ToInt32(s_param.Yaw_Angle);
-                ((DXPK_XML_FaceCompareCond)json_CardReaderCfg).FaceScore = Convert.ToInt32(s_param.Face_Grading);
+                ((DXPK_XML_FaceCompareCond)objSetting).MaxDistance = s_param.Recognition_Distance;
+                ((DXPK_XML_FaceCompareCond)objSetting).Pitch = Convert.ToInt32(s_param.Pitch_Angle);
+                ((DXPK_XML_FaceCompareCond)objSetting).Yaw = Convert.ToInt32(s_param.Yaw_Angle);
+                ((DXPK_XML_FaceCompareCond)objSetting).FaceScore = Convert.ToInt32(s_param.Face_Grading);
                 // This XML PUT passes the object itself, not a serialized string. A reply that is
                 // not DXPK_XML_ResponseStatus ends the sequence with false.
-                object json_CardReaderCfg_Result = objTelroTix.CallWuDiWebApi<DXPK_XML_FaceCompareCond>(HttpMethod.Put, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, json_CardReaderCfg);
-                if (json_CardReaderCfg_Result is DXPK_XML_ResponseStatus)
+                object objSettingResult = objTelroTix.CallWuDiWebApi<DXPK_XML_FaceCompareCond>(HttpMethod.Put, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, objSetting);
+                if (objSettingResult is DXPK_XML_ResponseStatus)
                 {
-                    if (((DXPK_XML_ResponseStatus)json_CardReaderCfg_Result).StatusString == "OK")
+                    if (((DXPK_XML_ResponseStatus)objSettingResult).StatusString == "OK")
                     {
                     }
                     else
@@ -502,13 +502,13 @@ namespace ObdaVex
             apiName = "/ISAPI/AccessControl/FaceRecognizeMode?format=json";
             goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPKJSON_FaceRecognizeMode>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
-            if (json_CardReaderCfg is DXPKJSON_FaceRecognizeMode)
+            objSetting = objTelroTix.CallWuDiWebApi<DXPKJSON_FaceRecognizeMode>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            if (objSetting is DXPKJSON_FaceRecognizeMode)
             {
                 // This section only reads the mode from the terminal into s_param; nothing is PUT.
                 // The mode chosen in the form (a hidden combo) is therefore replaced by the
                 // terminal's value and never written.
-                s_param.Face_Recognition_Mode = ((DXPKJSON_FaceRecognizeMode)json_CardReaderCfg).FaceRecognizeMode.mode.ToString();
+                s_param.Face_Recognition_Mode = ((DXPKJSON_FaceRecognizeMode)objSetting).FaceRecognizeMode.mode.ToString();
 
             }
             else
@@ -521,24 +521,24 @@ namespace ObdaVex
             apiName = "/ISAPI/AccessControl/IdentityTerminal?format=json";
             goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPK_XML_IdentityTerminal>(HttpMethod.Get, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
-            if (json_CardReaderCfg is DXPK_XML_IdentityTerminal)
+            objSetting = objTelroTix.CallWuDiWebApi<DXPK_XML_IdentityTerminal>(HttpMethod.Get, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            if (objSetting is DXPK_XML_IdentityTerminal)
             {
-                ((DXPK_XML_IdentityTerminal)json_CardReaderCfg).EcoMode.Eco = s_param.ECO_Mode;
-                ((DXPK_XML_IdentityTerminal)json_CardReaderCfg).EcoMode.ChangeThreshold = Convert.ToInt32(s_param.ECO_Mode_Threshold);
-                ((DXPK_XML_IdentityTerminal)json_CardReaderCfg).EcoMode.FaceMatchThreshold1 = Convert.ToInt32(s_param.ECO_Mode11);
-                ((DXPK_XML_IdentityTerminal)json_CardReaderCfg).EcoMode.FaceMatchThresholdN = Convert.ToInt32(s_param.ECO_Mode1N);
-                ((DXPK_XML_IdentityTerminal)json_CardReaderCfg).EcoMode.MaskFaceMatchThresholdN = Convert.ToInt32(s_param.Face_with_Mask_1N_Matching_Threshold_ECO_Mode);
+                ((DXPK_XML_IdentityTerminal)objSetting).EcoMode.Eco = s_param.ECO_Mode;
+                ((DXPK_XML_IdentityTerminal)objSetting).EcoMode.ChangeThreshold = Convert.ToInt32(s_param.ECO_Mode_Threshold);
+                ((DXPK_XML_IdentityTerminal)objSetting).EcoMode.FaceMatchThreshold1 = Convert.ToInt32(s_param.ECO_Mode11);
+                ((DXPK_XML_IdentityTerminal)objSetting).EcoMode.FaceMatchThresholdN = Convert.ToInt32(s_param.ECO_Mode1N);
+                ((DXPK_XML_IdentityTerminal)objSetting).EcoMode.MaskFaceMatchThresholdN = Convert.ToInt32(s_param.Face_with_Mask_1N_Matching_Threshold_ECO_Mode);
 
                 // The PUT goes to IdentityTerminal without ?format=json, because the body is XML.
                 // The GET above used the JSON-suffixed URL.
                 apiName = "/ISAPI/AccessControl/IdentityTerminal";
                 goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
                 goUrl += apiName;
-                object json_CardReaderCfg_Result = objTelroTix.CallWuDiWebApi<DXPK_XML_IdentityTerminal>(HttpMethod.Put, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, json_CardReaderCfg);
-                if (json_CardReaderCfg_Result is DXPK_XML_ResponseStatus)
+                object objSettingResult = objTelroTix.CallWuDiWebApi<DXPK_XML_IdentityTerminal>(HttpMethod.Put, DataMode.Xml, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, objSetting);
+                if (objSettingResult is DXPK_XML_ResponseStatus)
                 {
-                    if (((DXPK_XML_ResponseStatus)json_CardReaderCfg_Result).StatusString == "OK")
+                    if (((DXPK_XML_ResponseStatus)objSettingResult).StatusString == "OK")
                     {
                     }
                     else
@@ -560,21 +560,21 @@ namespace ObdaVex
             apiName = "/ISAPI/AccessControl/Configuration/safetyHelmetDetection?format=json";
             goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPKJSON_SafetyHelmetDetection>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            objSetting = objTelroTix.CallWuDiWebApi<DXPKJSON_SafetyHelmetDetection>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
             // There is no else branch here. A failed helmet GET skips the helmet PUT and the
             // sequence continues, unlike the other sections, which return false.
-            if (json_CardReaderCfg is DXPKJSON_SafetyHelmetDetection)
+            if (objSetting is DXPKJSON_SafetyHelmetDetection)
             {
-                ((DXPKJSON_SafetyHelmetDetection)json_CardReaderCfg).SafetyHelmetDetection.Enable = (s_param.Enable_Hard_Hat_Detection == "True");
-                ((DXPKJSON_SafetyHelmetDetection)json_CardReaderCfg).SafetyHelmetDetection.NoHelmetStrategy = s_param.Hard_Hat_Reminder_Strategy;
+                ((DXPKJSON_SafetyHelmetDetection)objSetting).SafetyHelmetDetection.Enable = (s_param.Enable_Hard_Hat_Detection == "True");
+                ((DXPKJSON_SafetyHelmetDetection)objSetting).SafetyHelmetDetection.NoHelmetStrategy = s_param.Hard_Hat_Reminder_Strategy;
 
-                string jsonString = JsonConvert.SerializeObject(json_CardReaderCfg);
+                string jsonString = JsonConvert.SerializeObject(objSetting);
                 // goUrl still holds the safetyHelmetDetection URL from the GET, so the PUT goes to
                 // the same resource.
-                object json_CardReaderCfg_Result = objTelroTix.CallWuDiWebApi<DXPKJSON_SafetyHelmetDetection>(HttpMethod.Put, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, jsonString);
-                if (json_CardReaderCfg_Result is DXPKJSON_ResponseStatus)
+                object objSettingResult = objTelroTix.CallWuDiWebApi<DXPKJSON_SafetyHelmetDetection>(HttpMethod.Put, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, jsonString);
+                if (objSettingResult is DXPKJSON_ResponseStatus)
                 {
-                    if (((DXPKJSON_ResponseStatus)json_CardReaderCfg_Result).StatusString == "OK")
+                    if (((DXPKJSON_ResponseStatus)objSettingResult).StatusString == "OK")
                     {
                     }
                     else
@@ -592,17 +592,17 @@ namespace ObdaVex
             apiName = "/ISAPI/AccessControl/maskDetection?format=json";
             goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPKJSON_MaskDetection>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
-            if (json_CardReaderCfg is DXPKJSON_MaskDetection)
+            objSetting = objTelroTix.CallWuDiWebApi<DXPKJSON_MaskDetection>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            if (objSetting is DXPKJSON_MaskDetection)
             {
-                ((DXPKJSON_MaskDetection)json_CardReaderCfg).MaskDetection.Enable = (s_param.Face_with_Mask_Detection == "True");
-                ((DXPKJSON_MaskDetection)json_CardReaderCfg).MaskDetection.NoMaskStrategy = s_param.Face_without_Mask_Strategy;
+                ((DXPKJSON_MaskDetection)objSetting).MaskDetection.Enable = (s_param.Face_with_Mask_Detection == "True");
+                ((DXPKJSON_MaskDetection)objSetting).MaskDetection.NoMaskStrategy = s_param.Face_without_Mask_Strategy;
 
-                string jsonString = JsonConvert.SerializeObject(json_CardReaderCfg);
-                object json_CardReaderCfg_Result = objTelroTix.CallWuDiWebApi<DXPKJSON_MaskDetection>(HttpMethod.Put, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, jsonString);
-                if (json_CardReaderCfg_Result is DXPKJSON_ResponseStatus)
+                string jsonString = JsonConvert.SerializeObject(objSetting);
+                object objSettingResult = objTelroTix.CallWuDiWebApi<DXPKJSON_MaskDetection>(HttpMethod.Put, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, jsonString);
+                if (objSettingResult is DXPKJSON_ResponseStatus)
                 {
-                    if (((DXPKJSON_ResponseStatus)json_CardReaderCfg_Result).StatusString == "OK")
+                    if (((DXPKJSON_ResponseStatus)objSettingResult).StatusString == "OK")
                     {
                     }
                     else
@@ -624,21 +624,21 @@ namespace ObdaVex
             apiName = apiName.Replace("<ID>", "1");
             goUrl = objTelroTix.gethttp(FaceDeviceInfo.StrfaceDeviceIP, FaceDeviceInfo.StrfaceDevicePort);
             goUrl += apiName;
-            json_CardReaderCfg = objTelroTix.CallWuDiWebApi<DXPKJSON_VerifyWeekPlanCfg>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
-            if (json_CardReaderCfg is DXPKJSON_VerifyWeekPlanCfg)
+            objSetting = objTelroTix.CallWuDiWebApi<DXPKJSON_VerifyWeekPlanCfg>(HttpMethod.Get, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, null);
+            if (objSetting is DXPKJSON_VerifyWeekPlanCfg)
             {
                 // Every week-plan entry gets the same VerifyMode, whether it is enabled or not.
                 // Reading shows only the first enabled entry, so after a set the two agree.
-                for (int i = 0; i < ((DXPKJSON_VerifyWeekPlanCfg)json_CardReaderCfg).VerifyWeekPlanCfg.WeekPlanCfg.Count; i++)
+                for (int i = 0; i < ((DXPKJSON_VerifyWeekPlanCfg)objSetting).VerifyWeekPlanCfg.WeekPlanCfg.Count; i++)
                 {
-                    ((DXPKJSON_VerifyWeekPlanCfg)json_CardReaderCfg).VerifyWeekPlanCfg.WeekPlanCfg[i].VerifyMode = s_param.Authentication;
+                    ((DXPKJSON_VerifyWeekPlanCfg)objSetting).VerifyWeekPlanCfg.WeekPlanCfg[i].VerifyMode = s_param.Authentication;
 
                 }
-                string jsonString = JsonConvert.SerializeObject(json_CardReaderCfg);
-                object json_CardReaderCfg_Result = objTelroTix.CallWuDiWebApi<DXPKJSON_VerifyWeekPlanCfg>(HttpMethod.Put, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, jsonString);
-                if (json_CardReaderCfg_Result is DXPKJSON_ResponseStatus)
+                string jsonString = JsonConvert.SerializeObject(objSetting);
+                object objSettingResult = objTelroTix.CallWuDiWebApi<DXPKJSON_VerifyWeekPlanCfg>(HttpMethod.Put, DataMode.Json, goUrl, "admin", FaceDeviceInfo.StrfaceLoginPassword, jsonString);
+                if (objSettingResult is DXPKJSON_ResponseStatus)
                 {
-                    if (((DXPKJSON_ResponseStatus)json_CardReaderCfg_Result).StatusString == "OK")
+                    if (((DXPKJSON_ResponseStatus)objSettingResult).StatusString == "OK")
                     {
                         // bResult becomes true only here. Every earlier section can only end the
                         // method with false, so true means the last PUT reported OK.
