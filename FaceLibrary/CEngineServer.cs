@@ -105,12 +105,12 @@ namespace FaceLibrary
                 {
                     CommMsg.MyConsolewrite(this.GetType().ToString(), "mIPAddressISNULL");
                     IPAddress localaddr = null;
-                    IPAddress[] ips = Dns.GetHostEntry(Dns.GetHostName()).AddressList;
                     if (string.IsNullOrEmpty(mServerIP))
                     {
                         isStart = StartServer(IPAddress.Any);
                         return isStart;
                     }
+                    IPAddress[] ips = Dns.GetHostEntry(Dns.GetHostName()).AddressList;
                     foreach (IPAddress obj in ips)
                     {
                         if (obj.Equals(IPAddress.Parse(mServerIP)))
