@@ -262,10 +262,6 @@ namespace CommLibrary
                         awb_cmd.ExecuteNonQuery();
                     }
                 }
-                
-                // The connection is closed here on success; the finally block also closes it
-                // when an exception is thrown.
-                awb_cn.Close(); 
 
 				return true;
             }
@@ -367,7 +363,6 @@ namespace CommLibrary
                     awb_cmd.ExecuteNonQuery();
                 }
 
-                awb_cn.Close();
                 return true;
             }
             catch (OleDbException e)
