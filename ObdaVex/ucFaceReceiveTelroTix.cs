@@ -257,7 +257,7 @@ namespace ObdaVex
                     string scond = Newtonsoft.Json.JsonConvert.SerializeObject(scond_p);
                     result = objTelroTix.CallWuDiWebApi<DXPKJSON_SearchFaceRecordResult>(
                    HttpMethod.Post, DataMode.Json, url, "admin", FaceDeviceInfo.StrfaceLoginPassword, scond);
-                    if (result is DXPKJSON_SearchFaceRecordResult && (result as DXPKJSON_SearchFaceRecordResult).MatchList != null && (result as DXPKJSON_SearchFaceRecordResult).MatchList.Count > 0)
+                    if ((result as DXPKJSON_SearchFaceRecordResult)?.MatchList?.Count > 0)
                     {
                         // Only the first match's faceURL is fetched. That URL is requested as
                         // given, with the same login.
