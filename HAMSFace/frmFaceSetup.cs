@@ -182,8 +182,8 @@ namespace HAMSFace
                     _dbHelper.ExecuteNonQuery(FaceLibrary.clFaceSystemInfo.pFaceDBConnect, CommandType.Text, strCMD);
 
                     // The door name in the authorization groups is kept in step with the reader
-                    // name, keyed by the same id that was written above.
-                    string strSQLAuthow = "UPDATE AuthGroupDoors set DoorName='" + _faceProfile.Deploydevicename + "' where DeployDevice_Id='" + parms[0] + "'";
+                    // name, keyed by the device id (door.holiday_id) that the reader is linked to.
+                    string strSQLAuthow = "UPDATE AuthGroupDoors set DoorName='" + _faceProfile.Deploydevicename + "' where DeployDevice_Id='" + parms[5] + "'";
                     _dbHelper.ExecuteNonQuery(FaceLibrary.clFaceSystemInfo.pFaceDBConnect, CommandType.Text, strSQLAuthow);
 
                     this.Close();

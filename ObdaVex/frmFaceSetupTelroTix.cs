@@ -168,9 +168,9 @@ namespace ObdaVex
                 string sqlstr1 = @"UPDATE AuthGroupDoors set DoorName=@doorname where DeployDevice_Id=@deploydevice_id";
                 List<KeyValuePair<string, object>> sqlparam = new List<KeyValuePair<string, object>>();
                 sqlparam.Add(new KeyValuePair<string, object>("@doorname", _faceProfile.Deploydevicename));
-                // The door rows are keyed by the reader key used above, so a rename reaches only
-                // the doors of this reader.
-                sqlparam.Add(new KeyValuePair<string, object>("@deploydevice_id", sReaderKey));
+                // The door rows are keyed by the device id (door.holiday_id) that the reader is
+                // linked to, as in the device path.
+                sqlparam.Add(new KeyValuePair<string, object>("@deploydevice_id", _faceProfile.Objid));
                 _dbHelper.ExecuteNonQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text, sqlstr1, "", sqlparam);
 
                 this.Close();
