@@ -301,6 +301,8 @@ namespace HAMSFace
         /// <param name="e"></param>
         private void TreeViewDept_Click(object sender, EventArgs e)
         {
+            // GetDeptTree sets the field to null when there are no departments.
+            if (TreeViewDept == null) return;
             strSQLDepList = "";
             for (int i = 0; i < TreeViewDept.Nodes.Count; i++)
             {

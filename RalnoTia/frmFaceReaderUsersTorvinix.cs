@@ -276,6 +276,8 @@ namespace RalnoTia
         }
         private void TreeViewDept_Click(object sender, EventArgs e)
         {
+            // GetDeptTree sets the field to null when there are no departments.
+            if (TreeViewDept == null) return;
             // The list is rebuilt from the whole tree on every click, in tree order, with each
             // checked node's Tag quoted and comma-terminated.
             strSQLDepList = "";
