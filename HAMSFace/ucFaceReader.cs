@@ -612,9 +612,9 @@ WHERE (((Emp.IsDelete)='1'));
             string sCmdText = "";
             foreach (DataGridViewRow dr in dgvFPCard.SelectedRows)
             {
-                sCmdText = "DELETE FROM Face_User WHERE FPReader_Pkey='{0}'  and Emp_Id='{1}'";
+                sCmdText = "DELETE FROM Face_User WHERE FaceReader_Pkey='{0}'  and Emp_Id='{1}'";
                 sCmdText = string.Format(sCmdText, EscapeSql(dr.Cells["Device_ID"].Value.ToString()), EscapeSql(dr.Cells["Emp_Id"].Value.ToString()));
-                _dbHelper.ExecuteNonQuery(_dbHelper.Connstr, System.Data.CommandType.Text, sCmdText);
+                _dbHelper.ExecuteNonQuery(clFaceSystemInfo.pFaceDBConnect, System.Data.CommandType.Text, sCmdText);
             }
             doLoadFGCard();
         }

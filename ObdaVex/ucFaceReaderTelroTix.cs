@@ -622,9 +622,9 @@ WHERE (((Emp.IsDelete)='1'));
                 string id = dgrSelect.Cells["Emp_Id"].Value.ToString();
 
                
-                SQLStr = "DELETE FROM Face_User WHERE FPReader_Pkey='{0}'  and Emp_Id='{1}'";
+                SQLStr = "DELETE FROM Face_User WHERE FaceReader_Pkey='{0}'  and Emp_Id='{1}'";
                 SQLStr = string.Format(SQLStr, authkey.Replace("'", "''"), id.Replace("'", "''"));
-                _dbHelper.ExecuteNonQuery(_dbHelper.Connstr, CommandType.Text, SQLStr);
+                _dbHelper.ExecuteNonQuery(clFaceSystemInfo.pFaceDBConnect, CommandType.Text, SQLStr);
             }
             doLoadFGCard();
         }
