@@ -86,8 +86,9 @@ namespace CrossDatabase
         }
 
         /// <summary>
-        /// Not transactional: each statement commits on its own, and failures are silently skipped.
-        /// Returns the count from the last statement that succeeded.
+        /// Not transactional: each statement commits on its own. A failing statement stops the
+        /// batch and its exception reaches the caller; otherwise the count from the last statement
+        /// is returned.
         /// </summary>
         public int ExecuteNonQuery(string connString, CommandType cmdType, List<string> inSQL_List)
         { 
@@ -118,6 +119,7 @@ namespace CrossDatabase
                         }
                         catch (Exception)
                         {
+                            throw;
                         }
                         cmd.Parameters.Clear();
                     }
