@@ -80,7 +80,7 @@ namespace RenmeLia
             try
             {
                 // With no tree node selected this throws before the prompt, and the catch below
-                // ends the delete without a message.
+                // reports the failed delete.
                 string strHolidayId = selectNode.Tag.ToString();
 
                 if (MessageBox.Show(strConfirm, strPrompt,
@@ -127,6 +127,8 @@ namespace RenmeLia
             }
             catch
             {
+                MessageBox.Show(CommLibrary.clHQMSInfo.rmGlobalString.GetString("msg_dlDelFail",
+                                    CommLibrary.clHQMSInfo.CurrentUICulture));
             }
         }
 
@@ -300,6 +302,7 @@ namespace RenmeLia
         /// </summary>
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
+            if (this.ucParameter == null) return;
             bool bflag = ((ucFaceParameterCaldeNo)this.ucParameter).doSetParameter();
             if (bflag==true)
             {
@@ -313,11 +316,13 @@ namespace RenmeLia
         /// </summary>
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
+            if (this.ucParameter == null) return;
             ((ucFaceParameterCaldeNo)this.ucParameter).doReadParameter();
         }
 
         private void toolStripButton3_Click(object sender, EventArgs e)
         {
+            if (this.ucParameter == null) return;
             bool bSave = doSave();
             if (bSave == true)
             {
