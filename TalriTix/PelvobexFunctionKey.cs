@@ -534,6 +534,7 @@ namespace TalriTix
                         }
                         catch
                         {
+                            MessageBox.Show(clHQMSInfo.rmGlobalString.GetString("msg_dlDelFail", clHQMSInfo.CurrentUICulture));
                         }
                     }
                 }
