@@ -454,12 +454,11 @@ namespace BriveZo
                     || tsi is ToolStripMenuItem
                     )
                 {
-                    // A menu item's own caption is never looked up here. Only its drop-down items
-                    // are visited, recursing to any depth, and all of them use the same className
-                    // prefix.
+                    // A menu item's drop-down items are visited first, recursing to any depth, and
+                    // all of them use the same className prefix. Its own caption is then looked
+                    // up like any other item.
                     if (tsi is ToolStripMenuItem)
                         doTranslateToolStripItem(className, ((ToolStripMenuItem)(tsi as ToolStripMenuItem)).DropDownItems);
-                    else
                     {
                         try
                         {// Get the translation for input word 
