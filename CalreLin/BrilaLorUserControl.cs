@@ -473,7 +473,8 @@ namespace CalreLin
         /// <summary>
         /// Reads the ID list from the terminal, then fetches each user in full through
         /// GetSingleUserFromDevice. It raises d_CallBack_Finish("OK-All") after the list is read
-        /// successfully, and d_CallBack_Fail only when disabling the device fails.
+        /// successfully, and d_CallBack_Fail when disabling the device fails or stepping through
+        /// the list ends on an error.
         /// </summary>
         public void GetAllUserFromDevice(int iHandle, string inDeployDeviceId)
         {
@@ -566,7 +567,15 @@ namespace CalreLin
                         // callbacks, and copies it into strDevSn.
                         GetSingleUserFromDevice(iHandle, "GetALL", user.Key, userlist.Count);
                     }
-                    if (this.d_CallBack_Finish != null)
+                    // A list read that ended on an error code other than -7 reports that code.
+                    if (mnResultCode != 1)
+                    {
+                        if (this.d_CallBack_Fail != null)
+                        {
+                            d_CallBack_Fail(mnResultCode.ToString());
+                        }
+                    }
+                    else if (this.d_CallBack_Finish != null)
                     {
                         d_CallBack_Finish("OK-All");
                     }
@@ -585,7 +594,8 @@ namespace CalreLin
 
         /// <summary>
         /// Reads one user's templates, face, photo, password and card into a clFaceUserInfo and
-        /// reports it through d_CallBack_UpdateGetAll. Every exception is swallowed.
+        /// reports it through d_CallBack_UpdateGetAll. An exception re-enables the device and, on a
+        /// lone read, is reported through d_CallBack_Fail.
         /// </summary>
         public void GetSingleUserFromDevice(int iHandle, string inDeviceid, string vStrEnrollNumber, int iTotal)
         {
@@ -825,8 +835,8 @@ namespace CalreLin
                     {
                         ptCLFaceUserInfo.strDevSn = "NONData";
                     }
-                    // Re-enables before raising the callback. On the failure branch and after an
-                    // exception the device is not re-enabled here.
+                    // Re-enables before raising the callback, as the failure branch and the catch
+                    // below do.
                     FKAttendDLL.FK_EnableDevice(iHandle, 1);
                     if (this.d_CallBack_UpdateGetAll != null)
                     {
@@ -845,6 +855,7 @@ namespace CalreLin
                 else
                 {
                     Console.WriteLine("Got error({0}).", mnResultCode);
+                    FKAttendDLL.FK_EnableDevice(iHandle, 1);
                     if (!(inDeviceid == "GetALL"))
                     {
                         if (this.d_CallBack_Fail != null)
@@ -855,8 +866,16 @@ namespace CalreLin
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
+                FKAttendDLL.FK_EnableDevice(iHandle, 1);
+                if (!(inDeviceid == "GetALL"))
+                {
+                    if (this.d_CallBack_Fail != null)
+                    {
+                        d_CallBack_Fail(ex.Message);
+                    }
+                }
             }
         }
 
