@@ -230,8 +230,8 @@ namespace CommLibrary
 
                     foreach (System.Data.DataColumn col in table.Columns)
                     {
-                        // Every column is created as varchar(200), so cell text longer than 200
-                        // characters can make the insert fail with an OleDbException for that row.
+                        // Every column is created as varchar(200), so longer cell text is cut to
+                        // 200 characters below, as in the grid export.
                         columns = columns + "[" + col.Caption + "] varchar(200),";
                         strValueColums = strValueColums + "[" + col.Caption + "],";
                     }
@@ -255,7 +255,14 @@ namespace CommLibrary
                             strVal = strVal + "?,";
                             // Jet uses positional ? placeholders, so parameters must be added in
                             // the same order as the column list; the "@p" names are not matched.
-                            awb_cmd.Parameters.AddWithValue("@p" + i, rows[i].ToString());
+                            if (rows[i].ToString().Length > 200)
+                            {
+                                awb_cmd.Parameters.AddWithValue("@p" + i, rows[i].ToString().Substring(0, 200));
+                            }
+                            else
+                            {
+                                awb_cmd.Parameters.AddWithValue("@p" + i, rows[i].ToString());
+                            }
                         }
                         strVal = strVal.Remove(strVal.Length - 1);
                         awb_cmd.CommandText = "INSERT INTO [" + table.TableName + "] (" + strValueColums + ") VALUES(" + strVal + ")";
