@@ -377,9 +377,13 @@ namespace RalnoTia
             BS2ErrorCode err = (BS2ErrorCode)TorvinixAPI.BS2_GetUserList(sdkContext, deviceID, out p_users, out nNumOfUsers, funcIsAcceptableUserID);
 
             IntPtr p_user = new IntPtr();
-            // The ID is passed as an ANSI string with no 32-byte padding, and this buffer is never
-            // freed.
-            p_user = Marshal.StringToHGlobalAnsi(inUserID);
+            // The ID is passed zero-padded in one 32-byte slot, as the device reads it, and this
+            // buffer is never freed.
+            byte[] bUserID = new byte[32];
+            byte[] bData = System.Text.Encoding.UTF8.GetBytes(inUserID);
+            Array.Copy(bData, 0, bUserID, 0, bData.Length);
+            p_user = Marshal.AllocHGlobal(32);
+            Marshal.Copy(bUserID, 0, p_user, 32);
 
             BS2UserBlob[] users = new BS2UserBlob[USER_PAGE_SIZE];
             Console.WriteLine("Number of users : ({0}).", nNumOfUsers);
