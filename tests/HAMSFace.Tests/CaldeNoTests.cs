@@ -105,6 +105,12 @@ namespace HAMSFace.Tests
             Click(main, "tsb01");
             var setup = TestUtil.Field<ucDeviceSetupCaldeNo>(main, "ucControl");
             var keys = TestUtil.Field<PelvobexFunctionKey>(setup, "pelvobexFunctionKey1");
+            // before a device is picked, Save has nothing to save and Delete reports its failure
+            Click(setup, "toolStripButton3");
+            string shown = null;
+            OnDialog<Form>(f => { shown = (string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f); f.Close(); },
+                () => TestUtil.ClickKey(keys, "tsbDelete"));
+            Assert.Equal(clHQMSInfo.rmGlobalString.GetString("msg_dlDelFail", clHQMSInfo.CurrentUICulture), shown);
             OnDialog<frmFaceSetupCaldeNo>(dlg =>
             {
                 TestUtil.Field<TextBox>(dlg, "txt_name").Text = "Door A";

@@ -320,6 +320,11 @@ namespace HAMSFace.Tests
             Assert.Equal("0000000050", reader.Rows[0]["DeployDevice_ID"]);
             Assert.Equal("HTA-HFCM", reader.Rows[0]["ReaderType_Id"]);
             Application.DoEvents();
+            // A rename renames the host's doors, not a door whose device id equals the reader key.
+            Seed("F:insert into AuthGroupDoors (Pkey, Aut_Pkey, DeployDevice_Id, DoorName) values ('1', '1', '0000000050', 'Host')",
+                "F:insert into AuthGroupDoors (Pkey, Aut_Pkey, DeployDevice_Id, DoorName) values ('2', '1', '" + reader.Rows[0]["FaceReader_Pkey"] + "', 'Gate')");
+            Modal(() => TestUtil.ClickKey(TestUtil.Field<PelvobexFunctionKey>(uc, "pelvobexFunctionKey2"), "tsbEdit"), f => Yes(f, d => { Set(d, "txt_name", "Door 1"); Confirm(d); }));
+            Assert.Equal(new object[] { "Door 1", "Gate" }, _db.ExecuteQuery(Face, CommandType.Text, "select DoorName from AuthGroupDoors order by Pkey").Rows.Cast<DataRow>().Select(r => r[0]));
 
             var keys = TestUtil.Field<PelvobexFunctionKey>(uc, "pelvobexFunctionKey1");
             Modal(() => TestUtil.ClickKey(keys, "tsbAdd"), f => Yes(f, d =>
@@ -349,6 +354,14 @@ namespace HAMSFace.Tests
             Modal(() => TestUtil.ClickKey(TestUtil.Field<PelvobexFunctionKey>(uc, "pelvobexFunctionKey2"), "tsbDelete"), f => Yes(f));
             Assert.Equal("0000000099", TestUtil.Field<DataGridView>(uc, "dgvFPReader").CurrentRow.Cells["FPReader_Pkey"].Value);
             Assert.Equal(0, cards.Rows.Count);
+
+            // With no departments the pick dialog's tree is empty, and a click on it does nothing.
+            Seed("delete from dept");
+            Modal(() => TestUtil.ClickKey(keys, "tsbAdd"), f => Yes(f, d =>
+            {
+                d.GetType().GetMethod("TreeViewDept_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(d, new object[] { d, EventArgs.Empty });
+                d.Close();
+            }));
         }
 
         [Fact]

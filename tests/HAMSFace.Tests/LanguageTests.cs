@@ -45,7 +45,9 @@ namespace HAMSFace.Tests
             string file = Path.Combine(Path.GetTempPath(), "hqmslanguage_test.xml");
             File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<Languages>\n" +
                 "  <Language LangKey=\"frmTest_Title\" Value=\"Test window\" />\n" +
-                "  <Language LangKey=\"frmTest_lbl1\" Value=\"Translated\" />\n</Languages>\n");
+                "  <Language LangKey=\"frmTest_lbl1\" Value=\"Translated\" />\n" +
+                "  <Language LangKey=\"ucTest_mnuFile\" Value=\"File\" />\n" +
+                "  <Language LangKey=\"ucTest_mnuExit\" Value=\"Exit\" />\n</Languages>\n");
             Assert.True(LanguageTransDic.doLoadFromLanguageXml(file));
             Assert.False(LanguageTransDic.doLoadFromLanguageXml(file + ".missing"));
 
@@ -67,6 +69,18 @@ namespace HAMSFace.Tests
             // a control that is not translated shows its name
             Assert.Equal("lbl3", lbl3.Text);
             form.Close();
+
+            // a panel's menu: the item and the item under it
+            var uc = new TransferUC { Name = "ucTest" };
+            var mnuFile = new ToolStripMenuItem("x") { Name = "mnuFile" };
+            var exit = new ToolStripMenuItem("x") { Name = "mnuExit" };
+            mnuFile.DropDownItems.Add(exit);
+            var menu = new MenuStrip();
+            menu.Items.Add(mnuFile);
+            uc.Controls.Add(menu);
+            uc.doTransUC(uc);
+            Assert.Equal("File", mnuFile.Text);
+            Assert.Equal("Exit", exit.Text);
         }
 
         [Fact]

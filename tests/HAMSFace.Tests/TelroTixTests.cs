@@ -191,7 +191,10 @@ namespace HAMSFace.Tests
             // the same address again is refused
             Modal(() => Key(uc, "pelvobexFunctionKey2", "tsbAdd"), fill);
             Assert.Single(Query(clFaceSystemInfo.pFaceDBConnect, "select * from FaceReader where ReaderType_Id='TelroTix'").Rows);
-            // editing only the name keeps the password
+            // editing only the name keeps the password; the door name follows on the host's
+            // doors, not on a door whose device id equals the reader key
+            Sql(clFaceSystemInfo.pFaceDBConnect, "insert into AuthGroupDoors (Pkey,Aut_Pkey,DeployDevice_Id,DoorName) values ('1','1','0000009002','Host')");
+            Sql(clFaceSystemInfo.pFaceDBConnect, "insert into AuthGroupDoors (Pkey,Aut_Pkey,DeployDevice_Id,DoorName) values ('2','1',@p0,'Gate')", readers.Rows[0]["FaceReader_Pkey"].ToString());
             Modal<frmFaceSetupTelroTix>(() => Key(uc, "pelvobexFunctionKey2", "tsbEdit"), f =>
             {
                 TestUtil.Field<TextBox>(f, "txt_name").Text = "Lobby 2";
@@ -200,6 +203,7 @@ namespace HAMSFace.Tests
             DataRow r = Query(clFaceSystemInfo.pFaceDBConnect, "select * from FaceReader where ReaderType_Id='TelroTix'").Rows[0];
             Assert.Equal("Lobby 2", r["FaceReader_Name"].ToString());
             Assert.Equal("pw1", r["FaceReader_UserPass"].ToString());
+            Assert.Equal(new[] { "Lobby 2", "Gate" }, Query(clFaceSystemInfo.pFaceDBConnect, "select DoorName from AuthGroupDoors order by Pkey").Rows.Cast<DataRow>().Select(d => d[0].ToString()));
         }
 
         [Fact]
