@@ -458,7 +458,9 @@ namespace BriveZo
                     // all of them use the same className prefix. Its own caption is then looked
                     // up like any other item.
                     if (tsi is ToolStripMenuItem)
+                    {
                         doTranslateToolStripItem(className, ((ToolStripMenuItem)(tsi as ToolStripMenuItem)).DropDownItems);
+                    }
                     {
                         try
                         {// Get the translation for input word 
